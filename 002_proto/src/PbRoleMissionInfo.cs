@@ -1,0 +1,134 @@
+using System;
+using System.ComponentModel;
+using System.Collections.Generic;
+using ProtoBuf;
+using System.Xml.Serialization;
+namespace proto
+{
+  
+    /// <summary>
+    /// Mission state for one role: daily missions, achievements, claimed activity rewards, alert
+    /// markers and the daily win streak. Each scalar field keeps null for "not set", so only fields
+    /// that were set go on the wire.
+    /// </summary>
+    [Serializable, ProtoContract(Name=@"PbRoleMissionInfo")]
+    public class PbRoleMissionInfo : IExtensible
+    {
+        private int? _activity;
+        [ProtoMember(1, IsRequired = false, Name=@"activity", DataFormat = DataFormat.TwosComplement)]
+        public int activity
+        {
+            // An unset field reads as 0, so a caller cannot tell "unset" from a real 0 here; check
+            // activitySpecified for that.
+            get { return _activity ?? default(int); }
+            set { _activity = value; }
+        }
+        [XmlIgnore]
+        [Browsable(false)]
+        public bool activitySpecified
+        {
+            get { return _activity != null; }
+            // Acts only when the requested state differs from the current one. Setting true on an
+            // unset field stores 0; setting false clears it to null; setting true again on a set
+            // field keeps its value.
+            set { if (value == (_activity == null)) _activity = value ? this.activity : (int?)null; }
+        }
+        /// <summary>
+        /// protobuf-net finds this by name and skips field 1 while it returns false; renaming it
+        /// would make the field always written.
+        /// </summary>
+        private bool ShouldSerializeactivity() { return activitySpecified; }
+        private void Resetactivity() { activitySpecified = false; }
+
+        /// <summary>
+        /// Read-only and never null: an empty list sends nothing and received items are appended,
+        /// so clear it before reuse to avoid duplicates.
+        /// </summary>
+        private readonly List<uint> _redeemed_activity_reward = new List<uint>();
+        [ProtoMember(2, Name=@"redeemed_activity_reward", DataFormat = DataFormat.TwosComplement)]
+        public List<uint> redeemed_activity_reward
+        {
+            get { return _redeemed_activity_reward; }
+        }
+        
+
+        private readonly List<PbRoleMission> _daily_mission_list = new List<PbRoleMission>();
+        [ProtoMember(3, Name=@"daily_mission_list", DataFormat = DataFormat.Default)]
+        public List<PbRoleMission> daily_mission_list
+        {
+            get { return _daily_mission_list; }
+        }
+        
+
+        private readonly List<PbRoleMission> _achievement_list = new List<PbRoleMission>();
+        [ProtoMember(4, Name=@"achievement_list", DataFormat = DataFormat.Default)]
+        public List<PbRoleMission> achievement_list
+        {
+            get { return _achievement_list; }
+        }
+        
+        /// <summary>
+        /// Tag numbers jump from 4 to 10 and 100; the tags, not the order of members, must match
+        /// the server's schema.
+        /// </summary>
+        private uint? _daily_mission_red_point;
+        [ProtoMember(10, IsRequired = false, Name=@"daily_mission_red_point", DataFormat = DataFormat.TwosComplement)]
+        public uint daily_mission_red_point
+        {
+            get { return _daily_mission_red_point ?? default(uint); }
+            set { _daily_mission_red_point = value; }
+        }
+        [XmlIgnore]
+        [Browsable(false)]
+        public bool daily_mission_red_pointSpecified
+        {
+            get { return _daily_mission_red_point != null; }
+            set { if (value == (_daily_mission_red_point == null)) _daily_mission_red_point = value ? this.daily_mission_red_point : (uint?)null; }
+        }
+        private bool ShouldSerializedaily_mission_red_point() { return daily_mission_red_pointSpecified; }
+        private void Resetdaily_mission_red_point() { daily_mission_red_pointSpecified = false; }
+
+        private uint? _achievement_red_point;
+        [ProtoMember(11, IsRequired = false, Name=@"achievement_red_point", DataFormat = DataFormat.TwosComplement)]
+        public uint achievement_red_point
+        {
+            get { return _achievement_red_point ?? default(uint); }
+            set { _achievement_red_point = value; }
+        }
+        [XmlIgnore]
+        [Browsable(false)]
+        public bool achievement_red_pointSpecified
+        {
+            get { return _achievement_red_point != null; }
+            set { if (value == (_achievement_red_point == null)) _achievement_red_point = value ? this.achievement_red_point : (uint?)null; }
+        }
+        private bool ShouldSerializeachievement_red_point() { return achievement_red_pointSpecified; }
+        private void Resetachievement_red_point() { achievement_red_pointSpecified = false; }
+        
+        private int? _daily_win_streak;
+        /// <summary>
+        /// Tag 100 takes a two-byte key on the wire, unlike tags 1 to 15 which take one.
+        /// </summary>
+        [ProtoMember(100, IsRequired = false, Name=@"daily_win_streak", DataFormat = DataFormat.TwosComplement)]
+        public int daily_win_streak
+        {
+            // A negative streak is sent as a ten-byte varint because of TwosComplement encoding.
+            get { return _daily_win_streak ?? default(int); }
+            set { _daily_win_streak = value; }
+        }
+        [XmlIgnore]
+        [Browsable(false)]
+        public bool daily_win_streakSpecified
+        {
+            get { return _daily_win_streak != null; }
+            set { if (value == (_daily_win_streak == null)) _daily_win_streak = value ? this.daily_win_streak : (int?)null; }
+        }
+        private bool ShouldSerializedaily_win_streak() { return daily_win_streakSpecified; }
+        private void Resetdaily_win_streak() { daily_win_streakSpecified = false; }
+        
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+          => Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+  
+}
