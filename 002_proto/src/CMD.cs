@@ -1217,6 +1217,21 @@ namespace proto
     /// </summary>
     ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
     { return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+
+    [global::ProtoBuf.ProtoContract(Name=@"GatewaySvrCmd")]
+    public enum GatewaySvrCmd
+    {
+    }
+
+    [global::ProtoBuf.ProtoContract(Name=@"GlobalSvrCmd")]
+    public enum GlobalSvrCmd
+    {
+    }
+
+    [global::ProtoBuf.ProtoContract(Name=@"GmConnSvrCmd")]
+    public enum GmConnSvrCmd
+    {
+    }
   }
   
 }

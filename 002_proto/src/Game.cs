@@ -602,6 +602,46 @@ namespace proto {
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"NetworkInfo")]
+    public class NetworkInfo : global::ProtoBuf.IExtensible
+    {
+      public NetworkInfo() {}
+
+      private uint? _network_type;
+      [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"network_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public uint network_type {
+        get { return _network_type ?? default(uint); }
+        set { _network_type = value; }
+      }
+      [global::System.Xml.Serialization.XmlIgnore]
+      [global::System.ComponentModel.Browsable(false)]
+      public bool network_typeSpecified {
+        get { return _network_type != null; }
+        set { if (value == (_network_type == null)) _network_type = value ? this.network_type : (uint?)null; }
+      }
+      private bool ShouldSerializenetwork_type() { return network_typeSpecified; }
+      private void Resetnetwork_type() { network_typeSpecified = false; }
+
+      private int? _latency;
+      [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"latency", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public int latency {
+        get { return _latency ?? default(int); }
+        set { _latency = value; }
+      }
+      [global::System.Xml.Serialization.XmlIgnore]
+      [global::System.ComponentModel.Browsable(false)]
+      public bool latencySpecified {
+        get { return _latency != null; }
+        set { if (value == (_latency == null)) _latency = value ? this.latency : (int?)null; }
+      }
+      private bool ShouldSerializelatency() { return latencySpecified; }
+      private void Resetlatency() { latencySpecified = false; }
+
+      private global::ProtoBuf.IExtension extensionObject;
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
   }
 
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"GameSelectHero")]

@@ -65,7 +65,7 @@ namespace proto {
           // the current default (0), and setting false clears it, so a present value is never
           // overwritten by toggling the flag to true.
           if (value == (_zone_id == null))
-            _zone_id = value ? zone_id : (uint?)null;
+            _zone_id = value ? this.zone_id : (uint?)null;
         }
       }
       /// <summary>
@@ -92,7 +92,7 @@ namespace proto {
         set
         {
           if (value == (_ip == null))
-            _ip = value ? ip : (string)null;
+            _ip = value ? this.ip : (string)null;
         }
       }
       private bool ShouldSerializeip() { return ipSpecified; }
@@ -115,7 +115,7 @@ namespace proto {
         set
         {
           if (value == (_port == null))
-            _port = value ? port : (uint?)null;
+            _port = value ? this.port : (uint?)null;
         }
       }
       private bool ShouldSerializeport() { return portSpecified; }
@@ -136,7 +136,7 @@ namespace proto {
         set
         {
           if (value == (_name == null))
-            _name = value ? name : (string)null;
+            _name = value ? this.name : (string)null;
         }
       }
       private bool ShouldSerializename() { return nameSpecified; }
@@ -157,7 +157,7 @@ namespace proto {
         set
         {
           if (value == (_hostname == null))
-            _hostname = value ? hostname : (string)null;
+            _hostname = value ? this.hostname : (string)null;
         }
       }
       private bool ShouldSerializehostname() { return hostnameSpecified; }
@@ -193,7 +193,7 @@ namespace proto {
       set
       {
         if (value == (_game_mode == null))
-          _game_mode = value ? game_mode : (uint?)null;
+          _game_mode = value ? this.game_mode : (uint?)null;
       }
     }
     private bool ShouldSerializegame_mode() { return game_modeSpecified; }
@@ -214,7 +214,7 @@ namespace proto {
       set
       {
         if (value == (_game_zone == null))
-          _game_zone = value ? game_zone : (uint?)null;
+          _game_zone = value ? this.game_zone : (uint?)null;
       }
     }
     private bool ShouldSerializegame_zone() { return game_zoneSpecified; }
@@ -239,7 +239,7 @@ namespace proto {
       set
       {
         if (value == (_is_cancel == null))
-          _is_cancel = value ? is_cancel : (uint?)null;
+          _is_cancel = value ? this.is_cancel : (uint?)null;
       }
     }
     private bool ShouldSerializeis_cancel() { return is_cancelSpecified; }
@@ -260,7 +260,7 @@ namespace proto {
       set
       {
         if (value == (_is_team_match == null))
-          _is_team_match = value ? is_team_match : (bool?)null;
+          _is_team_match = value ? this.is_team_match : (bool?)null;
       }
     }
     private bool ShouldSerializeis_team_match() { return is_team_matchSpecified; }
@@ -285,7 +285,7 @@ namespace proto {
       set
       {
         if (value == (_app_version == null))
-          _app_version = value ? app_version : (string)null;
+          _app_version = value ? this.app_version : (string)null;
       }
     }
     private bool ShouldSerializeapp_version() { return app_versionSpecified; }
@@ -306,7 +306,7 @@ namespace proto {
       set
       {
         if (value == (_res_version == null))
-          _res_version = value ? res_version : (string)null;
+          _res_version = value ? this.res_version : (string)null;
       }
     }
     private bool ShouldSerializeres_version() { return res_versionSpecified; }
@@ -346,7 +346,7 @@ namespace proto {
       set
       {
         if (value == (_is_cancel == null))
-          _is_cancel = value ? is_cancel : (uint?)null;
+          _is_cancel = value ? this.is_cancel : (uint?)null;
       }
     }
     private bool ShouldSerializeis_cancel() { return is_cancelSpecified; }
@@ -367,7 +367,7 @@ namespace proto {
       set
       {
         if (value == (_is_team_match == null))
-          _is_team_match = value ? is_team_match : (bool?)null;
+          _is_team_match = value ? this.is_team_match : (bool?)null;
       }
     }
     private bool ShouldSerializeis_team_match() { return is_team_matchSpecified; }
@@ -375,6 +375,46 @@ namespace proto {
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"CannotMatchInfo")]
+    public class CannotMatchInfo : global::ProtoBuf.IExtensible
+    {
+      public CannotMatchInfo() {}
+
+      private ulong? _uid;
+      [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"uid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public ulong uid {
+        get { return _uid ?? default(ulong); }
+        set { _uid = value; }
+      }
+      [global::System.Xml.Serialization.XmlIgnore]
+      [global::System.ComponentModel.Browsable(false)]
+      public bool uidSpecified {
+        get { return _uid != null; }
+        set { if (value == (_uid == null)) _uid = value ? this.uid : (ulong?)null; }
+      }
+      private bool ShouldSerializeuid() { return uidSpecified; }
+      private void Resetuid() { uidSpecified = false; }
+
+      private int? _reason;
+      [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"reason", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+      public int reason {
+        get { return _reason ?? default(int); }
+        set { _reason = value; }
+      }
+      [global::System.Xml.Serialization.XmlIgnore]
+      [global::System.ComponentModel.Browsable(false)]
+      public bool reasonSpecified {
+        get { return _reason != null; }
+        set { if (value == (_reason == null)) _reason = value ? this.reason : (int?)null; }
+      }
+      private bool ShouldSerializereason() { return reasonSpecified; }
+      private void Resetreason() { reasonSpecified = false; }
+
+      private global::ProtoBuf.IExtension extensionObject;
+      global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
   }
   
   /// <summary>
@@ -405,7 +445,7 @@ namespace proto {
       set
       {
         if (value == (_reason == null))
-          _reason = value ? reason : (int?)null;
+          _reason = value ? this.reason : (int?)null;
       }
     }
     private bool ShouldSerializereason() { return reasonSpecified; }
@@ -456,7 +496,7 @@ namespace proto {
       set
       {
         if (value == (_friend_uid == null))
-          _friend_uid = value ? friend_uid : (ulong?)null;
+          _friend_uid = value ? this.friend_uid : (ulong?)null;
       }
     }
     private bool ShouldSerializefriend_uid() { return friend_uidSpecified; }
@@ -477,7 +517,7 @@ namespace proto {
       set
       {
         if (value == (_game_mode == null))
-          _game_mode = value ? game_mode : (uint?)null;
+          _game_mode = value ? this.game_mode : (uint?)null;
       }
     }
     private bool ShouldSerializegame_mode() { return game_modeSpecified; }
@@ -498,7 +538,7 @@ namespace proto {
       set
       {
         if (value == (_team_max_cnt == null))
-          _team_max_cnt = value ? team_max_cnt : (uint?)null;
+          _team_max_cnt = value ? this.team_max_cnt : (uint?)null;
       }
     }
     private bool ShouldSerializeteam_max_cnt() { return team_max_cntSpecified; }
@@ -512,7 +552,7 @@ namespace proto {
   /// Reply to an invitation, carrying only the required result.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"TeamMatchInviteRsp")]
-  public class TeamMatchInviteRsp : global::ProtoBuf.IExtensible
+  public partial class TeamMatchInviteRsp : global::ProtoBuf.IExtensible
   {
     public TeamMatchInviteRsp() {}
     
@@ -551,7 +591,7 @@ namespace proto {
       set
       {
         if (value == (_kickout_uid == null))
-          _kickout_uid = value ? kickout_uid : (ulong?)null;
+          _kickout_uid = value ? this.kickout_uid : (ulong?)null;
       }
     }
     private bool ShouldSerializekickout_uid() { return kickout_uidSpecified; }
@@ -586,7 +626,7 @@ namespace proto {
   /// explicitly to be sent.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"TeamMatchAcceptInviteReq")]
-  public class TeamMatchAcceptInviteReq : global::ProtoBuf.IExtensible
+  public partial class TeamMatchAcceptInviteReq : global::ProtoBuf.IExtensible
   {
     public TeamMatchAcceptInviteReq() {}
     
@@ -605,7 +645,7 @@ namespace proto {
       set
       {
         if (value == (_from_uid == null))
-          _from_uid = value ? from_uid : (ulong?)null;
+          _from_uid = value ? this.from_uid : (ulong?)null;
       }
     }
     private bool ShouldSerializefrom_uid() { return from_uidSpecified; }
@@ -626,7 +666,7 @@ namespace proto {
       set
       {
         if (value == (_match_team_id == null))
-          _match_team_id = value ? match_team_id : (uint?)null;
+          _match_team_id = value ? this.match_team_id : (uint?)null;
       }
     }
     private bool ShouldSerializematch_team_id() { return match_team_idSpecified; }
@@ -651,7 +691,7 @@ namespace proto {
       set
       {
         if (value == (_is_reject == null))
-          _is_reject = value ? is_reject : (bool?)null;
+          _is_reject = value ? this.is_reject : (bool?)null;
       }
     }
     private bool ShouldSerializeis_reject() { return is_rejectSpecified; }
@@ -674,7 +714,7 @@ namespace proto {
       set
       {
         if (value == (_reject_msg == null))
-          _reject_msg = value ? reject_msg : (string)null;
+          _reject_msg = value ? this.reject_msg : (string)null;
       }
     }
     private bool ShouldSerializereject_msg() { return reject_msgSpecified; }
@@ -699,7 +739,7 @@ namespace proto {
       set
       {
         if (value == (_is_self_msg == null))
-          _is_self_msg = value ? is_self_msg : (bool?)null;
+          _is_self_msg = value ? this.is_self_msg : (bool?)null;
       }
     }
     private bool ShouldSerializeis_self_msg() { return is_self_msgSpecified; }

@@ -387,7 +387,7 @@ namespace proto
   /// declared, and data read in under them goes to the extension object.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"LoginReq")]
-  public class LoginReq : global::ProtoBuf.IExtensible
+  public partial class LoginReq : global::ProtoBuf.IExtensible
   {
     public LoginReq() {}
     

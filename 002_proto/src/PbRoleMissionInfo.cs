@@ -129,6 +129,28 @@ namespace proto
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
           => Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+
+        [global::ProtoBuf.ProtoContract(Name=@"EZenlefenAchieveState")]
+        public enum EZenlefenAchieveState
+        {
+          [global::ProtoBuf.ProtoEnum(Name=@"NOT_GET", Value=0)]
+          NOT_GET = 0,
+          [global::ProtoBuf.ProtoEnum(Name=@"GOT_BUT_NOT_REWARD", Value=1)]
+          GOT_BUT_NOT_REWARD = 1,
+          [global::ProtoBuf.ProtoEnum(Name=@"GOT_AND_REWARD", Value=2)]
+          GOT_AND_REWARD = 2
+        }
+
+        [global::ProtoBuf.ProtoContract(Name=@"EZenlefenAchieveType")]
+        public enum EZenlefenAchieveType
+        {
+          [global::ProtoBuf.ProtoEnum(Name=@"ZenlefenAchieveTypeTmp", Value=0)]
+          ZenlefenAchieveTypeTmp = 0,
+          [global::ProtoBuf.ProtoEnum(Name=@"ZenlefenAchieveTypeOld", Value=1)]
+          ZenlefenAchieveTypeOld = 1,
+          [global::ProtoBuf.ProtoEnum(Name=@"ZenlefenAchieveTypeNew", Value=2)]
+          ZenlefenAchieveTypeNew = 2
+        }
     }
   
 }

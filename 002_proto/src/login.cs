@@ -5,7 +5,7 @@ namespace proto
   /// any ProtoMember breaks compatibility with peers built from the same contract.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"LoginRsp")]
-  public class LoginRsp : global::ProtoBuf.IExtensible
+  public partial class LoginRsp : global::ProtoBuf.IExtensible
   {
     /// <summary>
     /// ret is marked required, so protobuf-net writes it even when it holds its default value; a

@@ -133,9 +133,9 @@ namespace proto {
     /// payload into the same instance appends its entries after the existing ones instead of
     /// replacing them. Entries keep wire order, and an empty list writes nothing.
     /// </summary>
-    private readonly global::System.Collections.Generic.List<proto.ClientGetTipsUrlListRsp.TipsInfo> _tips_info_list = new global::System.Collections.Generic.List<proto.ClientGetTipsUrlListRsp.TipsInfo>();
+    private readonly global::System.Collections.Generic.List<proto.TipsInfo> _tips_info_list = new global::System.Collections.Generic.List<proto.TipsInfo>();
     [global::ProtoBuf.ProtoMember(2, Name=@"tips_info_list", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<proto.ClientGetTipsUrlListRsp.TipsInfo> tips_info_list
+    public global::System.Collections.Generic.List<proto.TipsInfo> tips_info_list
     {
       get { return _tips_info_list; }
     }
@@ -143,6 +143,8 @@ namespace proto {
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+
     /// <summary>
     /// Element type of tips_info_list; each element is written as its own length-delimited message
     /// under field 2.
@@ -426,7 +428,6 @@ namespace proto {
         { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
     }
   
-  }
 
   /// <summary>
   /// Every field is optional and independent, so a push may carry the level change without slot or

@@ -125,7 +125,7 @@ namespace client {
       if (num != 0) {
         // The header is (field << 3) | wire type. For field 1 as a varint that is 0x08. The value
         // follows as a base-128 varint, so a table_key of 300 takes two bytes: 0xAC 0x02.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt64(num, dest);
       }
 
@@ -139,7 +139,7 @@ namespace client {
 
       ulong num2 = value.uid;
       if (num2 != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt64(num2, dest);
       }
 
@@ -147,19 +147,19 @@ namespace client {
       // In the int32 encoding a negative value is sign-extended to 64 bits. An elo_before of -1
       // therefore takes ten varint bytes, while 0 takes none because it is skipped.
       if (elo_before != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(elo_before, dest);
       }
 
       int elo_after = value.elo_after;
       if (elo_after != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(elo_after, dest);
       }
 
       int season = value.season;
       if (season != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(season, dest);
       }
 
@@ -278,7 +278,7 @@ namespace client {
 
       int language = value.language;
       if (language != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(language, dest);
       }
 
@@ -384,7 +384,7 @@ namespace client {
       int my_rank_in_global = value.my_rank_in_global;
       // my_rank_in_global is left out when 0, so a reader cannot tell zero from absent.
       if (my_rank_in_global != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(my_rank_in_global, dest);
       }
 
@@ -396,13 +396,13 @@ namespace client {
 
       int upgrade_num = value.upgrade_num;
       if (upgrade_num != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(upgrade_num, dest);
       }
 
       int downgrade_num = value.downgrade_num;
       if (downgrade_num != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(downgrade_num, dest);
       }
 
@@ -567,25 +567,25 @@ namespace client {
 
       ulong num = value.uid;
       if (num != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt64(num, dest);
       }
 
       int score = value.score;
       if (score != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(score, dest);
       }
 
       int rank = value.rank;
       if (rank != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(rank, dest);
       }
 
       int dan = value.dan;
       if (dan != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(dan, dest);
       }
 
@@ -812,19 +812,19 @@ namespace client {
 
       uint season_id = value.season_id;
       if (season_id != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(season_id, dest);
       }
 
       uint reward_level = value.reward_level;
       if (reward_level != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(reward_level, dest);
       }
 
       uint star = value.star;
       if (star != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(star, dest);
       }
 
@@ -846,7 +846,7 @@ namespace client {
 
       uint global_rank = value.global_rank;
       if (global_rank != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteUInt32(global_rank, dest);
       }
 

@@ -80,13 +80,13 @@ namespace client {
       if(x_id != default(uint)) {
         // The tag is (field << 3) | wire type, so field 1 as a varint is the single byte 0x08.
         // Field numbers 1 to 15 always fit a one-byte tag.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // Varint length grows with the value: 127 takes one byte, and 300 takes two (0xAC 0x02).
         ProtoBuf.ProtoWriter.WriteUInt32(x_id, dest);
       }
       var x_param = value.param;
       if(x_param != default(uint)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(x_param, dest);
       }
       var x_value = value.value;
@@ -94,7 +94,7 @@ namespace client {
         // An Int64 written as a plain varint is not zigzag-encoded. Any negative value, such as
         // -1, takes the full 10 bytes, and the sign comes back only through the matching
         // ReadInt64.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt64(x_value, dest);
       }
       // Writes back any unknown fields captured by Read, after all known fields.
@@ -176,7 +176,7 @@ namespace client {
       // A game_status of 0 is never sent, so the receiver cannot tell it apart from an absent
       // field.
       if(x_game_status != default(uint)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(x_game_status, dest);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -247,12 +247,12 @@ namespace client {
       var x_king_sid1 = value.king_sid1;
       // A king_sid1 or king_sid2 of 0 is not written, and the reader then leaves the field at 0.
       if(x_king_sid1 != default(ulong)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt64(x_king_sid1, dest);
       }
       var x_king_sid2 = value.king_sid2;
       if(x_king_sid2 != default(ulong)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt64(x_king_sid2, dest);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -314,7 +314,7 @@ namespace client {
       var x_is_surrendering = value.is_surrendering;
       // Only true is written. False is the absent state and reads back as false.
       if(x_is_surrendering != default(bool)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteBoolean(x_is_surrendering, dest);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -351,17 +351,17 @@ namespace client {
       // An Int32 written as a varint is sign-extended, so a negative reward_type, conf_id or
       // season_id takes 10 bytes, not 5.
       if(x_reward_type != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(x_reward_type, dest);
       }
       var x_conf_id = value.conf_id;
       if(x_conf_id != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(x_conf_id, dest);
       }
       var x_season_id = value.season_id;
       if(x_season_id != default(int)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(x_season_id, dest);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
@@ -484,7 +484,7 @@ namespace client {
       if(((object)value).GetType() != typeof(proto.GetGameRecordByUniversalIDReq)) TypeModel.ThrowUnexpectedSubtype(typeof(proto.GetGameRecordByUniversalIDReq), ((object)value).GetType());
       var x_universal_id = value.universal_id;
       if(x_universal_id != default(ulong)) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt64(x_universal_id, dest);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);

@@ -8,7 +8,7 @@ public sealed partial class serializer : ProtoBuf.Meta.TypeModel {
   /// member changes the bytes peers expect.
   /// </summary>
   private static void Write(PbRoleMissionInfo.EZenlefenAchieveType a, ProtoBuf.ProtoWriter b) {
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
     switch (a) {
       case PbRoleMissionInfo.EZenlefenAchieveType.ZenlefenAchieveTypeTmp:
         ProtoBuf.ProtoWriter.WriteInt32(0, b);
@@ -55,50 +55,50 @@ public sealed partial class serializer : ProtoBuf.Meta.TypeModel {
     // A zero value writes nothing, so the reader leaves the field at its default; zero and absent
     // cannot be told apart on the wire.
     if (num != default(uint)) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
       ProtoBuf.ProtoWriter.WriteUInt32(num, b);
     }
     uint num1 = a.end_time;
     if (num1 != default(uint)) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
       ProtoBuf.ProtoWriter.WriteUInt32(num1, b);
     }
     uint num2 = a.times;
     if (num2 != default(uint)) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
       ProtoBuf.ProtoWriter.WriteUInt32(num2, b);
     }
     uint num3 = a.price;
     if (num3 != default(uint)) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, b);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
       ProtoBuf.ProtoWriter.WriteUInt32(num3, b);
     }
     uint num4 = a.price_type;
     if (num4 != default(uint)) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, b);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
       ProtoBuf.ProtoWriter.WriteUInt32(num4, b);
     }
     uint num5 = a.type;
     if (num5 != default(uint)) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, b);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
       ProtoBuf.ProtoWriter.WriteUInt32(num5, b);
     }
     // A null list writes nothing, and so does an empty one. Each element gets its own field 7
     // header, so the list is written unpacked.
     if (a.id_unused_list != null) {
       foreach (uint elem in a.id_unused_list) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteUInt32(elem, b);
       }
     }
     uint num6 = a.item_buy;
     if (num6 != default(uint)) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, b);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, b);
       ProtoBuf.ProtoWriter.WriteUInt32(num6, b);
     }
     if (a.id_remove_list != null) {
       foreach (uint elem1 in a.id_remove_list) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteUInt32(elem1, b);
       }
     }
@@ -191,7 +191,7 @@ public sealed partial class serializer : ProtoBuf.Meta.TypeModel {
           // varints, or one header per element.
           if (b.WireType == ProtoBuf.WireType.String) {
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
-            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, b)) z.Add(b.ReadUInt32());
+            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, b)) z.Add(b.ReadUInt32());
             ProtoBuf.ProtoReader.EndSubItem(token, b);
           } else {
             var oldFieldNumber = b.FieldNumber;
@@ -221,7 +221,7 @@ public sealed partial class serializer : ProtoBuf.Meta.TypeModel {
           if (z == null) z = new List<uint>();
           if (b.WireType == ProtoBuf.WireType.String) {
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
-            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, b)) z.Add(b.ReadUInt32());
+            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, b)) z.Add(b.ReadUInt32());
             ProtoBuf.ProtoReader.EndSubItem(token, b);
           } else {
             var oldFieldNumber = b.FieldNumber;
@@ -270,18 +270,18 @@ public sealed partial class serializer : ProtoBuf.Meta.TypeModel {
     if (a.mall_id_list != null) {
       // Shop ids are signed; a negative id still gets written, as a ten-byte varint.
       foreach (int elem1 in a.mall_id_list) {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
         ProtoBuf.ProtoWriter.WriteInt32(elem1, b);
       }
     }
     uint num = a.next_refresh_time;
     if (num != default(uint)) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
       ProtoBuf.ProtoWriter.WriteUInt32(num, b);
     }
     uint num1 = a.manual_refresh_count;
     if (num1 != default(uint)) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, b);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
       ProtoBuf.ProtoWriter.WriteUInt32(num1, b);
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -324,7 +324,7 @@ public sealed partial class serializer : ProtoBuf.Meta.TypeModel {
           if (z == null) z = new List<int>();
           if (b.WireType == ProtoBuf.WireType.String) {
             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
-            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, b)) z.Add(b.ReadInt32());
+            while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, b)) z.Add(b.ReadInt32());
             ProtoBuf.ProtoReader.EndSubItem(token, b);
           } else {
             var oldFieldNumber = b.FieldNumber;
@@ -378,12 +378,12 @@ public sealed partial class serializer : ProtoBuf.Meta.TypeModel {
     if (a.GetType() != typeof(PbRoleMysteryMallItem)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PbRoleMysteryMallItem), a.GetType());
     int num = a.mall_id;
     if (num != default(int)) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
       ProtoBuf.ProtoWriter.WriteInt32(num, b);
     }
     int num1 = a.buy_times;
     if (num1 != default(int)) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
       ProtoBuf.ProtoWriter.WriteInt32(num1, b);
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -439,39 +439,39 @@ public sealed partial class serializer : ProtoBuf.Meta.TypeModel {
     if (a.GetType() != typeof(PbRoleNewMission)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PbRoleNewMission), a.GetType());
     int num = a.slot_id;
     if (num != default(int)) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
       ProtoBuf.ProtoWriter.WriteInt32(num, b);
     }
     int num1 = a.conf_id;
     if (num1 != default(int)) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
       ProtoBuf.ProtoWriter.WriteInt32(num1, b);
     }
     // A state of 0 is not written, and no State member uses 0, which leaves zero free to mean "no
     // state".
     int num2 = a.state;
     if (num2 != default(int)) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
       ProtoBuf.ProtoWriter.WriteInt32(num2, b);
     }
     int num3 = a.refresh_cnt;
     if (num3 != default(int)) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, b);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
       ProtoBuf.ProtoWriter.WriteInt32(num3, b);
     }
     int num4 = a.progress;
     if (num4 != default(int)) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, b);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
       ProtoBuf.ProtoWriter.WriteInt32(num4, b);
     }
     int num5 = a.completed_time;
     if (num5 != default(int)) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, b);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, b);
       ProtoBuf.ProtoWriter.WriteInt32(num5, b);
     }
     int num6 = a.start_time;
     if (num6 != default(int)) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, b);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, b);
       ProtoBuf.ProtoWriter.WriteInt32(num6, b);
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -576,7 +576,7 @@ public sealed partial class serializer : ProtoBuf.Meta.TypeModel {
   /// anything else throws.
   /// </summary>
   private static void Write(PbRoleNewMission.State a, ProtoBuf.ProtoWriter b) {
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
     switch (a) {
       case PbRoleNewMission.State.StateFinish:
         ProtoBuf.ProtoWriter.WriteInt32(1, b);
@@ -623,12 +623,12 @@ public sealed partial class serializer : ProtoBuf.Meta.TypeModel {
     if (a.GetType() != typeof(PbRoleNoviceWeakGuideData)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PbRoleNoviceWeakGuideData), a.GetType());
     int num = a.group_id;
     if (num != default(int)) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
       ProtoBuf.ProtoWriter.WriteInt32(num, b);
     }
     int num1 = a.value;
     if (num1 != default(int)) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
       ProtoBuf.ProtoWriter.WriteInt32(num1, b);
     }
     ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
@@ -684,19 +684,19 @@ public sealed partial class serializer : ProtoBuf.Meta.TypeModel {
     if (a.GetType() != typeof(PbRolePayInfo)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(PbRolePayInfo), a.GetType());
     uint num = a.paid_times;
     if (num != default(uint)) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
       ProtoBuf.ProtoWriter.WriteUInt32(num, b);
     }
     uint num1 = a.got_coupon_from_pay;
     if (num1 != default(uint)) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, b);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
       ProtoBuf.ProtoWriter.WriteUInt32(num1, b);
     }
     // False is the default and is not written, so only a true first-payment flag appears on the
     // wire.
     bool flag = a.has_first_paid_reward;
     if (flag != default(bool)) {
-      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, b);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
       ProtoBuf.ProtoWriter.WriteBoolean(flag, b);
     }
     if (a.pay_info_list != null) {
@@ -721,7 +721,7 @@ public sealed partial class serializer : ProtoBuf.Meta.TypeModel {
     if (flag1 != default(bool)) {
       // Field 100 with wire type Varint makes the header 100 * 8 + 0 = 800, which encodes as two
       // bytes.
-      ProtoBuf.ProtoWriter.WriteFieldHeader(100, ProtoBuf.WireType.Varint, b);
+      ProtoBuf.ProtoWriter.WriteFieldHeader(100, ProtoBuf.WireType.Variant, b);
       ProtoBuf.ProtoWriter.WriteBoolean(flag1, b);
     }
     // Extension data goes last, after field 100, so fields kept from earlier reads follow every

@@ -13,7 +13,7 @@ namespace client {
             // 08 E7 07. The 08 is field number 1 shifted left by three with wire type 0 for
             // varint, and E7 07 is 999 as a varint: the low seven bits 0x67 with the continuation
             // bit set, then 999 shifted right by 7, which is 7.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             // The tests run in a fixed order that is not sorted by number, with five-digit codes
             // placed beside four-digit ones. Every listed value is distinct, so the order only
             // changes how many tests run before a match, never which branch wins.
@@ -438,7 +438,7 @@ namespace client {
             // Every wire number of this enum is below 128, so each field is two bytes: the header
             // 08 and one value byte. For example, CloseRecord goes out as 08 65, since 101 is
             // 0x65.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             // Start goes out as 0 with its header like any other value. Zero is not skipped as a
             // default in this method.
             if(a == proto.CMD_GAME.CmdGameOp.Start) {
@@ -542,7 +542,7 @@ namespace client {
         /// between 128 and 16383, so each field is three bytes with its header.
         /// </summary>
         private static void Write(proto.CMD_GAME.CmdGameStatusSync a, ProtoBuf.ProtoWriter b) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             if(a == ((proto.CMD_GAME.CmdGameStatusSync)1100)) {
                 ProtoBuf.ProtoWriter.WriteInt32(1100, b);
             }
@@ -764,7 +764,7 @@ namespace client {
         /// 08 E8 07 for 1000.
         /// </summary>
         private static void Write(proto.CMD_RECORD.CmdRecord a, ProtoBuf.ProtoWriter b) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             if(a == ((proto.CMD_RECORD.CmdRecord)1000)) {
                 ProtoBuf.ProtoWriter.WriteInt32(1000, b);
             }
@@ -827,7 +827,7 @@ namespace client {
         /// continuation bit set, the next seven are 0 with it set, and the remaining bits are 60.
         /// </summary>
         private static void Write(proto.CMD.AccountSvrCmd a, ProtoBuf.ProtoWriter b) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             // The accepted range starts here. Anything below 983042 or above 983055 reaches
             // ThrowEnumException.
             if(a == ((proto.CMD.AccountSvrCmd)983042)) {
@@ -993,7 +993,7 @@ namespace client {
         /// seven-bit groups are both zero and only carry the continuation bit.
         /// </summary>
         private static void Write(proto.CMD.ChatSvrCmd a, ProtoBuf.ProtoWriter b) {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             if(a == ((proto.CMD.ChatSvrCmd)720896)) {
                 ProtoBuf.ProtoWriter.WriteInt32(720896, b);
             }

@@ -14,12 +14,12 @@ public sealed partial class serializer : TypeModel {
 		if (zoneId != default(uint)) {
 				// The header packs (field << 3) | wire type. Here field 1 with Varint (0) gives
 				// the single byte 0x08.
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(zoneId, writer);
 		}
 		uint groupId = value.group_id;
 		if (groupId != default(uint)) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(groupId, writer);
 		}
 		string name = value.name;
@@ -33,7 +33,7 @@ public sealed partial class serializer : TypeModel {
 		}
 		uint status = value.status;
 		if (status != default(uint)) {
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(status, writer);
 		}
 		// Unknown fields gathered by Read are written back after the known ones. This way a
@@ -82,14 +82,14 @@ public sealed partial class serializer : TypeModel {
 		if (value.GetType() != typeof(proto.DirGetZoneInfoRsp.ZoneRoleInfo)) TypeModel.ThrowUnexpectedSubtype(typeof(proto.DirGetZoneInfoRsp.ZoneRoleInfo), value.GetType());
 		uint zoneId = value.zone_id;
 		if (zoneId != default(uint)) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(zoneId, writer);
 		}
 		ulong uid = value.uid;
 		// uid is an unsigned varint with 7 bits per byte. Values up to 127 fit in one byte, and
 		// the full 64-bit range needs up to 10 bytes.
 		if (uid != default(ulong)) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteUInt64(uid, writer);
 		}
 		string name = value.name;
@@ -101,7 +101,7 @@ public sealed partial class serializer : TypeModel {
 		}
 		uint level = value.level;
 		if (level != default(uint)) {
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(level, writer);
 		}
 		ProtoWriter.AppendExtensionData(value, writer);
@@ -186,14 +186,14 @@ public sealed partial class serializer : TypeModel {
 		bool activityOver = value.is_free_hero_activity_over;
 		// Only true is written, because false is the default.
 		if (activityOver) {
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				ProtoWriter.WriteBoolean(activityOver, writer);
 		}
 		int selectedIndex = value.selected_index;
 		// A negative int is sign-extended to 64 bits as a varint, so -1 takes 10 bytes, while 300
 		// takes 2 (0xAC 0x02).
 		if (selectedIndex != default(int)) {
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(selectedIndex, writer);
 		}
 		ProtoWriter.AppendExtensionData(value, writer);
@@ -260,17 +260,17 @@ public sealed partial class serializer : TypeModel {
 		if (value.GetType() != typeof(proto.DrawLuckyWheelReq)) TypeModel.ThrowUnexpectedSubtype(typeof(proto.DrawLuckyWheelReq), value.GetType());
 		int drawTimes = value.draw_times;
 		if (drawTimes != default(int)) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(drawTimes, writer);
 		}
 		int consumeItemId = value.consume_item_id;
 		if (consumeItemId != default(int)) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(consumeItemId, writer);
 		}
 		int consumeItemCount = value.consume_item_count;
 		if (consumeItemCount != default(int)) {
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(consumeItemCount, writer);
 		}
 		ProtoWriter.AppendExtensionData(value, writer);
@@ -313,7 +313,7 @@ public sealed partial class serializer : TypeModel {
 		int drawnPosition = value.drawn_position;
 		// Position 0 is not written, so a reader cannot tell an explicit 0 from an absent field.
 		if (drawnPosition != default(int)) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(drawnPosition, writer);
 		}
 		List<proto.PbItem> productions = value.real_productions;
@@ -371,7 +371,7 @@ public sealed partial class serializer : TypeModel {
 		// Group 0 is left out. The receiver sees 0 whether or not it was set.
 		int groupId = value.group_id;
 		if (groupId != default(int)) {
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(groupId, writer);
 		}
 		ProtoWriter.AppendExtensionData(value, writer);
@@ -403,7 +403,7 @@ public sealed partial class serializer : TypeModel {
 		}
 		int currentGroupId = value.current_group_id;
 		if (currentGroupId != default(int)) {
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(currentGroupId, writer);
 		}
 		proto.PbItem selectedItem = value.selected_item;
@@ -425,13 +425,13 @@ public sealed partial class serializer : TypeModel {
 		}
 		bool activityOver = value.is_raffle_item_activity_over;
 		if (activityOver) {
-				ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 				ProtoWriter.WriteBoolean(activityOver, writer);
 		}
 		int selectedIndex = value.selected_index;
 		// The same 10-byte rule applies to a negative index here.
 		if (selectedIndex != default(int)) {
-				ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(selectedIndex, writer);
 		}
 		ProtoWriter.AppendExtensionData(value, writer);

@@ -95,12 +95,12 @@ namespace client {
         // Zero values are not written at all. The reader leaves absent fields at their defaults,
         // so a frame_id of 0 round-trips as 0 without costing any bytes.
         if(val != default(uint)) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, _fwt = global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, _fwt = global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         ulong val_checksum = instance.checksum;
         if(val_checksum != default(ulong)) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, _fwt = global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, _fwt = global::ProtoBuf.WireType.Variant, dest);
           // The checksum is a varint, so its size grows with the value. A checksum with the top
           // bit set takes 10 bytes, while a small one takes 1 to 2 bytes.
           global::ProtoBuf.ProtoWriter.WriteUInt64(val_checksum, dest);
@@ -151,7 +151,7 @@ namespace client {
         // takes one.
         int val = instance.reason;
         if(val != default(int)) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, _fwt = global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, _fwt = global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
         }
       }
@@ -239,14 +239,14 @@ namespace client {
       {global::ProtoBuf.WireType _fwt;
         uint val = instance.round_id;
         if(val != default(uint)) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, _fwt = global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, _fwt = global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
         // win_team follows the same rule as the other fields: a value of 0 is not sent. A receiver
         // therefore cannot tell a team 0 apart from a field that was never set.
         uint val_win_team = instance.win_team;
         if(val_win_team != default(uint)) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, _fwt = global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, _fwt = global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteUInt32(val_win_team, dest);
         }
       }
@@ -420,49 +420,49 @@ namespace client {
         // uid is a 64-bit varint. Large ids take up to 10 bytes, and a uid of 0 is not sent.
         ulong val = instance.uid;
         if(val != default(ulong)) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, _fwt = global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, _fwt = global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteUInt64(val, dest);
         }
         int val_medal = instance.medal;
         if(val_medal != default(int)) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, _fwt = global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, _fwt = global::ProtoBuf.WireType.Variant, dest);
           // medal and game_result are signed and written as plain varints, not zigzag. Negative
           // values cost 10 bytes each.
           global::ProtoBuf.ProtoWriter.WriteInt32(val_medal, dest);
         }
         int val_game_result = instance.game_result;
         if(val_game_result != default(int)) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, _fwt = global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, _fwt = global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val_game_result, dest);
         }
         uint val_team_id = instance.team_id;
         if(val_team_id != default(uint)) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, _fwt = global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, _fwt = global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteUInt32(val_team_id, dest);
         }
         uint val_hero_id = instance.hero_id;
         if(val_hero_id != default(uint)) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, _fwt = global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, _fwt = global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteUInt32(val_hero_id, dest);
         }
         uint val_skin_id = instance.skin_id;
         if(val_skin_id != default(uint)) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, _fwt = global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, _fwt = global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteUInt32(val_skin_id, dest);
         }
         uint val_client_sid = instance.client_sid;
         if(val_client_sid != default(uint)) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, _fwt = global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, _fwt = global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteUInt32(val_client_sid, dest);
         }
         uint val_card_id = instance.card_id;
         if(val_card_id != default(uint)) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, _fwt = global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, _fwt = global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteUInt32(val_card_id, dest);
         }
         uint val_talent_level = instance.talent_level;
         if(val_talent_level != default(uint)) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, _fwt = global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, _fwt = global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteUInt32(val_talent_level, dest);
         }
       }
@@ -474,7 +474,7 @@ namespace client {
         if(val_talent_list != null) {
           
             foreach (uint objItm in val_talent_list) {
-              global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+              global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
               global::ProtoBuf.ProtoWriter.WriteUInt32(objItm, dest);
             }
           
@@ -485,169 +485,169 @@ namespace client {
         // false.
         bool val_is_slack = instance.is_slack;
         if (val_is_slack != default(bool)) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(100, _fwt = global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(100, _fwt = global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteBoolean(val_is_slack, dest);
         }
         bool val_is_mvp = instance.is_mvp;
         if (val_is_mvp != default(bool)) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(101, _fwt = global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(101, _fwt = global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteBoolean(val_is_mvp, dest);
         }
         int val_mvp_rank = instance.mvp_rank;
         if(val_mvp_rank != default(int)) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(102, _fwt = global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(102, _fwt = global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val_mvp_rank, dest);
         }
         int val_mvp_score = instance.mvp_score;
         if(val_mvp_score != default(int)) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(103, _fwt = global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(103, _fwt = global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val_mvp_score, dest);
         }
         // Fields 200 and up also use two-byte headers. Field numbers must stay in step with the
         // matching Read, because the reader dispatches on these exact numbers.
         uint val_kill_and_assist = instance.kill_and_assist;
         if(val_kill_and_assist != default(uint)) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(200, _fwt = global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(200, _fwt = global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteUInt32(val_kill_and_assist, dest);
         }
         uint val_death = instance.death;
         if(val_death != default(uint)) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(201, _fwt = global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(201, _fwt = global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteUInt32(val_death, dest);
         }
         uint val_assist = instance.assist;
         if(val_assist != default(uint)) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(202, _fwt = global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(202, _fwt = global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteUInt32(val_assist, dest);
         }
         uint val_total_damage = instance.total_damage;
         if(val_total_damage != default(uint)) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(203, _fwt = global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(203, _fwt = global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteUInt32(val_total_damage, dest);
         }
         uint val_total_cure = instance.total_cure;
         if(val_total_cure != default(uint)) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(204, _fwt = global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(204, _fwt = global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteUInt32(val_total_cure, dest);
         }
         uint val_total_damaged = instance.total_damaged;
         if(val_total_damaged != default(uint)) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(205, _fwt = global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(205, _fwt = global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteUInt32(val_total_damaged, dest);
         }
         uint val_join_battle_rate = instance.join_battle_rate;
         if(val_join_battle_rate != default(uint)) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(206, _fwt = global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(206, _fwt = global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteUInt32(val_join_battle_rate, dest);
         }
         // objective_time and the counters that follow are signed ints. A negative value would be
         // sent sign-extended at 10 bytes.
         int val_objective_time = instance.objective_time;
         if(val_objective_time != default(int)) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(207, _fwt = global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(207, _fwt = global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val_objective_time, dest);
         }
         int val_professional_data = instance.professional_data;
         if(val_professional_data != default(int)) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(208, _fwt = global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(208, _fwt = global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val_professional_data, dest);
         }
         int val_occupied = instance.occupied;
         if(val_occupied != default(int)) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(209, _fwt = global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(209, _fwt = global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val_occupied, dest);
         }
         int val_tower_destroyed = instance.tower_destroyed;
         if(val_tower_destroyed != default(int)) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(210, _fwt = global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(210, _fwt = global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val_tower_destroyed, dest);
         }
         uint val_cure_teammate = instance.cure_teammate;
         if(val_cure_teammate != default(uint)) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(211, _fwt = global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(211, _fwt = global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteUInt32(val_cure_teammate, dest);
         }
         int val_conti_kill = instance.conti_kill;
         if(val_conti_kill != default(int)) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(212, _fwt = global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(212, _fwt = global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val_conti_kill, dest);
         }
         int val_hp_50_kill = instance.hp_50_kill;
         if(val_hp_50_kill != default(int)) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(213, _fwt = global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(213, _fwt = global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val_hp_50_kill, dest);
         }
         int val_boss_summoned = instance.boss_summoned;
         if(val_boss_summoned != default(int)) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(214, _fwt = global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(214, _fwt = global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val_boss_summoned, dest);
         }
         int val_convoyed = instance.convoyed;
         if(val_convoyed != default(int)) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(215, _fwt = global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(215, _fwt = global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val_convoyed, dest);
         }
         int val_supply_destroyed = instance.supply_destroyed;
         if(val_supply_destroyed != default(int)) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(216, _fwt = global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(216, _fwt = global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val_supply_destroyed, dest);
         }
         int val_legendary = instance.legendary;
         if(val_legendary != default(int)) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(217, _fwt = global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(217, _fwt = global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val_legendary, dest);
         }
         int val_triple_kill = instance.triple_kill;
         if(val_triple_kill != default(int)) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(218, _fwt = global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(218, _fwt = global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val_triple_kill, dest);
         }
         int val_quadra_kill = instance.quadra_kill;
         if(val_quadra_kill != default(int)) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(219, _fwt = global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(219, _fwt = global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val_quadra_kill, dest);
         }
         int val_penta_kill = instance.penta_kill;
         if(val_penta_kill != default(int)) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(220, _fwt = global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(220, _fwt = global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val_penta_kill, dest);
         }
         int val_damage_to_tower = instance.damage_to_tower;
         if(val_damage_to_tower != default(int)) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(221, _fwt = global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(221, _fwt = global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val_damage_to_tower, dest);
         }
         // The rank fields start at 300. The header for field 300 is 300 << 3 = 2400, which still
         // fits in two varint bytes, as does every field number below 2048.
         int val_rank_kill_and_assist = instance.rank_kill_and_assist;
         if(val_rank_kill_and_assist != default(int)) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(300, _fwt = global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(300, _fwt = global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val_rank_kill_and_assist, dest);
         }
         int val_rank_death = instance.rank_death;
         if(val_rank_death != default(int)) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(301, _fwt = global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(301, _fwt = global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val_rank_death, dest);
         }
         int val_rank_damage = instance.rank_damage;
         if(val_rank_damage != default(int)) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(302, _fwt = global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(302, _fwt = global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val_rank_damage, dest);
         }
         int val_rank_damaged = instance.rank_damaged;
         if(val_rank_damaged != default(int)) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(303, _fwt = global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(303, _fwt = global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val_rank_damaged, dest);
         }
         int val_rank_heal = instance.rank_heal;
         if(val_rank_heal != default(int)) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(304, _fwt = global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(304, _fwt = global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteInt32(val_rank_heal, dest);
         }
         // is_king, at field 305, is sent only when true, like the other flags.
         bool val_is_king = instance.is_king;
         if (val_is_king != default(bool)) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(305, _fwt = global::ProtoBuf.WireType.Varint, dest);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(305, _fwt = global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteBoolean(val_is_king, dest);
         }
       }

@@ -5,7 +5,7 @@ namespace client {
 	/// order, skips default values, then appends any preserved unknown fields. Each Read accepts
 	/// fields in any order and always returns a non-null instance.
 	/// </summary>
-	public sealed class serializer : ProtoBuf.Meta.TypeModel {
+	public sealed partial class serializer : ProtoBuf.Meta.TypeModel {
 		private static proto.GameGetInitInfoRsp Read( proto.GameGetInitInfoRsp obj, ProtoBuf.ProtoReader reader ){
 			// ReadFieldHeader returns 0 at the end of the message or of the current sub-item,
 			// which ends the loop. If a scalar field appears twice, the later value overwrites the

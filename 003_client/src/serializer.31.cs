@@ -31,7 +31,7 @@ ThrowUnexpectedSubtype(typeof(proto.GMDailySummaryBattleHeroStatRsp.SummaryBattl
 // A field equal to zero is left out. A reader that gets no field 1 keeps whatever hero_id its
 // object already had, so zero and absent look the same. For example, hero_id 5 is written as bytes
 // 0x08 0x05, and a negative value takes ten bytes as a varint.
-ProtoWriter.WriteFieldHeader(1,WireType.Varint,writer);ProtoWriter.WriteInt32(((proto.GMDailySummaryBattleHeroStatRsp.SummaryBattleHeroInfo)obj).hero_id,writer);
+ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);ProtoWriter.WriteInt32(((proto.GMDailySummaryBattleHeroStatRsp.SummaryBattleHeroInfo)obj).hero_id,writer);
 
 }
 
@@ -39,7 +39,7 @@ if(((proto.GMDailySummaryBattleHeroStatRsp.SummaryBattleHeroInfo)obj).game_play_
 
 {
 
-ProtoWriter.WriteFieldHeader(2,WireType.Varint,writer);ProtoWriter.WriteInt32(((proto.GMDailySummaryBattleHeroStatRsp.SummaryBattleHeroInfo)obj).game_play_total,writer);
+ProtoWriter.WriteFieldHeader(2,WireType.Variant,writer);ProtoWriter.WriteInt32(((proto.GMDailySummaryBattleHeroStatRsp.SummaryBattleHeroInfo)obj).game_play_total,writer);
 
 }
 
@@ -47,7 +47,7 @@ if(((proto.GMDailySummaryBattleHeroStatRsp.SummaryBattleHeroInfo)obj).hero_pick!
 
 {
 
-ProtoWriter.WriteFieldHeader(3,WireType.Varint,writer);ProtoWriter.WriteInt32(((proto.GMDailySummaryBattleHeroStatRsp.SummaryBattleHeroInfo)obj).hero_pick,writer);
+ProtoWriter.WriteFieldHeader(3,WireType.Variant,writer);ProtoWriter.WriteInt32(((proto.GMDailySummaryBattleHeroStatRsp.SummaryBattleHeroInfo)obj).hero_pick,writer);
 
 }
 
@@ -65,7 +65,7 @@ if(((proto.GMDailySummaryBattleHeroStatRsp.SummaryBattleHeroInfo)obj).win_count!
 
 {
 
-ProtoWriter.WriteFieldHeader(5,WireType.Varint,writer);ProtoWriter.WriteInt32(((proto.GMDailySummaryBattleHeroStatRsp.SummaryBattleHeroInfo)obj).win_count,writer);
+ProtoWriter.WriteFieldHeader(5,WireType.Variant,writer);ProtoWriter.WriteInt32(((proto.GMDailySummaryBattleHeroStatRsp.SummaryBattleHeroInfo)obj).win_count,writer);
 
 }
 
@@ -81,7 +81,7 @@ if(((proto.GMDailySummaryBattleHeroStatRsp.SummaryBattleHeroInfo)obj).detail_sta
 
 {
 
-ProtoWriter.WriteFieldHeader(7,WireType.Varint,writer);ProtoWriter.WriteInt32(((proto.GMDailySummaryBattleHeroStatRsp.SummaryBattleHeroInfo)obj).detail_stat_sum,writer);
+ProtoWriter.WriteFieldHeader(7,WireType.Variant,writer);ProtoWriter.WriteInt32(((proto.GMDailySummaryBattleHeroStatRsp.SummaryBattleHeroInfo)obj).detail_stat_sum,writer);
 
 }
 
@@ -687,7 +687,7 @@ ThrowUnexpectedSubtype(typeof(proto.GmDelAccountsByUidReq),((object)(obj)).GetTy
 
 // The id is a 64-bit varint. A zero id is never written, so it cannot be told apart from an unset
 // one.
-ProtoWriter.WriteFieldHeader(1,WireType.Varint,writer);ProtoWriter.WriteInt64(((proto.GmDelAccountsByUidReq)obj).user_id,writer);
+ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);ProtoWriter.WriteInt64(((proto.GmDelAccountsByUidReq)obj).user_id,writer);
 
 }
 
@@ -801,7 +801,7 @@ if(((proto.GmDelAccountsByUidRsp)obj).user_id!=0)
 {
 
 // Field 2 as a varint has header (2<<3)|0 = 0x10.
-ProtoWriter.WriteFieldHeader(2,WireType.Varint,writer);ProtoWriter.WriteInt64(((proto.GmDelAccountsByUidRsp)obj).user_id,writer);
+ProtoWriter.WriteFieldHeader(2,WireType.Variant,writer);ProtoWriter.WriteInt64(((proto.GmDelAccountsByUidRsp)obj).user_id,writer);
 
 }
 
@@ -946,7 +946,7 @@ foreach(int id in ids)
 {
 
 // For example, ids [3, 7] become 0x08 0x03 0x08 0x07.
-ProtoWriter.WriteFieldHeader(1,WireType.Varint,writer);ProtoWriter.WriteInt32(id,writer);
+ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);ProtoWriter.WriteInt32(id,writer);
 
 }
 
@@ -1010,7 +1010,7 @@ obj = created;
 // first value and then keeps reading while the next header is also this field. With String
 // (packed), values are read until the length-delimited block is used up. A mixed stream goes
 // through this branch once per run.
-System.Collections.Generic.List<int> list = obj.ids;if(list==null){list = new System.Collections.Generic.List<int>();} if(reader.WireType!=WireType.String){int field=reader.FieldNumber;do { list.Add(reader.ReadInt32()); }while (reader.TryReadFieldHeader(field)); } else { SubItemToken token= ProtoReader.StartSubItem(reader);while(ProtoReader.HasSubValue(WireType.Varint,reader)){list.Add(reader.ReadInt32());} ProtoReader.EndSubItem(token,reader); }
+System.Collections.Generic.List<int> list = obj.ids;if(list==null){list = new System.Collections.Generic.List<int>();} if(reader.WireType!=WireType.String){int field=reader.FieldNumber;do { list.Add(reader.ReadInt32()); }while (reader.TryReadFieldHeader(field)); } else { SubItemToken token= ProtoReader.StartSubItem(reader);while(ProtoReader.HasSubValue(WireType.Variant,reader)){list.Add(reader.ReadInt32());} ProtoReader.EndSubItem(token,reader); }
 
 }
 
@@ -1161,7 +1161,7 @@ foreach(int id in ids)
 
 {
 
-ProtoWriter.WriteFieldHeader(1,WireType.Varint,writer);ProtoWriter.WriteInt32(id,writer);
+ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);ProtoWriter.WriteInt32(id,writer);
 
 }
 
@@ -1222,7 +1222,7 @@ obj = created;
 }
 
 // Accepts packed or unpacked ids, as in GMDeleteFlowMode2ConfReq.
-System.Collections.Generic.List<int> list = obj.ids;if(list==null){list = new System.Collections.Generic.List<int>();} if(reader.WireType!=WireType.String){int field=reader.FieldNumber;do { list.Add(reader.ReadInt32()); }while (reader.TryReadFieldHeader(field)); } else { SubItemToken token= ProtoReader.StartSubItem(reader);while(ProtoReader.HasSubValue(WireType.Varint,reader)){list.Add(reader.ReadInt32());} ProtoReader.EndSubItem(token,reader); }
+System.Collections.Generic.List<int> list = obj.ids;if(list==null){list = new System.Collections.Generic.List<int>();} if(reader.WireType!=WireType.String){int field=reader.FieldNumber;do { list.Add(reader.ReadInt32()); }while (reader.TryReadFieldHeader(field)); } else { SubItemToken token= ProtoReader.StartSubItem(reader);while(ProtoReader.HasSubValue(WireType.Variant,reader)){list.Add(reader.ReadInt32());} ProtoReader.EndSubItem(token,reader); }
 
 }
 
@@ -1373,7 +1373,7 @@ foreach(int id in ids)
 
 {
 
-ProtoWriter.WriteFieldHeader(1,WireType.Varint,writer);ProtoWriter.WriteInt32(id,writer);
+ProtoWriter.WriteFieldHeader(1,WireType.Variant,writer);ProtoWriter.WriteInt32(id,writer);
 
 }
 
@@ -1435,7 +1435,7 @@ obj = created;
 
 // Both wire forms of field 1 are handled. The unpacked run stops at the first header with a
 // different field number, and the outer loop then reads that header.
-System.Collections.Generic.List<int> list = obj.ids;if(list==null){list = new System.Collections.Generic.List<int>();} if(reader.WireType!=WireType.String){int field=reader.FieldNumber;do { list.Add(reader.ReadInt32()); }while (reader.TryReadFieldHeader(field)); } else { SubItemToken token= ProtoReader.StartSubItem(reader);while(ProtoReader.HasSubValue(WireType.Varint,reader)){list.Add(reader.ReadInt32());} ProtoReader.EndSubItem(token,reader); }
+System.Collections.Generic.List<int> list = obj.ids;if(list==null){list = new System.Collections.Generic.List<int>();} if(reader.WireType!=WireType.String){int field=reader.FieldNumber;do { list.Add(reader.ReadInt32()); }while (reader.TryReadFieldHeader(field)); } else { SubItemToken token= ProtoReader.StartSubItem(reader);while(ProtoReader.HasSubValue(WireType.Variant,reader)){list.Add(reader.ReadInt32());} ProtoReader.EndSubItem(token,reader); }
 
 }
 

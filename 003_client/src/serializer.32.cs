@@ -113,7 +113,7 @@ namespace client
 						{
 							// Writing one header per element keeps the output readable by readers
 							// that accept either packed or unpacked repeated fields.
-							global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+							global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 							global::ProtoBuf.ProtoWriter.WriteInt32(i, dest);
 						}
 					}
@@ -165,7 +165,7 @@ namespace client
 								// The packed block is length-prefixed. HasSubValue stops at the
 								// block's end, so an empty block adds no ids.
 								var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
-								while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+								while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
 									previous.Add(source.ReadInt32());
 								global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
 							}
@@ -279,7 +279,7 @@ namespace client
 						// One header per id, unpacked. A null list writes no field 1.
 						foreach (int i in metaList)
 						{
-							global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+							global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 							global::ProtoBuf.ProtoWriter.WriteInt32(i, dest);
 						}
 					}
@@ -321,7 +321,7 @@ namespace client
 							else
 							{
 								var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
-								while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+								while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
 									previous.Add(source.ReadInt32());
 								global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
 							}
@@ -435,7 +435,7 @@ namespace client
 						// One header per id, unpacked. A null list writes no field 1.
 						foreach (int i in metaList)
 						{
-							global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+							global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 							global::ProtoBuf.ProtoWriter.WriteInt32(i, dest);
 						}
 					}
@@ -475,7 +475,7 @@ namespace client
 							else
 							{
 								var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
-								while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+								while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
 									previous.Add(source.ReadInt32());
 								global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
 							}
@@ -589,7 +589,7 @@ namespace client
 						// One header per id, unpacked. A null list writes no field 1.
 						foreach (int i in metaList)
 						{
-							global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+							global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 							global::ProtoBuf.ProtoWriter.WriteInt32(i, dest);
 						}
 					}
@@ -629,7 +629,7 @@ namespace client
 							else
 							{
 								var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
-								while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+								while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
 									previous.Add(source.ReadInt32());
 								global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
 							}
@@ -743,7 +743,7 @@ namespace client
 						// One header per id, unpacked. A null list writes no field 1.
 						foreach (int i in metaList)
 						{
-							global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+							global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 							global::ProtoBuf.ProtoWriter.WriteInt32(i, dest);
 						}
 					}
@@ -783,7 +783,7 @@ namespace client
 							else
 							{
 								var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
-								while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source))
+								while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source))
 									previous.Add(source.ReadInt32());
 								global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
 							}
@@ -896,7 +896,7 @@ namespace client
 				{
 					// The header byte is (1<<3)|0 = 8. A negative gm_uid is sign-extended and
 					// takes ten bytes after the header.
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteInt32(inst, dest);
 				}
 			}
@@ -909,7 +909,7 @@ namespace client
 				{
 					// The header byte is (2<<3)|0 = 16. As an unsigned value, activity_id 300 is
 					// written as 10 AC 02.
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
 					global::ProtoBuf.ProtoWriter.WriteUInt32(inst, dest);
 				}
 			}			// Append extension data

@@ -82,7 +82,7 @@ namespace client {
         uint __value = obj.item_context_type;
         if(__value != default(uint))
         {
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
           ProtoWriter.WriteUInt32(__value, writer);
         }
       }
@@ -239,7 +239,7 @@ namespace client {
         ulong __value = obj.uid;
         if(__value != default(ulong))
         {
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
           // The uid is a 64-bit varint and can take up to 10 bytes on the wire, while the 32-bit
           // times take at most 5.
           ProtoWriter.WriteUInt64(__value, writer);
@@ -249,7 +249,7 @@ namespace client {
         uint __value = obj.start_time;
         if(__value != default(uint))
         {
-          ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
           ProtoWriter.WriteUInt32(__value, writer);
         }
       }
@@ -257,7 +257,7 @@ namespace client {
         uint __value = obj.end_time;
         if(__value != default(uint))
         {
-          ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
           ProtoWriter.WriteUInt32(__value, writer);
         }
       }
@@ -426,7 +426,7 @@ namespace client {
         uint __value = obj.start_time;
         if(__value != default(uint))
         {
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
           ProtoWriter.WriteUInt32(__value, writer);
         }
       }
@@ -434,7 +434,7 @@ namespace client {
         uint __value = obj.end_time;
         if(__value != default(uint))
         {
-          ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
           ProtoWriter.WriteUInt32(__value, writer);
         }
       }
@@ -588,7 +588,7 @@ namespace client {
         uint __value = obj.start_time;
         if(__value != default(uint))
         {
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
           ProtoWriter.WriteUInt32(__value, writer);
         }
       }
@@ -596,7 +596,7 @@ namespace client {
         uint __value = obj.end_time;
         if(__value != default(uint))
         {
-          ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
           ProtoWriter.WriteUInt32(__value, writer);
         }
       }
@@ -748,7 +748,7 @@ namespace client {
         uint __value = obj.start_time;
         if(__value != default(uint))
         {
-          ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
           ProtoWriter.WriteUInt32(__value, writer);
         }
       }
@@ -756,7 +756,7 @@ namespace client {
         uint __value = obj.end_time;
         if(__value != default(uint))
         {
-          ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
           ProtoWriter.WriteUInt32(__value, writer);
         }
       }
@@ -765,7 +765,7 @@ namespace client {
         int __value = obj.item_context_type;
         if(__value != default(int))
         {
-          ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+          ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
           ProtoWriter.WriteInt32(__value, writer);
         }
       }

@@ -323,7 +323,7 @@ namespace client {
             // A zero hero_id is not written at all, so a reader sees it as the type's default
             // value rather than as an explicit zero.
             if (num2 != 0) {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
             }
             float num3 = instance.skill1_cast;

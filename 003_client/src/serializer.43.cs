@@ -135,7 +135,7 @@ namespace client
       // A negative value is sign-extended and takes ten bytes after the header.
       if (value != 0)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(value, dest);
       }
       float value2 = instance.used_times;
@@ -373,7 +373,7 @@ namespace client
       // 0xAC 0x02.
       if (value != 0)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(value, dest);
       }
       string value2 = instance.context;
@@ -555,7 +555,7 @@ namespace client
       uint value = instance.gm_uid;
       if (value != 0)
       {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(value, dest);
       }
       global::proto.PbItem value2 = instance.item;

@@ -176,7 +176,7 @@ namespace client {
       // sign-extended to 64 bits; for example, -1 takes ten bytes.
       int num = instance.time_offset;
       if(num != default(int)) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
       }
       ProtoWriter.AppendExtensionData(instance, dest);
@@ -272,12 +272,12 @@ namespace client {
       }
       int num = instance.activity_id;
       if(num != default(int)) {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
       }
       int num2 = instance.order;
       if(num2 != default(int)) {
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num2, dest);
       }
       string aux = instance.title;
@@ -291,44 +291,44 @@ namespace client {
       // kept without sign extension. A value of 0 is not sent.
       uint num3 = instance.start_time;
       if(num3 != default(uint)) {
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(num3, dest);
       }
       uint num4 = instance.end_time;
       if(num4 != default(uint)) {
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteUInt32(num4, dest);
       }
       // Each from/to pair is written independently. No check here requires from to be at most to,
       // and a zero bound is dropped like any other zero.
       int num5 = instance.user_rank_from;
       if(num5 != default(int)) {
-        ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num5, dest);
       }
       int num6 = instance.user_rank_to;
       if(num6 != default(int)) {
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num6, dest);
       }
       int num7 = instance.user_level_from;
       if(num7 != default(int)) {
-        ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num7, dest);
       }
       int num8 = instance.user_level_to;
       if(num8 != default(int)) {
-        ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num8, dest);
       }
       int num9 = instance.user_paid_from;
       if(num9 != default(int)) {
-        ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num9, dest);
       }
       int num10 = instance.user_paid_to;
       if(num10 != default(int)) {
-        ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num10, dest);
       }
       string aux2 = instance.image_id;
@@ -348,13 +348,13 @@ namespace client {
       }
       int num11 = instance.type;
       if(num11 != default(int)) {
-        ProtoWriter.WriteFieldHeader(15, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(15, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num11, dest);
       }
       // is_open is an int, not a bool. Any non-zero value is written as it is, and 0 is not sent.
       int num12 = instance.is_open;
       if(num12 != default(int)) {
-        ProtoWriter.WriteFieldHeader(16, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(16, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num12, dest);
       }
       ProtoWriter.AppendExtensionData(instance, dest);

@@ -10,7 +10,7 @@ namespace client {
       // A zero value is not written at all, because the reader restores zero from the type's
       // default. This saves bytes and means "unset" and "0" cannot be told apart on the wire.
       if(val20 != default(uint)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteUInt32(val20, writer);
       }
       // Fields that were kept during a previous Read without being recognised are written back
@@ -93,7 +93,7 @@ namespace client {
       }
       int val21 = obj.response_code;
       if(val21 != default(int)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(val21, writer);
       }
       string val22 = obj.response_body;
@@ -149,7 +149,7 @@ namespace client {
       // A negative int32 written as a varint takes 10 bytes, because it is sign-extended to 64
       // bits. For example, -1 costs 10 bytes, while 1 costs 1 byte.
       if(val21 != default(int)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(val21, writer);
       }
       string val22 = obj.production_id;
@@ -169,7 +169,7 @@ namespace client {
       }
       int val25 = obj.paytype;
       if(val25 != default(int)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(val25, writer);
       }
       string val26 = obj.productname;
@@ -185,7 +185,7 @@ namespace client {
       // A result of 0 is never sent. A receiver sees an absent field, which reads back as 0.
       int val28 = obj.result;
       if(val28 != default(int)) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(val28, writer);
       }
       string val29 = obj.tradetime;
@@ -379,7 +379,7 @@ namespace client {
         // written here, because default skipping applies only to single-valued fields. An empty
         // list writes nothing at all.
         foreach (ulong obj20 in list20) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteUInt64(obj20, writer);
         }
       }
@@ -387,7 +387,7 @@ namespace client {
       // For a bool, only true is written. False is the default and is restored without any bytes
       // on the wire.
       if(val21) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteBoolean(val21, writer);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -420,7 +420,7 @@ namespace client {
               // HasSubValue returns true while bytes remain inside the packed block. The loop
               // therefore stops exactly at the length given in the block's prefix, and an empty
               // block adds no elements.
-              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+              while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                 val1.Add(reader.ReadUInt64());
               // EndSubItem must pair with the StartSubItem above, or the reader's position and
               // depth tracking are left unbalanced for the following fields.
@@ -465,7 +465,7 @@ namespace client {
       }
       bool val22 = obj.is_account_friend;
       if(val22) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteBoolean(val22, writer);
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);

@@ -13,7 +13,7 @@ namespace client {
         // Proto3-style default skipping: a zero id is not written. The reader then leaves the
         // member at its default, so an explicit zero and an absent field read back the same.
         if (value != (uint)0) {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteUInt32(value, dest);
         }
       }
@@ -22,7 +22,7 @@ namespace client {
         // the wire, while 1 takes one byte.
         int value = obj.count;
         if (value != (int)0) {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
       }
@@ -82,14 +82,14 @@ namespace client {
       {
         uint value = obj.item_id;
         if (value != (uint)0) {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteUInt32(value, dest);
         }
       }
       {
         int value = obj.item_count;
         if (value != (int)0) {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
       }
@@ -149,7 +149,7 @@ namespace client {
       {
         uint value = obj.item_id;
         if (value != (uint)0) {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteUInt32(value, dest);
         }
       }
@@ -238,14 +238,14 @@ namespace client {
       {
         uint value = obj.item_id;
         if (value != (uint)0) {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteUInt32(value, dest);
         }
       }
       {
         int value = obj.item_count;
         if (value != (int)0) {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
       }
@@ -301,7 +301,7 @@ namespace client {
       {
         uint value = obj.item_id;
         if (value != (uint)0) {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteUInt32(value, dest);
         }
       }
@@ -440,7 +440,7 @@ namespace client {
       {
         int value = obj.currency_cnt;
         if (value != (int)0) {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
       }
@@ -535,7 +535,7 @@ namespace client {
         // False is the default and is not written, so a reader sees is_first_recharge as false
         // whether it was sent or not.
         if (value != (bool)false) {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteBoolean(value, dest);
         }
       }
@@ -589,14 +589,14 @@ namespace client {
       {
         uint value = obj.id;
         if (value != (uint)0) {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteUInt32(value, dest);
         }
       }
       {
         int value = obj.count;
         if (value != (int)0) {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
       }
@@ -605,14 +605,14 @@ namespace client {
         // expire_time cannot be told apart from an unset one.
         uint value = obj.get_time;
         if (value != (uint)0) {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteUInt32(value, dest);
         }
       }
       {
         uint value = obj.expire_time;
         if (value != (uint)0) {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteUInt32(value, dest);
         }
       }
@@ -627,7 +627,7 @@ namespace client {
       {
         int value = obj.type;
         if (value != (int)0) {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
       }
@@ -711,77 +711,77 @@ namespace client {
         // an all-zero record writes nothing but extension data.
         int value = obj.mall_conf_id;
         if (value != (int)0) {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
       }
       {
         int value = obj.item_sum_count;
         if (value != (int)0) {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
       }
       {
         int value = obj.item_gold_count;
         if (value != (int)0) {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
       }
       {
         int value = obj.item_diamond_count;
         if (value != (int)0) {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
       }
       {
         int value = obj.item_coupon_count;
         if (value != (int)0) {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
       }
       {
         int value = obj.item_rune_count;
         if (value != (int)0) {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
       }
       {
         int value = obj.consume_gold_count;
         if (value != (int)0) {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
       }
       {
         int value = obj.consume_diamond_count;
         if (value != (int)0) {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
       }
       {
         int value = obj.consume_coupon_count;
         if (value != (int)0) {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
       }
       {
         int value = obj.consume_rune_count;
         if (value != (int)0) {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
       }
       {
         int value = obj.item_type;
         if (value != (int)0) {
-          ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+          ProtoBuf.ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
           ProtoBuf.ProtoWriter.WriteInt32(value, dest);
         }
       }

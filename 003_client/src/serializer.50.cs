@@ -138,13 +138,13 @@ namespace client
             uint num = (uint)instance.block_type;
             if(num != (uint)0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
             }
             num = (uint)instance.block_id;
             if(num != (uint)0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
             }
 
@@ -211,7 +211,7 @@ namespace client
             val = instance.client_close;
             if(val != false)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean((bool)val, dest);
             }
 
@@ -326,7 +326,7 @@ namespace client
             uint num = (uint)instance.date_time;
             if(num != (uint)0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
             }
             int tmp;
@@ -335,13 +335,13 @@ namespace client
             // for example -1 becomes ten bytes rather than one. Zero is omitted.
             if(tmp != (int)0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
             }
             tmp = instance.recharge;
             if(tmp != (int)0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
             }
 
@@ -421,7 +421,7 @@ namespace client
                     // Values are written unpacked, each with its own field-1 header. For example,
                     // [5, 7] becomes two header/varint pairs rather than one packed block. The
                     // reader accepts either layout. An empty or null list writes nothing.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(z, dest);
                 }
             }
@@ -458,7 +458,7 @@ namespace client
                             // The sub-item token bounds the packed block. HasSubValue stops at the
                             // block's end rather than at the end of the message.
                             global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                            while (ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source)) {
+                            while (ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) {
                              val = source.ReadUInt32();
                              tmp.Add(val);
                             }
@@ -518,7 +518,7 @@ namespace client
                 foreach(uint z in tmp1)
                 {
                     // Unpacked as well, under field 2. The order of the list is kept on the wire.
-                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteUInt32(z, dest);
                 }
             }
@@ -568,7 +568,7 @@ namespace client
                         if(source.WireType == global::ProtoBuf.WireType.String)
                         {
                             global::ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
-                            while (ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, source)) {
+                            while (ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, source)) {
                              val = source.ReadUInt32();
                              tmp1.Add(val);
                             }
@@ -703,14 +703,14 @@ namespace client
             // A start time of 0 is not written, so 0 means "absent" on the wire.
             if(num != (uint)0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
             }
             num = instance.tournament_end_time;
             // An end time of 0 is likewise omitted. A reader sees it as the default.
             if(num != (uint)0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
             }
 

@@ -1,5 +1,5 @@
 namespace client {
-	public sealed class serializer : ProtoBuf.Meta.TypeModel {
+	public sealed partial class serializer : ProtoBuf.Meta.TypeModel {
 		private static void Write(global::proto.MysteryBoxLuckyBuyRsp a, ProtoBuf.ProtoWriter b) {
 			// Only the exact type is accepted. A derived instance throws here, because this writer
 			// knows only the fields declared on MysteryBoxLuckyBuyRsp.

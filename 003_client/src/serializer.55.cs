@@ -16,7 +16,7 @@ namespace client {
         // proto3-style default omission: zero is not written, and a reader that finds the field
         // absent leaves it at its default. So 0 and "never set" look the same on the wire.
         if (val != (int)0) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         }
       }
@@ -61,7 +61,7 @@ namespace client {
       {
         ulong val = obj.uid;
         if (val != 0uL) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteUInt64(val, writer);
         }
       }
@@ -82,7 +82,7 @@ namespace client {
         // a previously true value on a reused object back to false.
         bool val = (bool)obj.prepared;
         if (val) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteBoolean(val, writer);
         }
       }
@@ -90,7 +90,7 @@ namespace client {
       {
         uint val = obj.team_id;
         if (val != 0u) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
         }
       }
@@ -98,7 +98,7 @@ namespace client {
       {
         uint val = obj.sid;
         if (val != 0u) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
         }
       }
@@ -106,7 +106,7 @@ namespace client {
       {
         uint val = obj.hero_id;
         if (val != 0u) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
         }
       }
@@ -114,7 +114,7 @@ namespace client {
       {
         uint val = obj.card_id;
         if (val != 0u) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
         }
       }
@@ -122,7 +122,7 @@ namespace client {
       {
         uint val = obj.skin_id;
         if (val != 0u) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
         }
       }
@@ -130,7 +130,7 @@ namespace client {
       {
         uint val = obj.weapon_id;
         if (val != 0u) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
         }
       }
@@ -138,7 +138,7 @@ namespace client {
       {
         bool val = (bool)obj.is_hero_confirmed;
         if (val) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(24, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteBoolean(val, writer);
         }
       }
@@ -157,7 +157,7 @@ namespace client {
         // encoding, for example -1 becomes 10 bytes.
         int val = (int)obj.setting_target_lock;
         if (val != (int)0) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(30, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         }
       }
@@ -165,7 +165,7 @@ namespace client {
       {
         int val = (int)obj.setting_target_select;
         if (val != (int)0) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(31, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         }
       }
@@ -173,7 +173,7 @@ namespace client {
       {
         int val = (int)obj.setting_auto_target;
         if (val != (int)0) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(32, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(32, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         }
       }
@@ -181,7 +181,7 @@ namespace client {
       {
         uint val = obj.select_king_flag;
         if (val != 0u) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(40, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(40, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
         }
       }
@@ -353,7 +353,7 @@ namespace client {
       {
         uint val = obj.id;
         if (val != 0u) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
         }
       }
@@ -361,7 +361,7 @@ namespace client {
       {
         uint val = obj.expire_time;
         if (val != 0u) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
         }
       }
@@ -369,7 +369,7 @@ namespace client {
       {
         uint val = obj.expire_win_match;
         if (val != 0u) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
         }
       }
@@ -377,7 +377,7 @@ namespace client {
       {
         uint val = obj.count;
         if (val != 0u) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
         }
       }
@@ -435,7 +435,7 @@ namespace client {
       {
         uint val = obj.id;
         if (val != 0u) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
         }
       }
@@ -443,7 +443,7 @@ namespace client {
       {
         uint val = obj.get_time;
         if (val != 0u) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
         }
       }
@@ -451,7 +451,7 @@ namespace client {
       {
         uint val = obj.expire_time;
         if (val != 0u) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
         }
       }
@@ -459,7 +459,7 @@ namespace client {
       {
         uint val = obj.red_point;
         if (val != 0u) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
         }
       }
@@ -534,7 +534,7 @@ namespace client {
       {
         int val = (int)obj.get_rewards_state;
         if (val != (int)0) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
         }
       }
@@ -590,7 +590,7 @@ namespace client {
       {
         ulong val = obj.friend_uid;
         if (val != 0uL) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteUInt64(val, writer);
         }
       }
@@ -612,7 +612,7 @@ namespace client {
       {
         uint val = obj.msg_not_read_count;
         if (val != 0u) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
         }
       }
@@ -676,7 +676,7 @@ namespace client {
       {
         ulong val = obj.uid;
         if (val != 0uL) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteUInt64(val, writer);
         }
       }
@@ -698,7 +698,7 @@ namespace client {
       {
         uint val = obj.last_public_chat_time;
         if (val != 0u) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
         }
       }
@@ -754,7 +754,7 @@ namespace client {
       {
         ulong val = obj.sender;
         if (val != 0uL) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteUInt64(val, writer);
         }
       }
@@ -762,7 +762,7 @@ namespace client {
       {
         ulong val = obj.receiver;
         if (val != 0uL) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteUInt64(val, writer);
         }
       }
@@ -772,7 +772,7 @@ namespace client {
         // keeps matching the generated property.
         uint val = obj.sned_time;
         if (val != 0u) {
-          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
           global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
         }
       }

@@ -198,7 +198,7 @@ typeof(global::proto.PbImageInfo)
 uint
 )            
  ) {
-	ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 	global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, writer);
 	
 }}
@@ -208,7 +208,7 @@ uint
 uint
 )            
  ) {
-	ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 	global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, writer);
 	
 }}
@@ -218,7 +218,7 @@ uint
 uint
 )            
  ) {
-	ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 	global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, writer);
 	
 }}
@@ -230,7 +230,7 @@ uint
 long
 )            
  ) {
-	ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 	global::ProtoBuf.ProtoWriter.WriteInt64(tmp, writer);
 	
 }}
@@ -316,7 +316,7 @@ typeof(global::proto.PbItem)
 uint
 )            
  ) {
-	ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 	global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, writer);
 	
 }}
@@ -328,7 +328,7 @@ uint
 int
 )            
  ) {
-	ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 	global::ProtoBuf.ProtoWriter.WriteInt32(tmp, writer);
 	
 }}
@@ -338,7 +338,7 @@ int
 uint
 )            
  ) {
-	ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 	global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, writer);
 	
 }}
@@ -348,7 +348,7 @@ uint
 uint
 )            
  ) {
-	ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 	global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, writer);
 	
 }}
@@ -434,7 +434,7 @@ typeof(global::proto.PbMail)
 uint
 )            
  ) {
-	ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 	global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, writer);
 	
 }}
@@ -444,7 +444,7 @@ uint
 uint
 )            
  ) {
-	ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 	global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, writer);
 	
 }}
@@ -454,7 +454,7 @@ uint
 uint
 )            
  ) {
-	ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 	global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, writer);
 	
 }}
@@ -462,14 +462,14 @@ uint
 	// A boolean is written only when true. False and absent read back the same.
 	var tmp = obj.is_read;
 	if(tmp) {
-	ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
 	global::ProtoBuf.ProtoWriter.WriteBoolean(tmp, writer);
 	
 }}
 {
 	var tmp = obj.is_attach_get;
 	if(tmp) {
-	ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
 	global::ProtoBuf.ProtoWriter.WriteBoolean(tmp, writer);
 	
 }}
@@ -505,7 +505,7 @@ proto.PbItem
 ulong
 )            
  ) {
-	ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, writer);
 	global::ProtoBuf.ProtoWriter.WriteUInt64(tmp, writer);
 	
 }}
@@ -537,7 +537,7 @@ string
 uint
 )            
  ) {
-	ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, writer);
 	global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, writer);
 	
 }}
@@ -547,7 +547,7 @@ uint
 uint
 )            
  ) {
-	ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, writer);
 	global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, writer);
 	
 }}
@@ -732,7 +732,7 @@ uint
 ;
 if(list != null) { 
 		foreach(var item in list) {
-		ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteUInt32(item, writer);
 	}}}
 }
@@ -742,7 +742,7 @@ if(list != null) {
 uint
 )            
  ) {
-	ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
 	global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, writer);
 	
 }}
@@ -752,7 +752,7 @@ uint
 ulong
 )            
  ) {
-	ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+	ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 	global::ProtoBuf.ProtoWriter.WriteUInt64(tmp, writer);
 	
 }}
@@ -809,7 +809,7 @@ uint
 				if(reader.WireType == global::ProtoBuf.WireType.String)
 				{
 					var tmpToken = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+					while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
 						tmp.Add(reader.ReadUInt32());
 					global::ProtoBuf.ProtoReader.EndSubItem(tmpToken, reader);
 				}

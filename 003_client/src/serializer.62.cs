@@ -18,7 +18,7 @@ namespace client
 			// read, an absent field and a zero field cannot be told apart.
 			if((__val__uid != default(ulong)))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt64(__val__uid, dest);
 			}
 			string __val__name = __torest.name;
@@ -32,50 +32,50 @@ namespace client
 			int __val__gender = __torest.gender;
 			if((__val__gender != default(int)))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(__val__gender, dest);
 			}
 			uint __val__image_id = __torest.image_id;
 			if((__val__image_id != default(uint)))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt32(__val__image_id, dest);
 			}
 			uint __val__last_online_time = __torest.last_online_time;
 			if((__val__last_online_time != default(uint)))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt32(__val__last_online_time, dest);
 			}
 			bool __val__is_online = __torest.is_online;
 			// False is the default and is never written. Only true puts tag 8 on the wire.
 			if((__val__is_online != default(bool)))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteBoolean(__val__is_online, dest);
 			}
 			uint __val__cur_action = __torest.cur_action;
 			if((__val__cur_action != default(uint)))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt32(__val__cur_action, dest);
 			}
 			int __val__level = __torest.level;
 			if((__val__level != default(int)))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(__val__level, dest);
 			}
 			bool __val__reject_friend = __torest.reject_friend;
 			if((__val__reject_friend != default(bool)))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteBoolean(__val__reject_friend, dest);
 			}
 			bool __val__is_grand_master = __torest.is_grand_master;
 			if((__val__is_grand_master != default(bool)))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteBoolean(__val__is_grand_master, dest);
 			}
 			int __val__rank_level = __torest.rank_level;
@@ -83,37 +83,37 @@ namespace client
 			{
 				// The field numbers jump from 12 to 21 and then to 100. Readers match on number,
 				// so these numbers must stay as they are when fields are renamed or reordered.
-				ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(__val__rank_level, dest);
 			}
 			int __val__rank_star = __torest.rank_star;
 			if((__val__rank_star != default(int)))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(__val__rank_star, dest);
 			}
 			int __val__rankv2_dan = __torest.rankv2_dan;
 			if((__val__rankv2_dan != default(int)))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(__val__rankv2_dan, dest);
 			}
 			uint __val__conn_bus_id = __torest.conn_bus_id;
 			if((__val__conn_bus_id != default(uint)))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(100, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(100, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt32(__val__conn_bus_id, dest);
 			}
 			uint __val__mainsvr_bus_id = __torest.mainsvr_bus_id;
 			if((__val__mainsvr_bus_id != default(uint)))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(101, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(101, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt32(__val__mainsvr_bus_id, dest);
 			}
 			uint __val__zone = __torest.zone;
 			if((__val__zone != default(uint)))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(102, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(102, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt32(__val__zone, dest);
 			}
 			// Unknown fields kept from an earlier read are written after all known fields. This
@@ -414,19 +414,19 @@ namespace client
 			uint __val__gender = __torest.gender;
 			if((__val__gender != default(uint)))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt32(__val__gender, dest);
 			}
 			bool __val__name_already_set = __torest.name_already_set;
 			if((__val__name_already_set != default(bool)))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteBoolean(__val__name_already_set, dest);
 			}
 			uint __val__image_id = __torest.image_id;
 			if((__val__image_id != default(uint)))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt32(__val__image_id, dest);
 			}
 			{ // image_list
@@ -451,7 +451,7 @@ namespace client
 			uint __val__zone = __torest.zone;
 			if((__val__zone != default(uint)))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteUInt32(__val__zone, dest);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(__torest, dest);
@@ -567,7 +567,7 @@ namespace client
 						for(int i = 0, len = x.Count; i < len; i++)
 						{
 							int val = x[i];
-							ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+							ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 							// A negative Int32 is written as a ten-byte varint, because protobuf
 							// sign-extends int32 to 64 bits. For example, -1 takes 10 bytes while
 							// 1 takes 1.
@@ -636,7 +636,7 @@ namespace client
 									var token = ProtoBuf.ProtoReader.StartSubItem(source);
 									// HasSubValue returns false at the end of the length-prefixed
 									// block. A packed block of zero length therefore adds nothing.
-									while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Varint, source)) { field.Add(source.ReadInt32()); }
+									while (ProtoBuf.ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) { field.Add(source.ReadInt32()); }
 									ProtoBuf.ProtoReader.EndSubItem(token, source);
 								}
 							}
@@ -657,7 +657,7 @@ namespace client
 			int __val__id = __torest.id;
 			if((__val__id != default(int)))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt32(__val__id, dest);
 			}
 			// Both timestamps are Int64 varints. A zero time is omitted, and on read it leaves
@@ -665,19 +665,19 @@ namespace client
 			long __val__get_time = __torest.get_time;
 			if((__val__get_time != default(long)))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt64(__val__get_time, dest);
 			}
 			long __val__expire_time = __torest.expire_time;
 			if((__val__expire_time != default(long)))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteInt64(__val__expire_time, dest);
 			}
 			bool __val__red_point = __torest.red_point;
 			if((__val__red_point != default(bool)))
 			{
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
 				ProtoBuf.ProtoWriter.WriteBoolean(__val__red_point, dest);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(__torest, dest);

@@ -21,13 +21,13 @@ namespace client
 			int noviceGuide = pbRoleExtendedInfo.novice_guide;
 			if (noviceGuide != 0)
 			{
-				ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(noviceGuide, writer);
 			}
 			bool rewardRedeemed = pbRoleExtendedInfo.novice_guide_reward_redeemed;
 			if (rewardRedeemed)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteBoolean(rewardRedeemed, writer);
 			}
 			// Each element gets its own field-3 header and a length-prefixed sub-message. Reading
@@ -49,7 +49,7 @@ namespace client
 			{
 				foreach (int redeemedId in pbRoleExtendedInfo.novice_guide_reward_redeemed_v2)
 				{
-					ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 					ProtoWriter.WriteInt32(redeemedId, writer);
 				}
 			}
@@ -66,7 +66,7 @@ namespace client
 			bool isLinkTwitchAccount = pbRoleExtendedInfo.is_link_twitch_account;
 			if (isLinkTwitchAccount)
 			{
-				ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
 				ProtoWriter.WriteBoolean(isLinkTwitchAccount, writer);
 			}
 			// Unknown fields captured on read are re-emitted after the known ones. This lets data
@@ -203,7 +203,7 @@ namespace client
 						else
 						{
 							SubItemToken token = ProtoReader.StartSubItem(reader);
-							while (ProtoReader.HasSubValue(WireType.Varint, reader))
+							while (ProtoReader.HasSubValue(WireType.Variant, reader))
 							{
 								redeemedIds.Add(reader.ReadInt32());
 							}
@@ -248,14 +248,14 @@ namespace client
 				// packed and unpacked layouts.
 				foreach (uint gotId in pbRoleFreeHeroInfo.got_id_list)
 				{
-					ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+					ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 					ProtoWriter.WriteUInt32(gotId, writer);
 				}
 			}
 			uint nextGetTime = pbRoleFreeHeroInfo.next_get_time;
 			if (nextGetTime != 0u)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(nextGetTime, writer);
 			}
 			ProtoWriter.AppendExtensionData(pbRoleFreeHeroInfo, writer);
@@ -320,7 +320,7 @@ namespace client
 					else
 					{
 						SubItemToken token = ProtoReader.StartSubItem(reader);
-						while (ProtoReader.HasSubValue(WireType.Varint, reader))
+						while (ProtoReader.HasSubValue(WireType.Variant, reader))
 						{
 							gotIdList.Add(reader.ReadUInt32());
 						}
@@ -350,7 +350,7 @@ namespace client
 			int lastArd = pbRoleGameInfo.last_ard;
 			if (lastArd != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(lastArd, writer);
 			}
 			if (pbRoleGameInfo.game_record_list != null)
@@ -369,7 +369,7 @@ namespace client
 			long lastEloResetTime = pbRoleGameInfo.last_elo_reset_time;
 			if (lastEloResetTime != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(lastEloResetTime, writer);
 			}
 			// The current game and both stat blocks are nested messages. They are written only
@@ -393,85 +393,85 @@ namespace client
 			int lastGameResult = pbRoleGameInfo.last_game_result;
 			if (lastGameResult != 0)
 			{
-				ProtoWriter.WriteFieldHeader(21, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(lastGameResult, writer);
 			}
 			int goldRewardedToday = pbRoleGameInfo.gold_rewarded_today;
 			if (goldRewardedToday != 0)
 			{
-				ProtoWriter.WriteFieldHeader(30, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(30, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(goldRewardedToday, writer);
 			}
 			int expRewardedThisWeek = pbRoleGameInfo.exp_rewarded_this_week;
 			if (expRewardedThisWeek != 0)
 			{
-				ProtoWriter.WriteFieldHeader(31, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(31, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(expRewardedThisWeek, writer);
 			}
 			uint dailyFirstWinTime = pbRoleGameInfo.daily_first_win_time;
 			if (dailyFirstWinTime != 0u)
 			{
-				ProtoWriter.WriteFieldHeader(32, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(32, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(dailyFirstWinTime, writer);
 			}
 			int silverKeyRewardedToday = pbRoleGameInfo.silver_key_rewarded_today;
 			if (silverKeyRewardedToday != 0)
 			{
-				ProtoWriter.WriteFieldHeader(33, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(33, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(silverKeyRewardedToday, writer);
 			}
 			int fleeCount = pbRoleGameInfo.flee_count;
 			if (fleeCount != 0)
 			{
-				ProtoWriter.WriteFieldHeader(100, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(100, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(fleeCount, writer);
 			}
 			long fleePunishTillTime = pbRoleGameInfo.flee_punish_till_time;
 			if (fleePunishTillTime != 0L)
 			{
-				ProtoWriter.WriteFieldHeader(101, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(101, WireType.Variant, writer);
 				ProtoWriter.WriteInt64(fleePunishTillTime, writer);
 			}
 			int notConfirmJoinCount = pbRoleGameInfo.not_confirm_join_count;
 			if (notConfirmJoinCount != 0)
 			{
-				ProtoWriter.WriteFieldHeader(102, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(102, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(notConfirmJoinCount, writer);
 			}
 			uint lastNotConfirmJoinTime = pbRoleGameInfo.last_not_confirm_join_time;
 			if (lastNotConfirmJoinTime != 0u)
 			{
-				ProtoWriter.WriteFieldHeader(103, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(103, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(lastNotConfirmJoinTime, writer);
 			}
 			int slackCount = pbRoleGameInfo.slack_count;
 			if (slackCount != 0)
 			{
-				ProtoWriter.WriteFieldHeader(104, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(104, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(slackCount, writer);
 			}
 			uint gamePunishType = pbRoleGameInfo.game_punish_type;
 			if (gamePunishType != 0u)
 			{
-				ProtoWriter.WriteFieldHeader(110, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(110, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(gamePunishType, writer);
 			}
 			uint gamePunishTillTime = pbRoleGameInfo.game_punish_till_time;
 			if (gamePunishTillTime != 0u)
 			{
-				ProtoWriter.WriteFieldHeader(111, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(111, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(gamePunishTillTime, writer);
 			}
 			int aiGameDelay = pbRoleGameInfo.ai_game_delay;
 			if (aiGameDelay != 0)
 			{
-				ProtoWriter.WriteFieldHeader(112, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(112, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(aiGameDelay, writer);
 			}
 			int normalGameElo = pbRoleGameInfo.normal_game_elo;
 			if (normalGameElo != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2000, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2000, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(normalGameElo, writer);
 			}
 			if (pbRoleGameInfo.normal_game_stat != null)
@@ -485,7 +485,7 @@ namespace client
 			int normalLastGameResult = pbRoleGameInfo.normal_last_game_result;
 			if (normalLastGameResult != 0)
 			{
-				ProtoWriter.WriteFieldHeader(2101, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2101, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(normalLastGameResult, writer);
 			}
 			ProtoWriter.AppendExtensionData(pbRoleGameInfo, writer);
@@ -845,7 +845,7 @@ namespace client
 			uint redPoint = pbRoleHeroInfo.red_point;
 			if (redPoint != 0u)
 			{
-				ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+				ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 				ProtoWriter.WriteUInt32(redPoint, writer);
 			}
 			ProtoWriter.AppendExtensionData(pbRoleHeroInfo, writer);

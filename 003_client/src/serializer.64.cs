@@ -19,7 +19,7 @@ namespace client
             ulong tmp = obj.uid;
             if(tmp != default(ulong))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt64(tmp, dest);
             }
 
@@ -37,14 +37,14 @@ namespace client
             int tmp3 = obj.gender;
             if(tmp3 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp3, dest);
             }
 
             uint tmp4 = obj.image_id;
             if(tmp4 != default(uint))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(tmp4, dest);
             }
 
@@ -53,7 +53,7 @@ namespace client
             uint tmp5 = obj.last_online_time;
             if(tmp5 != default(uint))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(tmp5, dest);
             }
 
@@ -62,14 +62,14 @@ namespace client
             bool tmp6 = obj.is_online;
             if(tmp6 != default(bool))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(tmp6, dest);
             }
 
             uint tmp7 = obj.cur_action;
             if(tmp7 != default(uint))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(tmp7, dest);
             }
 
@@ -79,21 +79,21 @@ namespace client
             int tmp8 = obj.level;
             if(tmp8 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp8, dest);
             }
 
             bool tmp9 = obj.reject_friend;
             if(tmp9 != default(bool))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(tmp9, dest);
             }
 
             bool tmp10 = obj.is_grand_master;
             if(tmp10 != default(bool))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(tmp10, dest);
             }
 
@@ -102,21 +102,21 @@ namespace client
             int tmp11 = obj.rank_level;
             if(tmp11 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp11, dest);
             }
 
             int tmp12 = obj.rank_star;
             if(tmp12 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp12, dest);
             }
 
             int tmp13 = obj.rankv2_dan;
             if(tmp13 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(23, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp13, dest);
             }
 
@@ -125,21 +125,21 @@ namespace client
             uint tmp14 = obj.conn_bus_id;
             if(tmp14 != default(uint))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(100, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(100, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(tmp14, dest);
             }
 
             uint tmp15 = obj.mainsvr_bus_id;
             if(tmp15 != default(uint))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(101, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(101, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(tmp15, dest);
             }
 
             uint tmp16 = obj.zone;
             if(tmp16 != default(uint))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(102, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(102, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(tmp16, dest);
             }
 

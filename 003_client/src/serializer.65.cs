@@ -1,5 +1,5 @@
 namespace client {
-  public sealed class serializer : global::ProtoBuf.Meta.TypeModel {
+  public sealed partial class serializer : global::ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Merges one PbRoleInfo message from the current position of source into instance, which may
     /// be null. Each section is read into the object it already holds, so reading into a filled

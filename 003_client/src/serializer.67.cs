@@ -109,7 +109,7 @@ namespace client
             {
                 // The header is (field << 3) | wire type. For field 1 as a varint that is (1 << 3)
                 // | 0 = 8, which takes one byte.
-                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 ProtoWriter.WriteUInt32((uint)item, writer);
             }
         }
@@ -117,12 +117,12 @@ namespace client
         // A zero time is not written. A record with next_get_time 0 therefore reads back the same
         // as one that never set it.
         if (nextGetTime != 0u) {
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteUInt32((uint)nextGetTime, writer);
         }
         var currentGroupId = obj.current_group_id;
         if (currentGroupId != 0) {
-            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)currentGroupId, writer);
         }
         // Unknown fields kept from an earlier read are written last, after all the known fields.
@@ -164,7 +164,7 @@ namespace client
                     // In the packed form, HasSubValue reports false once the packed block's length
                     // is used up. A zero-length block adds no ids.
                     var token = ProtoReader.StartSubItem(reader);
-                    while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                    while (ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                     {
                         list.Add(reader.ReadUInt32());
                     }
@@ -202,56 +202,56 @@ namespace client
         if (((object)obj).GetType() != typeof(global::proto.PbRoleRankInfo)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.PbRoleRankInfo), ((object)obj).GetType());
         var level = obj.level;
         if (level != 0) {
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // A negative int32 written as a plain varint is sign-extended and takes 10 bytes. A
             // positive one stays small, for example level 5 takes one byte.
             ProtoWriter.WriteInt32((int)level, writer);
         }
         var star = obj.star;
         if (star != 0) {
-            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)star, writer);
         }
         var score = obj.score;
         if (score != 0) {
-            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)score, writer);
         }
         var elo = obj.elo;
         if (elo != 0) {
-            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)elo, writer);
         }
         var lastLoginSeason = obj.last_login_season;
         if (lastLoginSeason != 0) {
-            ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)lastLoginSeason, writer);
         }
         var isGrandMaster = obj.is_grand_master;
         if (isGrandMaster) {
-            ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteBoolean(isGrandMaster, writer);
         }
         var seasonInRole = obj.season_in_role;
         if (seasonInRole != 0) {
-            ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)seasonInRole, writer);
         }
         var maxLevel = obj.max_level;
         if (maxLevel != 0) {
-            ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)maxLevel, writer);
         }
         var totalPlayedRounds = obj.total_played_rounds;
         if (totalPlayedRounds != 0) {
             // Field numbers 16 and above need a two-byte header. For example, field 100 as a
             // varint is (100 << 3) | 0 = 800, which encodes as two bytes.
-            ProtoWriter.WriteFieldHeader(100, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(100, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)totalPlayedRounds, writer);
         }
         var lastGameResult = obj.last_game_result;
         if (lastGameResult != 0) {
-            ProtoWriter.WriteFieldHeader(101, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(101, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)lastGameResult, writer);
         }
         var seasonStat = obj.season_stat;
@@ -280,24 +280,24 @@ namespace client
         }
         var weekRewardLevel = obj.week_reward_level;
         if (weekRewardLevel != 0) {
-            ProtoWriter.WriteFieldHeader(202, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(202, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)weekRewardLevel, writer);
         }
         var receivedWeekRewards = obj.has_already_received_week_rewards;
         if (receivedWeekRewards) {
-            ProtoWriter.WriteFieldHeader(204, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(204, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteBoolean(receivedWeekRewards, writer);
         }
         var lastReceivedTime = obj.last_received_week_rewards_time;
         // This is a 64-bit unsigned value, so the read side must use ReadUInt64. Reading it as 32
         // bits would cut off large values.
         if (lastReceivedTime != 0uL) {
-            ProtoWriter.WriteFieldHeader(205, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(205, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteUInt64(lastReceivedTime, writer);
         }
         var weekMaxLevel = obj.week_max_level;
         if (weekMaxLevel != 0) {
-            ProtoWriter.WriteFieldHeader(206, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(206, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)weekMaxLevel, writer);
         }
         var historyItems = obj.history_items;
@@ -313,7 +313,7 @@ namespace client
         }
         var historyNextIndex = obj.history_next_index;
         if (historyNextIndex != 0u) {
-            ProtoWriter.WriteFieldHeader(301, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(301, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteUInt32((uint)historyNextIndex, writer);
         }
         var allStat = obj.all_stat;
@@ -332,17 +332,17 @@ namespace client
         }
         var currentDan = obj.current_dan;
         if (currentDan != 0) {
-            ProtoWriter.WriteFieldHeader(402, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(402, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)currentDan, writer);
         }
         var lastDan = obj.last_dan;
         if (lastDan != 0) {
-            ProtoWriter.WriteFieldHeader(403, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(403, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)lastDan, writer);
         }
         var highestDan = obj.highest_dan;
         if (highestDan != 0) {
-            ProtoWriter.WriteFieldHeader(404, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(404, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)highestDan, writer);
         }
         var thisSeasonRecords = obj.game_records_of_this_season;
@@ -358,7 +358,7 @@ namespace client
         }
         var thisSeasonNextIndex = obj.game_records_of_this_season_next_index;
         if (thisSeasonNextIndex != 0) {
-            ProtoWriter.WriteFieldHeader(411, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(411, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)thisSeasonNextIndex, writer);
         }
         var lastSeasonRecords = obj.game_records_of_last_season;
@@ -374,7 +374,7 @@ namespace client
         }
         var lastSeasonNextIndex = obj.game_records_of_last_season_next_index;
         if (lastSeasonNextIndex != 0) {
-            ProtoWriter.WriteFieldHeader(413, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(413, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32((int)lastSeasonNextIndex, writer);
         }
         // Unknown fields from the last read are emitted after all known fields. This includes
@@ -621,17 +621,17 @@ namespace client
         var uid = obj.uid;
         // uid is 64-bit and is written as an unsigned varint. Zero means it is not written.
         if (uid != 0uL) {
-            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteUInt64(uid, writer);
         }
         var registerTime = obj.register_time;
         if (registerTime != 0u) {
-            ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteUInt32((uint)registerTime, writer);
         }
         var accountType = obj.account_type;
         if (accountType != 0u) {
-            ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteUInt32((uint)accountType, writer);
         }
         var accountId = obj.account_id;
@@ -644,7 +644,7 @@ namespace client
         var reportedLink = obj.reported_zenlefen_link;
         // A false value is left out. A reader that finds no field 100 keeps its default.
         if (reportedLink) {
-            ProtoWriter.WriteFieldHeader(100, global::ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(100, global::ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteBoolean(reportedLink, writer);
         }
         // Unknown registration fields from the last read are appended last, so they survive the

@@ -49,7 +49,7 @@ namespace client
       {
         // The header packs the field number and wire type into one varint. Field 1 as Varint gives
         // (1<<3)|0 = 8.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // A ulong varint takes 7 bits per byte, so it needs from 1 to 10 bytes. For example, 300
         // encodes in 2 bytes.
         ProtoBuf.ProtoWriter.WriteUInt64(num, dest);
@@ -114,7 +114,7 @@ namespace client
       int num = instance.ret;
       if (num != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         // A negative ret is written as a sign-extended 64-bit varint. For example, -1 takes 10
         // bytes on the wire, while 1 takes only 1 byte.
         ProtoBuf.ProtoWriter.WriteInt32(num, dest);
@@ -187,7 +187,7 @@ namespace client
       int num = instance.reward_id;
       if (num != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
@@ -245,25 +245,25 @@ namespace client
       int num = instance.reward_gold;
       if (num != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(num, dest);
       }
       int rewardExp = instance.reward_exp;
       if (rewardExp != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(rewardExp, dest);
       }
       int rewardRuneChip = instance.reward_rune_chip;
       if (rewardRuneChip != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(rewardRuneChip, dest);
       }
       int rewardId = instance.reward_id;
       if (rewardId != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(rewardId, dest);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
@@ -674,13 +674,13 @@ namespace client
       int weekEndLevel = instance.week_end_level;
       if (weekEndLevel != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(weekEndLevel, dest);
       }
       int weekEndStar = instance.week_end_star;
       if (weekEndStar != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(weekEndStar, dest);
       }
       System.Collections.Generic.List<global::proto.PbItem> itemList = instance.item_list;
@@ -804,7 +804,7 @@ namespace client
       uint groupId = instance.group_id;
       if (groupId != 0U)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(groupId, dest);
       }
       // Ids are written unpacked, each with its own field-2 Varint header of (2<<3)|0 = 16. For
@@ -818,7 +818,7 @@ namespace client
           while (enumerator.MoveNext())
           {
             uint current = enumerator.Current;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             // Any uint up to 4294967295 fits in at most 5 varint bytes.
             ProtoBuf.ProtoWriter.WriteUInt32(current, dest);
           }

@@ -1,4 +1,4 @@
-using proto.RET;
+using static proto.RET;
 using ProtoBuf;
 using ProtoBuf.Meta;
 
@@ -18,7 +18,7 @@ namespace client
             // The header is written before the value is checked. If the default branch throws, the
             // stream already holds a field header with no payload, so the writer cannot be reused
             // for this message after that exception.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // Every case does the same thing. The switch acts as a whitelist, not as a per-member
             // mapping, so the wire value is always the enum's own numeric value. Renumbering a
             // member changes what goes on the wire and breaks compatibility with the peer.
@@ -131,7 +131,7 @@ namespace client
         {
             // The header is written first, so a throw in the default branch leaves a dangling
             // header in the output.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (value)
             {
                 case MailError.MailNotexist:
@@ -232,7 +232,7 @@ namespace client
         {
             // The header is emitted before validation; see the GmError writer for what a throw
             // leaves behind.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // The case order has no effect on the output. Members can be listed in any order, but
             // each may appear only once, and distinct members must have distinct numbers or the
             // switch will not compile.
@@ -777,7 +777,7 @@ namespace client
         {
             // Written before the value is validated, so a rejected value leaves a header with no
             // payload.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             switch (value)
             {
                 case MatchError.MatchNotopen:

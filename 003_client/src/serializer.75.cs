@@ -10,7 +10,7 @@ namespace client
         {
             // The header goes out before validation, so a rejected value throws with field 1's
             // header already in the writer.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             int value = (int)obj;
             // Write and Read must list the same identifiers. A value accepted on one side but not
             // the other would serialize fine and then fail to parse, or the reverse.
@@ -91,13 +91,13 @@ namespace client
             uint value = obj.hero_id;
             if (value != default(uint))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(value, dest);
             }
             uint value2 = obj.rune_color;
             if (value2 != default(uint))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(value2, dest);
             }
             // A negative target_level or token_cost still goes through WriteInt32. Under protobuf
@@ -106,13 +106,13 @@ namespace client
             int value3 = obj.target_level;
             if (value3 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(value3, dest);
             }
             int value4 = obj.token_cost;
             if (value4 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(value4, dest);
             }
             global::proto.PbItem pbItem = obj.item_cost;
@@ -251,19 +251,19 @@ namespace client
             uint value = obj.hero_id;
             if (value != default(uint))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(value, dest);
             }
             uint value2 = obj.rune_color;
             if (value2 != default(uint))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(value2, dest);
             }
             int value3 = obj.target_level;
             if (value3 != default(int))
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(value3, dest);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);

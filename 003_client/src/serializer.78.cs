@@ -77,7 +77,7 @@ namespace client {
             uint imageId = obj.image_id;
             if (imageId != 0u)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(imageId, writer);
             }
             // Unknown fields captured on read are written after the known ones, so a
@@ -189,7 +189,7 @@ namespace client {
             bool forbidSearch = obj.forbid_search;
             if (forbidSearch)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(forbidSearch, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -303,7 +303,7 @@ namespace client {
             int gender = obj.gender;
             if (gender != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(gender, writer);
             }
             bool useCoupon = obj.use_coupon;
@@ -311,7 +311,7 @@ namespace client {
             {
                 // Field numbers here are 1, 2, 4 and 5. No field 3 is written, and when field 3 is
                 // read it falls through to extension data.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteBoolean(useCoupon, writer);
             }
             // channel follows the same rule as gender: 0 is skipped, and negative values take 10
@@ -319,7 +319,7 @@ namespace client {
             int channel = obj.channel;
             if (channel != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(channel, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -461,7 +461,7 @@ namespace client {
             int noviceGuide = obj.novice_guide;
             if (noviceGuide != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(noviceGuide, writer);
             }
             // A null list writes nothing, and so does an empty list. Each element becomes its own
@@ -484,7 +484,7 @@ namespace client {
             int subId = obj.sub_id;
             if (subId != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(subId, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -632,14 +632,14 @@ namespace client {
             uint id = obj.id;
             if (id != 0u)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(id, writer);
             }
             int value = obj.value;
             // value is signed. Negative values take 10 bytes as varints.
             if (value != 0)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(value, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -867,7 +867,7 @@ namespace client {
             uint zone = obj.zone;
             if (zone != 0u)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(zone, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -929,7 +929,7 @@ namespace client {
             uint zone = obj.zone;
             if (zone != 0u)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteUInt32(zone, writer);
             }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);

@@ -52,10 +52,10 @@ namespace client {
             ulong num = obj.shield_uid;
             // A zero value is skipped, following the proto3 convention that a default is not sent.
             // A reader then sees 0 whether the field was written as 0 or left out.
-            if (num != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer); ProtoWriter.WriteUInt64(num, writer); }
+            if (num != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteUInt64(num, writer); }
             bool flag = obj.is_cancel_shield;
             // Only true is written, so a missing field and false decode the same way.
-            if (flag) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer); ProtoWriter.WriteBoolean(flag, writer); }
+            if (flag) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteBoolean(flag, writer); }
             // Extension data captured by Read is written after the known fields. This is what lets
             // fields unknown to this client survive a read-then-write round trip.
             ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
@@ -94,9 +94,9 @@ namespace client {
                 ProtoWriter.EndSubItem(token, writer);
             }
             ulong num = obj.shield_uid;
-            if (num != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer); ProtoWriter.WriteUInt64(num, writer); }
+            if (num != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteUInt64(num, writer); }
             bool flag = obj.is_cancel_shield;
-            if (flag) { ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer); ProtoWriter.WriteBoolean(flag, writer); }
+            if (flag) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer); ProtoWriter.WriteBoolean(flag, writer); }
             ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
         }
         private static global::proto.ShieldUserRsp Read(global::proto.ShieldUserRsp obj, ProtoReader reader) {
@@ -140,48 +140,48 @@ namespace client {
             // Each element is written unpacked, with its own header for field 5. A null list and
             // an empty list both write nothing, so a reader cannot tell the two apart. Order is
             // kept, and duplicate values are written as many times as they occur.
-            if (gameModes != null) { List<uint>.Enumerator enumerator = gameModes.GetEnumerator(); while (enumerator.MoveNext()) { uint i = enumerator.Current; ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer); ProtoWriter.WriteUInt32(i, writer); } }
+            if (gameModes != null) { List<uint>.Enumerator enumerator = gameModes.GetEnumerator(); while (enumerator.MoveNext()) { uint i = enumerator.Current; ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer); ProtoWriter.WriteUInt32(i, writer); } }
             List<uint> gameType = obj.game_type;
-            if (gameType != null) { List<uint>.Enumerator enumerator = gameType.GetEnumerator(); while (enumerator.MoveNext()) { uint i = enumerator.Current; ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer); ProtoWriter.WriteUInt32(i, writer); } }
+            if (gameType != null) { List<uint>.Enumerator enumerator = gameType.GetEnumerator(); while (enumerator.MoveNext()) { uint i = enumerator.Current; ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer); ProtoWriter.WriteUInt32(i, writer); } }
             List<uint> matchModes = obj.match_mode;
-            if (matchModes != null) { List<uint>.Enumerator enumerator = matchModes.GetEnumerator(); while (enumerator.MoveNext()) { uint i = enumerator.Current; ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer); ProtoWriter.WriteUInt32(i, writer); } }
+            if (matchModes != null) { List<uint>.Enumerator enumerator = matchModes.GetEnumerator(); while (enumerator.MoveNext()) { uint i = enumerator.Current; ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer); ProtoWriter.WriteUInt32(i, writer); } }
             uint num = obj.time_from;
-            if (num != 0) { ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer); ProtoWriter.WriteUInt32(num, writer); }
+            if (num != 0) { ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer); ProtoWriter.WriteUInt32(num, writer); }
             uint num2 = obj.time_to;
-            if (num2 != 0) { ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer); ProtoWriter.WriteUInt32(num2, writer); }
+            if (num2 != 0) { ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer); ProtoWriter.WriteUInt32(num2, writer); }
             bool flag = obj.level_only_flag;
-            if (flag) { ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer); ProtoWriter.WriteBoolean(flag, writer); }
+            if (flag) { ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer); ProtoWriter.WriteBoolean(flag, writer); }
             uint num3 = obj.level_from;
-            if (num3 != 0) { ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer); ProtoWriter.WriteUInt32(num3, writer); }
+            if (num3 != 0) { ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer); ProtoWriter.WriteUInt32(num3, writer); }
             uint num4 = obj.level_to;
-            if (num4 != 0) { ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer); ProtoWriter.WriteUInt32(num4, writer); }
+            if (num4 != 0) { ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer); ProtoWriter.WriteUInt32(num4, writer); }
             bool flag2 = obj.role_dan_only_flag;
-            if (flag2) { ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer); ProtoWriter.WriteBoolean(flag2, writer); }
+            if (flag2) { ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer); ProtoWriter.WriteBoolean(flag2, writer); }
             List<uint> roleDan = obj.role_dan;
-            if (roleDan != null) { List<uint>.Enumerator enumerator = roleDan.GetEnumerator(); while (enumerator.MoveNext()) { uint i = enumerator.Current; ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer); ProtoWriter.WriteUInt32(i, writer); } }
+            if (roleDan != null) { List<uint>.Enumerator enumerator = roleDan.GetEnumerator(); while (enumerator.MoveNext()) { uint i = enumerator.Current; ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer); ProtoWriter.WriteUInt32(i, writer); } }
             bool flag3 = obj.elo_only_flag;
-            if (flag3) { ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer); ProtoWriter.WriteBoolean(flag3, writer); }
+            if (flag3) { ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer); ProtoWriter.WriteBoolean(flag3, writer); }
             uint num5 = obj.elo_from;
-            if (num5 != 0) { ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer); ProtoWriter.WriteUInt32(num5, writer); }
+            if (num5 != 0) { ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer); ProtoWriter.WriteUInt32(num5, writer); }
             uint num6 = obj.elo_to;
-            if (num6 != 0) { ProtoWriter.WriteFieldHeader(17, WireType.Varint, writer); ProtoWriter.WriteUInt32(num6, writer); }
+            if (num6 != 0) { ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer); ProtoWriter.WriteUInt32(num6, writer); }
             int num7 = obj.distance_base_damaged_a_b;
             // A signed int32 is written as a plain varint rather than zigzag. A negative value
             // such as -1 therefore takes ten bytes on the wire, and Read must use ReadInt32 on the
             // same field to get it back.
-            if (num7 != 0) { ProtoWriter.WriteFieldHeader(18, WireType.Varint, writer); ProtoWriter.WriteInt32(num7, writer); }
+            if (num7 != 0) { ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer); ProtoWriter.WriteInt32(num7, writer); }
             int num8 = obj.distance_score_a_b;
-            if (num8 != 0) { ProtoWriter.WriteFieldHeader(19, WireType.Varint, writer); ProtoWriter.WriteInt32(num8, writer); }
+            if (num8 != 0) { ProtoWriter.WriteFieldHeader(19, WireType.Variant, writer); ProtoWriter.WriteInt32(num8, writer); }
             int num9 = obj.distance_kills_a_b;
-            if (num9 != 0) { ProtoWriter.WriteFieldHeader(20, WireType.Varint, writer); ProtoWriter.WriteInt32(num9, writer); }
+            if (num9 != 0) { ProtoWriter.WriteFieldHeader(20, WireType.Variant, writer); ProtoWriter.WriteInt32(num9, writer); }
             bool flag4 = obj.is_filter_not_syn_data;
             // Field numbers jump from 20 to 40. Read matches these exact numbers, so the two sides
             // must be changed together.
-            if (flag4) { ProtoWriter.WriteFieldHeader(40, WireType.Varint, writer); ProtoWriter.WriteBoolean(flag4, writer); }
+            if (flag4) { ProtoWriter.WriteFieldHeader(40, WireType.Variant, writer); ProtoWriter.WriteBoolean(flag4, writer); }
             bool flag5 = obj.is_filter_ai_data;
-            if (flag5) { ProtoWriter.WriteFieldHeader(41, WireType.Varint, writer); ProtoWriter.WriteBoolean(flag5, writer); }
+            if (flag5) { ProtoWriter.WriteFieldHeader(41, WireType.Variant, writer); ProtoWriter.WriteBoolean(flag5, writer); }
             bool flag6 = obj.is_filter_game_of_ai;
-            if (flag6) { ProtoWriter.WriteFieldHeader(42, WireType.Varint, writer); ProtoWriter.WriteBoolean(flag6, writer); }
+            if (flag6) { ProtoWriter.WriteFieldHeader(42, WireType.Variant, writer); ProtoWriter.WriteBoolean(flag6, writer); }
             ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
         }
         private static global::proto.StatReqBase Read(global::proto.StatReqBase obj, ProtoReader reader) {
@@ -229,7 +229,7 @@ namespace client {
                         // next field.
                         SubItemToken token2 = ProtoReader.StartSubItem(reader);
 
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader)) { game_mode.Add((uint)reader.ReadUInt32()); }
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader)) { game_mode.Add((uint)reader.ReadUInt32()); }
 
                         // EndSubItem must pair with StartSubItem on every path. Skipping it leaves
                         // the reader's length limit in place and corrupts every later field of
@@ -255,7 +255,7 @@ namespace client {
                     else {
                         SubItemToken token3 = ProtoReader.StartSubItem(reader);
 
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader)) { game_type.Add((uint)reader.ReadUInt32()); }
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader)) { game_type.Add((uint)reader.ReadUInt32()); }
 
                         ProtoReader.EndSubItem(token3, reader);
                     }
@@ -276,7 +276,7 @@ namespace client {
                     else {
                         SubItemToken token4 = ProtoReader.StartSubItem(reader);
 
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader)) { match_mode.Add((uint)reader.ReadUInt32()); }
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader)) { match_mode.Add((uint)reader.ReadUInt32()); }
 
                         ProtoReader.EndSubItem(token4, reader);
                     }
@@ -328,7 +328,7 @@ namespace client {
                     else {
                         SubItemToken token5 = ProtoReader.StartSubItem(reader);
 
-                        while (ProtoReader.HasSubValue(WireType.Varint, reader)) { role_dan.Add((uint)reader.ReadUInt32()); }
+                        while (ProtoReader.HasSubValue(WireType.Variant, reader)) { role_dan.Add((uint)reader.ReadUInt32()); }
 
                         ProtoReader.EndSubItem(token5, reader);
                     }
@@ -388,9 +388,9 @@ namespace client {
         private static void Write(global::proto.SteamPayApplyReq obj, ProtoWriter writer) {
             if (obj.GetType() != typeof(global::proto.SteamPayApplyReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.SteamPayApplyReq), obj.GetType());
             ulong num = obj.steam_id;
-            if (num != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer); ProtoWriter.WriteUInt64(num, writer); }
+            if (num != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteUInt64(num, writer); }
             uint num2 = obj.app_id;
-            if (num2 != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer); ProtoWriter.WriteUInt32(num2, writer); }
+            if (num2 != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteUInt32(num2, writer); }
             string language = obj.language;
             if ((language != null) && (language != "")) { ProtoWriter.WriteFieldHeader(3, WireType.String, writer); ProtoWriter.WriteString(language, writer); }
             string currency = obj.currency;
@@ -398,11 +398,11 @@ namespace client {
             string item_id = obj.item_id;
             if ((item_id != null) && (item_id != "")) { ProtoWriter.WriteFieldHeader(5, WireType.String, writer); ProtoWriter.WriteString(item_id, writer); }
             uint num3 = obj.qty;
-            if (num3 != 0) { ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer); ProtoWriter.WriteUInt32(num3, writer); }
+            if (num3 != 0) { ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer); ProtoWriter.WriteUInt32(num3, writer); }
             int num4 = obj.amount;
             // amount is a signed int and zero is skipped. A negative amount is still written, as a
             // ten-byte varint.
-            if (num4 != 0) { ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer); ProtoWriter.WriteInt32(num4, writer); }
+            if (num4 != 0) { ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer); ProtoWriter.WriteInt32(num4, writer); }
             string description = obj.description;
             if ((description != null) && (description != "")) { ProtoWriter.WriteFieldHeader(8, WireType.String, writer); ProtoWriter.WriteString(description, writer); }
             ProtoWriter.AppendExtensionData((IExtensible)obj, writer);

@@ -69,17 +69,17 @@ namespace client {
 			uint gameMode = obj.game_mode;
 			// The uint is widened to ulong for the compare, so the test is an ordinary zero check.
 			if (gameMode != 0uL) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteUInt32(gameMode, writer);
 			}
 			uint gameType = obj.game_type;
 			if (gameType != 0uL) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteUInt32(gameType, writer);
 			}
 			uint beginTime = obj.begin_time;
 			if (beginTime != 0uL) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteUInt32(beginTime, writer);
 			}
 			// A null list writes nothing, and so does an empty one. Each element gets its own
@@ -99,17 +99,17 @@ namespace client {
 			}
 			uint gameId = obj.game_id;
 			if (gameId != 0uL) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteUInt32(gameId, writer);
 			}
 			uint secretNum = obj.secret_num;
 			if (secretNum != 0uL) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteUInt32(secretNum, writer);
 			}
 			ulong universalId = obj.game_universal_id;
 			if (universalId != 0uL) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteUInt64(universalId, writer);
 			}
 			string ip = obj.ip;
@@ -123,22 +123,22 @@ namespace client {
 			}
 			uint port = obj.port;
 			if (port != 0uL) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteUInt32(port, writer);
 			}
 			uint busId = obj.gamesvr_bus_id;
 			if (busId != 0uL) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(24, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteUInt32(busId, writer);
 			}
 			uint rewardPunishStar = obj.is_reward_punish_star;
 			if (rewardPunishStar != 0uL) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(25, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteUInt32(rewardPunishStar, writer);
 			}
 			uint matchingZone = obj.matching_zone;
 			if (matchingZone != 0uL) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(26, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteUInt32(matchingZone, writer);
 			}
 			// Tags for field numbers 16 and up take two bytes. For example, (100 << 3) | 0 = 800
@@ -147,22 +147,22 @@ namespace client {
 			// WriteInt32 sign-extends negatives to 64 bits. A value of -1 therefore costs 10 bytes
 			// plus the tag, against 1 byte for small positives.
 			if (frameMs != 0) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(100, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(100, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(frameMs, writer);
 			}
 			int takeoverTime = obj.ai_takeover_time;
 			if (takeoverTime != 0) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(101, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(101, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(takeoverTime, writer);
 			}
 			int takeoverCountDown = obj.ai_takeover_count_down;
 			if (takeoverCountDown != 0) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(102, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(102, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(takeoverCountDown, writer);
 			}
 			int takeoverNotifyLong = obj.ai_takeover_notify_long;
 			if (takeoverNotifyLong != 0) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(103, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(103, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(takeoverNotifyLong, writer);
 			}
 			// The nested reply status is written only when present. On read, it merges into an
@@ -176,23 +176,23 @@ namespace client {
 			}
 			int kcpMtu = obj.kcp_mtu;
 			if (kcpMtu != 0) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(105, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(105, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(kcpMtu, writer);
 			}
 			int kcpRto = obj.kcp_rto;
 			if (kcpRto != 0) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(106, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(106, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(kcpRto, writer);
 			}
 			bool useReliableUdp = obj.use_reliable_udp;
 			// False is the default and is never written, so only true appears on the wire.
 			if (useReliableUdp) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(107, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(107, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteBoolean(useReliableUdp, writer);
 			}
 			int udpSendTimes = obj.udp_send_times;
 			if (udpSendTimes != 0) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(108, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(108, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(udpSendTimes, writer);
 			}
 			string vmConfig = obj.client_vmconfig;
@@ -490,14 +490,14 @@ namespace client {
 			if (((object)obj).GetType() != typeof(proto.ClientGameJoinMatchNotify)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (proto.ClientGameJoinMatchNotify), ((object)obj).GetType());
 			ulong uid = obj.uid;
 			if (uid != 0uL) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteUInt64(uid, writer);
 			}
 			// The member is a uint rather than a bool, so any non-zero value is written as-is and
 			// read back unchanged.
 			uint isCancel = obj.is_cancel;
 			if (isCancel != 0uL) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteUInt32(isCancel, writer);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -795,7 +795,7 @@ namespace client {
 			int languageType = obj.language_type;
 			// The member is a signed int, so a negative value would be sign-extended to 10 bytes.
 			if (languageType != 0) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 				ProtoBuf.ProtoWriter.WriteInt32(languageType, writer);
 			}
 			ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);

@@ -4,7 +4,6 @@ namespace client
     using pb = global::ProtoBuf;
     using pb1 = global::ProtoBuf.Meta;
     using scg = global::System.Collections.Generic;
-    using global::PBClient;
     using global::ProtoBuf.Meta;
     using global::System;
 

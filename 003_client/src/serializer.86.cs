@@ -15,7 +15,7 @@ namespace client
         /// wrote nothing. Compiler warnings 1591 (missing XML doc comment) and 0612 (use of an
         /// obsolete member) are off only around this method and are restored after it.
         /// </summary>
-        protected internal void Serialize(int key, object value, ProtoWriter dest)
+        protected override void Serialize(int key, object value, ProtoWriter dest)
         {
             // Each case casts value and then calls Write. The static type produced by the cast
             // picks the Write overload at compile time, so a key and its cast must always change

@@ -13,7 +13,7 @@ namespace client
         /// InvalidCastException before any bytes are read. A key and a type must therefore always
         /// be passed together as one pair.
         /// </summary>
-        protected internal override object Deserialize(int key, object value, ProtoReader source)
+        protected override object Deserialize(int key, object value, ProtoReader source)
         {
             // Keys run densely from 0 to 776 with no gaps. Within each namespace (dataconfig,
             // proto, proto_lua) they follow the alphabetical order of the type names. A key is

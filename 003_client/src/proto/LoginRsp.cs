@@ -1,55 +1,7 @@
 namespace proto
 {
-	[global::System.Serializable, global::ProtoBuf.ProtoContract( Name = @"LoginRsp" )]
-	public partial class LoginRsp : global::ProtoBuf.IExtensible
+	public partial class LoginRsp
 	{
-		/// <summary>
-		/// Login reply from the server. Nested messages default to null and must be null-checked,
-		/// because the writer omits them when unset.
-		/// </summary>
-		public LoginRsp() {}
-		
-		/// <summary>
-		/// A missing ret reads back as null, not as a Ret with code 0.
-		/// </summary>
-		private proto.Ret _ret = null;
-		[global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"ret", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		[global::System.ComponentModel.DefaultValue(null)]
-		public proto.Ret ret
-		{
-		  get { return this._ret; }
-		  set { this._ret = value; }
-		}
-		
-		private proto.PbRoleInfo _role_info = null;
-		[global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"role_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		[global::System.ComponentModel.DefaultValue(null)]
-		public proto.PbRoleInfo role_info
-		{
-		  get { return this._role_info; }
-		  set { this._role_info = value; }
-		}
-		
-		/// <summary>
-		/// The list is readonly and created with the object, so callers add to it rather than
-		/// replace it. Reading appends, so deserializing into a used instance accumulates entries.
-		/// </summary>
-		private readonly global::System.Collections.Generic.List<proto.LoginRsp.FunctionBlock> _block_list = new global::System.Collections.Generic.List<proto.LoginRsp.FunctionBlock>();
-		[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"block_list", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		public global::System.Collections.Generic.List<proto.LoginRsp.FunctionBlock> block_list
-		{
-			get { return _block_list; }
-		}
-	  
-		private int _current_rank_season = default(int);
-		[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"current_rank_season", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-		[global::System.ComponentModel.DefaultValue(default(int))]
-		public int current_rank_season
-		{
-		  get { return this._current_rank_season; }
-		  set { this._current_rank_season = value; }
-		}
-		
 		/// <summary>
 		/// Each list entry is written as its own field-5 record. An empty list produces no bytes.
 		/// </summary>
@@ -60,24 +12,6 @@ namespace proto
 			get { return _mall_confs; }
 		}
 	  
-		private string _app_version = "";
-		[global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"app_version", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		[global::System.ComponentModel.DefaultValue("")]
-		public string app_version
-		{
-		  get { return this._app_version; }
-		  set { this._app_version = value; }
-		}
-		
-		private string _res_version = "";
-		[global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"res_version", DataFormat = global::ProtoBuf.DataFormat.Default)]
-		[global::System.ComponentModel.DefaultValue("")]
-		public string res_version
-		{
-		  get { return this._res_version; }
-		  set { this._res_version = value; }
-		}
-		
 		private string _world_name = "";
 		[global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"world_name", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[global::System.ComponentModel.DefaultValue("")]
@@ -146,12 +80,6 @@ namespace proto
 		  get { return this._open_gameon_plat; }
 		  set { this._open_gameon_plat = value; }
 		}
-		/// <summary>
-		/// This keeps unknown fields from newer servers so they survive a read/write round trip.
-		/// </summary>
-		private global::ProtoBuf.IExtension extensionObject;
-		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-		  { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}
 	
 }

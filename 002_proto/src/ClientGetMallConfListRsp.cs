@@ -1,0 +1,25 @@
+namespace proto
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ClientGetMallConfListRsp")]
+  public class ClientGetMallConfListRsp : global::ProtoBuf.IExtensible
+  {
+    public ClientGetMallConfListRsp() {}
+
+    private global::proto.Ret _ret = null;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"ret", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::proto.Ret ret {
+      get { return _ret; }
+      set { _ret = value; }
+    }
+
+    private readonly global::System.Collections.Generic.List<global::dataconfig.x_mall_conf> _mall_conf_list = new global::System.Collections.Generic.List<global::dataconfig.x_mall_conf>();
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"mall_conf_list", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<global::dataconfig.x_mall_conf> mall_conf_list {
+      get { return _mall_conf_list; }
+    }
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

@@ -1,0 +1,34 @@
+namespace proto
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"DailyMissionRefreshRsp")]
+  public class DailyMissionRefreshRsp : global::ProtoBuf.IExtensible
+  {
+    public DailyMissionRefreshRsp() {}
+
+    private global::proto.Ret _ret = null;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"ret", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::proto.Ret ret {
+      get { return _ret; }
+      set { _ret = value; }
+    }
+
+    private int? _slot_id;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"slot_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int slot_id {
+      get { return _slot_id ?? default(int); }
+      set { _slot_id = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool slot_idSpecified {
+      get { return _slot_id != null; }
+      set { if (value == (_slot_id == null)) _slot_id = value ? this.slot_id : (int?)null; }
+    }
+    private bool ShouldSerializeslot_id() { return slot_idSpecified; }
+    private void Resetslot_id() { slot_idSpecified = false; }
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

@@ -1,0 +1,7 @@
+namespace proto
+{
+  [global::ProtoBuf.ProtoContract(Name=@"ESelectKingType")]
+  public enum ESelectKingType
+  {
+  }
+}

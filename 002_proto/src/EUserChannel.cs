@@ -1,0 +1,7 @@
+namespace proto
+{
+  [global::ProtoBuf.ProtoContract(Name=@"EUserChannel")]
+  public enum EUserChannel
+  {
+  }
+}

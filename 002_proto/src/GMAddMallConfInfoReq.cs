@@ -1,0 +1,447 @@
+namespace proto
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"GMAddMallConfInfoReq")]
+  public class GMAddMallConfInfoReq : global::ProtoBuf.IExtensible
+  {
+    public GMAddMallConfInfoReq() {}
+
+    private int? _id;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int id {
+      get { return _id ?? default(int); }
+      set { _id = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool idSpecified {
+      get { return _id != null; }
+      set { if (value == (_id == null)) _id = value ? this.id : (int?)null; }
+    }
+    private bool ShouldSerializeid() { return idSpecified; }
+    private void Resetid() { idSpecified = false; }
+
+    private int? _itemtype;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"itemtype", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int itemtype {
+      get { return _itemtype ?? default(int); }
+      set { _itemtype = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool itemtypeSpecified {
+      get { return _itemtype != null; }
+      set { if (value == (_itemtype == null)) _itemtype = value ? this.itemtype : (int?)null; }
+    }
+    private bool ShouldSerializeitemtype() { return itemtypeSpecified; }
+    private void Resetitemtype() { itemtypeSpecified = false; }
+
+    private int? _storebigtype;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"storebigtype", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int storebigtype {
+      get { return _storebigtype ?? default(int); }
+      set { _storebigtype = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool storebigtypeSpecified {
+      get { return _storebigtype != null; }
+      set { if (value == (_storebigtype == null)) _storebigtype = value ? this.storebigtype : (int?)null; }
+    }
+    private bool ShouldSerializestorebigtype() { return storebigtypeSpecified; }
+    private void Resetstorebigtype() { storebigtypeSpecified = false; }
+
+    private int? _storesmalltype;
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"storesmalltype", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int storesmalltype {
+      get { return _storesmalltype ?? default(int); }
+      set { _storesmalltype = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool storesmalltypeSpecified {
+      get { return _storesmalltype != null; }
+      set { if (value == (_storesmalltype == null)) _storesmalltype = value ? this.storesmalltype : (int?)null; }
+    }
+    private bool ShouldSerializestoresmalltype() { return storesmalltypeSpecified; }
+    private void Resetstoresmalltype() { storesmalltypeSpecified = false; }
+
+    private int? _itemid;
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"itemid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int itemid {
+      get { return _itemid ?? default(int); }
+      set { _itemid = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool itemidSpecified {
+      get { return _itemid != null; }
+      set { if (value == (_itemid == null)) _itemid = value ? this.itemid : (int?)null; }
+    }
+    private bool ShouldSerializeitemid() { return itemidSpecified; }
+    private void Resetitemid() { itemidSpecified = false; }
+
+    private int? _buy_limit_type;
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"buy_limit_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int buy_limit_type {
+      get { return _buy_limit_type ?? default(int); }
+      set { _buy_limit_type = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool buy_limit_typeSpecified {
+      get { return _buy_limit_type != null; }
+      set { if (value == (_buy_limit_type == null)) _buy_limit_type = value ? this.buy_limit_type : (int?)null; }
+    }
+    private bool ShouldSerializebuy_limit_type() { return buy_limit_typeSpecified; }
+    private void Resetbuy_limit_type() { buy_limit_typeSpecified = false; }
+
+    private int? _buy_limit_num;
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"buy_limit_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int buy_limit_num {
+      get { return _buy_limit_num ?? default(int); }
+      set { _buy_limit_num = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool buy_limit_numSpecified {
+      get { return _buy_limit_num != null; }
+      set { if (value == (_buy_limit_num == null)) _buy_limit_num = value ? this.buy_limit_num : (int?)null; }
+    }
+    private bool ShouldSerializebuy_limit_num() { return buy_limit_numSpecified; }
+    private void Resetbuy_limit_num() { buy_limit_numSpecified = false; }
+
+    private int? _initialbuy_type1;
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"initialbuy_type1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int initialbuy_type1 {
+      get { return _initialbuy_type1 ?? default(int); }
+      set { _initialbuy_type1 = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool initialbuy_type1Specified {
+      get { return _initialbuy_type1 != null; }
+      set { if (value == (_initialbuy_type1 == null)) _initialbuy_type1 = value ? this.initialbuy_type1 : (int?)null; }
+    }
+    private bool ShouldSerializeinitialbuy_type1() { return initialbuy_type1Specified; }
+    private void Resetinitialbuy_type1() { initialbuy_type1Specified = false; }
+
+    private int? _initialbuy_cnt1;
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"initialbuy_cnt1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int initialbuy_cnt1 {
+      get { return _initialbuy_cnt1 ?? default(int); }
+      set { _initialbuy_cnt1 = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool initialbuy_cnt1Specified {
+      get { return _initialbuy_cnt1 != null; }
+      set { if (value == (_initialbuy_cnt1 == null)) _initialbuy_cnt1 = value ? this.initialbuy_cnt1 : (int?)null; }
+    }
+    private bool ShouldSerializeinitialbuy_cnt1() { return initialbuy_cnt1Specified; }
+    private void Resetinitialbuy_cnt1() { initialbuy_cnt1Specified = false; }
+
+    private int? _initialbuy_desc1;
+    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"initialbuy_desc1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int initialbuy_desc1 {
+      get { return _initialbuy_desc1 ?? default(int); }
+      set { _initialbuy_desc1 = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool initialbuy_desc1Specified {
+      get { return _initialbuy_desc1 != null; }
+      set { if (value == (_initialbuy_desc1 == null)) _initialbuy_desc1 = value ? this.initialbuy_desc1 : (int?)null; }
+    }
+    private bool ShouldSerializeinitialbuy_desc1() { return initialbuy_desc1Specified; }
+    private void Resetinitialbuy_desc1() { initialbuy_desc1Specified = false; }
+
+    private int? _initialbuy_type2;
+    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"initialbuy_type2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int initialbuy_type2 {
+      get { return _initialbuy_type2 ?? default(int); }
+      set { _initialbuy_type2 = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool initialbuy_type2Specified {
+      get { return _initialbuy_type2 != null; }
+      set { if (value == (_initialbuy_type2 == null)) _initialbuy_type2 = value ? this.initialbuy_type2 : (int?)null; }
+    }
+    private bool ShouldSerializeinitialbuy_type2() { return initialbuy_type2Specified; }
+    private void Resetinitialbuy_type2() { initialbuy_type2Specified = false; }
+
+    private int? _initialbuy_cnt2;
+    [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"initialbuy_cnt2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int initialbuy_cnt2 {
+      get { return _initialbuy_cnt2 ?? default(int); }
+      set { _initialbuy_cnt2 = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool initialbuy_cnt2Specified {
+      get { return _initialbuy_cnt2 != null; }
+      set { if (value == (_initialbuy_cnt2 == null)) _initialbuy_cnt2 = value ? this.initialbuy_cnt2 : (int?)null; }
+    }
+    private bool ShouldSerializeinitialbuy_cnt2() { return initialbuy_cnt2Specified; }
+    private void Resetinitialbuy_cnt2() { initialbuy_cnt2Specified = false; }
+
+    private int? _initialbuy_desc2;
+    [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"initialbuy_desc2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int initialbuy_desc2 {
+      get { return _initialbuy_desc2 ?? default(int); }
+      set { _initialbuy_desc2 = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool initialbuy_desc2Specified {
+      get { return _initialbuy_desc2 != null; }
+      set { if (value == (_initialbuy_desc2 == null)) _initialbuy_desc2 = value ? this.initialbuy_desc2 : (int?)null; }
+    }
+    private bool ShouldSerializeinitialbuy_desc2() { return initialbuy_desc2Specified; }
+    private void Resetinitialbuy_desc2() { initialbuy_desc2Specified = false; }
+
+    private int? _discountbuy_type1;
+    [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"discountbuy_type1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int discountbuy_type1 {
+      get { return _discountbuy_type1 ?? default(int); }
+      set { _discountbuy_type1 = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool discountbuy_type1Specified {
+      get { return _discountbuy_type1 != null; }
+      set { if (value == (_discountbuy_type1 == null)) _discountbuy_type1 = value ? this.discountbuy_type1 : (int?)null; }
+    }
+    private bool ShouldSerializediscountbuy_type1() { return discountbuy_type1Specified; }
+    private void Resetdiscountbuy_type1() { discountbuy_type1Specified = false; }
+
+    private int? _discountbuy_cnt1;
+    [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"discountbuy_cnt1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int discountbuy_cnt1 {
+      get { return _discountbuy_cnt1 ?? default(int); }
+      set { _discountbuy_cnt1 = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool discountbuy_cnt1Specified {
+      get { return _discountbuy_cnt1 != null; }
+      set { if (value == (_discountbuy_cnt1 == null)) _discountbuy_cnt1 = value ? this.discountbuy_cnt1 : (int?)null; }
+    }
+    private bool ShouldSerializediscountbuy_cnt1() { return discountbuy_cnt1Specified; }
+    private void Resetdiscountbuy_cnt1() { discountbuy_cnt1Specified = false; }
+
+    private int? _discountbuy_desc1;
+    [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"discountbuy_desc1", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int discountbuy_desc1 {
+      get { return _discountbuy_desc1 ?? default(int); }
+      set { _discountbuy_desc1 = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool discountbuy_desc1Specified {
+      get { return _discountbuy_desc1 != null; }
+      set { if (value == (_discountbuy_desc1 == null)) _discountbuy_desc1 = value ? this.discountbuy_desc1 : (int?)null; }
+    }
+    private bool ShouldSerializediscountbuy_desc1() { return discountbuy_desc1Specified; }
+    private void Resetdiscountbuy_desc1() { discountbuy_desc1Specified = false; }
+
+    private int? _discountbuy_type2;
+    [global::ProtoBuf.ProtoMember(17, IsRequired = false, Name=@"discountbuy_type2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int discountbuy_type2 {
+      get { return _discountbuy_type2 ?? default(int); }
+      set { _discountbuy_type2 = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool discountbuy_type2Specified {
+      get { return _discountbuy_type2 != null; }
+      set { if (value == (_discountbuy_type2 == null)) _discountbuy_type2 = value ? this.discountbuy_type2 : (int?)null; }
+    }
+    private bool ShouldSerializediscountbuy_type2() { return discountbuy_type2Specified; }
+    private void Resetdiscountbuy_type2() { discountbuy_type2Specified = false; }
+
+    private int? _discountbuy_cnt2;
+    [global::ProtoBuf.ProtoMember(18, IsRequired = false, Name=@"discountbuy_cnt2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int discountbuy_cnt2 {
+      get { return _discountbuy_cnt2 ?? default(int); }
+      set { _discountbuy_cnt2 = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool discountbuy_cnt2Specified {
+      get { return _discountbuy_cnt2 != null; }
+      set { if (value == (_discountbuy_cnt2 == null)) _discountbuy_cnt2 = value ? this.discountbuy_cnt2 : (int?)null; }
+    }
+    private bool ShouldSerializediscountbuy_cnt2() { return discountbuy_cnt2Specified; }
+    private void Resetdiscountbuy_cnt2() { discountbuy_cnt2Specified = false; }
+
+    private int? _discountbuy_desc2;
+    [global::ProtoBuf.ProtoMember(19, IsRequired = false, Name=@"discountbuy_desc2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int discountbuy_desc2 {
+      get { return _discountbuy_desc2 ?? default(int); }
+      set { _discountbuy_desc2 = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool discountbuy_desc2Specified {
+      get { return _discountbuy_desc2 != null; }
+      set { if (value == (_discountbuy_desc2 == null)) _discountbuy_desc2 = value ? this.discountbuy_desc2 : (int?)null; }
+    }
+    private bool ShouldSerializediscountbuy_desc2() { return discountbuy_desc2Specified; }
+    private void Resetdiscountbuy_desc2() { discountbuy_desc2Specified = false; }
+
+    private int? _tagging;
+    [global::ProtoBuf.ProtoMember(20, IsRequired = false, Name=@"tagging", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int tagging {
+      get { return _tagging ?? default(int); }
+      set { _tagging = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool taggingSpecified {
+      get { return _tagging != null; }
+      set { if (value == (_tagging == null)) _tagging = value ? this.tagging : (int?)null; }
+    }
+    private bool ShouldSerializetagging() { return taggingSpecified; }
+    private void Resettagging() { taggingSpecified = false; }
+
+    private int? _refresh_time_type;
+    [global::ProtoBuf.ProtoMember(21, IsRequired = false, Name=@"refresh_time_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int refresh_time_type {
+      get { return _refresh_time_type ?? default(int); }
+      set { _refresh_time_type = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool refresh_time_typeSpecified {
+      get { return _refresh_time_type != null; }
+      set { if (value == (_refresh_time_type == null)) _refresh_time_type = value ? this.refresh_time_type : (int?)null; }
+    }
+    private bool ShouldSerializerefresh_time_type() { return refresh_time_typeSpecified; }
+    private void Resetrefresh_time_type() { refresh_time_typeSpecified = false; }
+
+    private int? _daily_refresh_time;
+    [global::ProtoBuf.ProtoMember(22, IsRequired = false, Name=@"daily_refresh_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int daily_refresh_time {
+      get { return _daily_refresh_time ?? default(int); }
+      set { _daily_refresh_time = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool daily_refresh_timeSpecified {
+      get { return _daily_refresh_time != null; }
+      set { if (value == (_daily_refresh_time == null)) _daily_refresh_time = value ? this.daily_refresh_time : (int?)null; }
+    }
+    private bool ShouldSerializedaily_refresh_time() { return daily_refresh_timeSpecified; }
+    private void Resetdaily_refresh_time() { daily_refresh_timeSpecified = false; }
+
+    private int? _displaytype;
+    [global::ProtoBuf.ProtoMember(23, IsRequired = false, Name=@"displaytype", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int displaytype {
+      get { return _displaytype ?? default(int); }
+      set { _displaytype = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool displaytypeSpecified {
+      get { return _displaytype != null; }
+      set { if (value == (_displaytype == null)) _displaytype = value ? this.displaytype : (int?)null; }
+    }
+    private bool ShouldSerializedisplaytype() { return displaytypeSpecified; }
+    private void Resetdisplaytype() { displaytypeSpecified = false; }
+
+    private ulong? _sell_time_dt;
+    [global::ProtoBuf.ProtoMember(24, IsRequired = false, Name=@"sell_time_dt", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public ulong sell_time_dt {
+      get { return _sell_time_dt ?? default(ulong); }
+      set { _sell_time_dt = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool sell_time_dtSpecified {
+      get { return _sell_time_dt != null; }
+      set { if (value == (_sell_time_dt == null)) _sell_time_dt = value ? this.sell_time_dt : (ulong?)null; }
+    }
+    private bool ShouldSerializesell_time_dt() { return sell_time_dtSpecified; }
+    private void Resetsell_time_dt() { sell_time_dtSpecified = false; }
+
+    private int? _time_limit;
+    [global::ProtoBuf.ProtoMember(25, IsRequired = false, Name=@"time_limit", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int time_limit {
+      get { return _time_limit ?? default(int); }
+      set { _time_limit = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool time_limitSpecified {
+      get { return _time_limit != null; }
+      set { if (value == (_time_limit == null)) _time_limit = value ? this.time_limit : (int?)null; }
+    }
+    private bool ShouldSerializetime_limit() { return time_limitSpecified; }
+    private void Resettime_limit() { time_limitSpecified = false; }
+
+    private string _icon;
+    [global::ProtoBuf.ProtoMember(26, IsRequired = false, Name=@"icon", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public string icon {
+      get { return _icon ?? ""; }
+      set { _icon = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool iconSpecified {
+      get { return _icon != null; }
+      set { if (value == (_icon == null)) _icon = value ? this.icon : (string)null; }
+    }
+    private bool ShouldSerializeicon() { return iconSpecified; }
+    private void Reseticon() { iconSpecified = false; }
+
+    private int? _hot;
+    [global::ProtoBuf.ProtoMember(27, IsRequired = false, Name=@"hot", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int hot {
+      get { return _hot ?? default(int); }
+      set { _hot = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool hotSpecified {
+      get { return _hot != null; }
+      set { if (value == (_hot == null)) _hot = value ? this.hot : (int?)null; }
+    }
+    private bool ShouldSerializehot() { return hotSpecified; }
+    private void Resethot() { hotSpecified = false; }
+
+    private int? _active;
+    [global::ProtoBuf.ProtoMember(28, IsRequired = false, Name=@"active", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int active {
+      get { return _active ?? default(int); }
+      set { _active = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool activeSpecified {
+      get { return _active != null; }
+      set { if (value == (_active == null)) _active = value ? this.active : (int?)null; }
+    }
+    private bool ShouldSerializeactive() { return activeSpecified; }
+    private void Resetactive() { activeSpecified = false; }
+
+    private int? _end_flag;
+    [global::ProtoBuf.ProtoMember(29, IsRequired = false, Name=@"end_flag", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int end_flag {
+      get { return _end_flag ?? default(int); }
+      set { _end_flag = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool end_flagSpecified {
+      get { return _end_flag != null; }
+      set { if (value == (_end_flag == null)) _end_flag = value ? this.end_flag : (int?)null; }
+    }
+    private bool ShouldSerializeend_flag() { return end_flagSpecified; }
+    private void Resetend_flag() { end_flagSpecified = false; }
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

@@ -1,0 +1,19 @@
+namespace proto
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"GMAddMultiItemRsp")]
+  public class GMAddMultiItemRsp : global::ProtoBuf.IExtensible
+  {
+    public GMAddMultiItemRsp() {}
+
+    private global::proto.GMAddMultiItemRsp _ret = null;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"ret", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::proto.GMAddMultiItemRsp ret {
+      get { return _ret; }
+      set { _ret = value; }
+    }
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

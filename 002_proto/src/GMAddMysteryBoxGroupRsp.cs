@@ -1,0 +1,19 @@
+namespace proto
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"GMAddMysteryBoxGroupRsp")]
+  public class GMAddMysteryBoxGroupRsp : global::ProtoBuf.IExtensible
+  {
+    public GMAddMysteryBoxGroupRsp() {}
+
+    private global::proto.GMAddMysteryBoxGroupRsp _ret = null;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"ret", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::proto.GMAddMysteryBoxGroupRsp ret {
+      get { return _ret; }
+      set { _ret = value; }
+    }
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

@@ -1,0 +1,19 @@
+namespace proto
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"GMAddMysteryBoxPriceRsp")]
+  public class GMAddMysteryBoxPriceRsp : global::ProtoBuf.IExtensible
+  {
+    public GMAddMysteryBoxPriceRsp() {}
+
+    private global::proto.GMAddMysteryBoxPriceRsp _ret = null;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"ret", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::proto.GMAddMysteryBoxPriceRsp ret {
+      get { return _ret; }
+      set { _ret = value; }
+    }
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

@@ -1,0 +1,57 @@
+namespace proto
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"GMGetMallSaleFlowReq")]
+  public class GMGetMallSaleFlowReq : global::ProtoBuf.IExtensible
+  {
+    public GMGetMallSaleFlowReq() {}
+
+    private uint? _start_time;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"start_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public uint start_time {
+      get { return _start_time ?? default(uint); }
+      set { _start_time = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool start_timeSpecified {
+      get { return _start_time != null; }
+      set { if (value == (_start_time == null)) _start_time = value ? this.start_time : (uint?)null; }
+    }
+    private bool ShouldSerializestart_time() { return start_timeSpecified; }
+    private void Resetstart_time() { start_timeSpecified = false; }
+
+    private uint? _end_time;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"end_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public uint end_time {
+      get { return _end_time ?? default(uint); }
+      set { _end_time = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool end_timeSpecified {
+      get { return _end_time != null; }
+      set { if (value == (_end_time == null)) _end_time = value ? this.end_time : (uint?)null; }
+    }
+    private bool ShouldSerializeend_time() { return end_timeSpecified; }
+    private void Resetend_time() { end_timeSpecified = false; }
+
+    private int? _item_type;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"item_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int item_type {
+      get { return _item_type ?? default(int); }
+      set { _item_type = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool item_typeSpecified {
+      get { return _item_type != null; }
+      set { if (value == (_item_type == null)) _item_type = value ? this.item_type : (int?)null; }
+    }
+    private bool ShouldSerializeitem_type() { return item_typeSpecified; }
+    private void Resetitem_type() { item_typeSpecified = false; }
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

@@ -1,0 +1,19 @@
+namespace proto
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"GMReplaceMallConfRsp")]
+  public class GMReplaceMallConfRsp : global::ProtoBuf.IExtensible
+  {
+    public GMReplaceMallConfRsp() {}
+
+    private global::proto.Ret _ret = null;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"ret", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::proto.Ret ret {
+      get { return _ret; }
+      set { _ret = value; }
+    }
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

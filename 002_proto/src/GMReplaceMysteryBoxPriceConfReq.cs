@@ -1,0 +1,18 @@
+namespace proto
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"GMReplaceMysteryBoxPriceConfReq")]
+  public class GMReplaceMysteryBoxPriceConfReq : global::ProtoBuf.IExtensible
+  {
+    public GMReplaceMysteryBoxPriceConfReq() {}
+
+    private readonly global::System.Collections.Generic.List<global::dataconfig.x_mysteryboxprice_conf> _items = new global::System.Collections.Generic.List<global::dataconfig.x_mysteryboxprice_conf>();
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"items", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<global::dataconfig.x_mysteryboxprice_conf> items {
+      get { return _items; }
+    }
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

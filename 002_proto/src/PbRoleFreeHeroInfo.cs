@@ -1,0 +1,33 @@
+namespace proto
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PbRoleFreeHeroInfo")]
+  public class PbRoleFreeHeroInfo : global::ProtoBuf.IExtensible
+  {
+    public PbRoleFreeHeroInfo() {}
+
+    private readonly global::System.Collections.Generic.List<uint> _got_id_list = new global::System.Collections.Generic.List<uint>();
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"got_id_list", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public global::System.Collections.Generic.List<uint> got_id_list {
+      get { return _got_id_list; }
+    }
+
+    private uint? _next_get_time;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"next_get_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public uint next_get_time {
+      get { return _next_get_time ?? default(uint); }
+      set { _next_get_time = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool next_get_timeSpecified {
+      get { return _next_get_time != null; }
+      set { if (value == (_next_get_time == null)) _next_get_time = value ? this.next_get_time : (uint?)null; }
+    }
+    private bool ShouldSerializenext_get_time() { return next_get_timeSpecified; }
+    private void Resetnext_get_time() { next_get_timeSpecified = false; }
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}

@@ -1,0 +1,79 @@
+namespace proto
+{
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"RuneV3UseOrDiscardNewSuperRuneRsp")]
+  public class RuneV3UseOrDiscardNewSuperRuneRsp : global::ProtoBuf.IExtensible
+  {
+    public RuneV3UseOrDiscardNewSuperRuneRsp() {}
+
+    private global::proto.Ret _ret = null;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"ret", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::proto.Ret ret {
+      get { return _ret; }
+      set { _ret = value; }
+    }
+
+    private uint? _hero_id;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"hero_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public uint hero_id {
+      get { return _hero_id ?? default(uint); }
+      set { _hero_id = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool hero_idSpecified {
+      get { return _hero_id != null; }
+      set { if (value == (_hero_id == null)) _hero_id = value ? this.hero_id : (uint?)null; }
+    }
+    private bool ShouldSerializehero_id() { return hero_idSpecified; }
+    private void Resethero_id() { hero_idSpecified = false; }
+
+    private uint? _rune_color;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"rune_color", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public uint rune_color {
+      get { return _rune_color ?? default(uint); }
+      set { _rune_color = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool rune_colorSpecified {
+      get { return _rune_color != null; }
+      set { if (value == (_rune_color == null)) _rune_color = value ? this.rune_color : (uint?)null; }
+    }
+    private bool ShouldSerializerune_color() { return rune_colorSpecified; }
+    private void Resetrune_color() { rune_colorSpecified = false; }
+
+    private uint? _page;
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"page", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public uint page {
+      get { return _page ?? default(uint); }
+      set { _page = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool pageSpecified {
+      get { return _page != null; }
+      set { if (value == (_page == null)) _page = value ? this.page : (uint?)null; }
+    }
+    private bool ShouldSerializepage() { return pageSpecified; }
+    private void Resetpage() { pageSpecified = false; }
+
+    private bool? _use_or_discard_new;
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"use_or_discard_new", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public bool use_or_discard_new {
+      get { return _use_or_discard_new ?? default(bool); }
+      set { _use_or_discard_new = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool use_or_discard_newSpecified {
+      get { return _use_or_discard_new != null; }
+      set { if (value == (_use_or_discard_new == null)) _use_or_discard_new = value ? this.use_or_discard_new : (bool?)null; }
+    }
+    private bool ShouldSerializeuse_or_discard_new() { return use_or_discard_newSpecified; }
+    private void Resetuse_or_discard_new() { use_or_discard_newSpecified = false; }
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+}
