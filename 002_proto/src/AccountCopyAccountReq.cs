@@ -5,9 +5,9 @@ namespace proto
   {
     public AccountCopyAccountReq() {}
 
-    private global::proto.AccountCopyAccountReq _src_auth_account = null;
+    private global::proto.AuthAccount _src_auth_account = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"src_auth_account", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::proto.AccountCopyAccountReq src_auth_account {
+    public global::proto.AuthAccount src_auth_account {
       get { return _src_auth_account; }
       set { _src_auth_account = value; }
     }

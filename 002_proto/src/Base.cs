@@ -362,6 +362,51 @@ namespace proto
 
         private bool ShouldSerializemainsvr_bus_id() { return mainsvr_bus_idSpecified; }
         private void Resetmainsvr_bus_id() { mainsvr_bus_idSpecified = false; }
+        private bool? _is_grand_master;
+        [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"is_grand_master", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public bool is_grand_master {
+          get { return _is_grand_master ?? default(bool); }
+          set { _is_grand_master = value; }
+        }
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.ComponentModel.Browsable(false)]
+        public bool is_grand_masterSpecified {
+          get { return _is_grand_master != null; }
+          set { if (value == (_is_grand_master == null)) _is_grand_master = value ? this.is_grand_master : (bool?)null; }
+        }
+        private bool ShouldSerializeis_grand_master() { return is_grand_masterSpecified; }
+        private void Resetis_grand_master() { is_grand_masterSpecified = false; }
+
+        private int? _rankv2_dan;
+        [global::ProtoBuf.ProtoMember(23, IsRequired = false, Name=@"rankv2_dan", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int rankv2_dan {
+          get { return _rankv2_dan ?? default(int); }
+          set { _rankv2_dan = value; }
+        }
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.ComponentModel.Browsable(false)]
+        public bool rankv2_danSpecified {
+          get { return _rankv2_dan != null; }
+          set { if (value == (_rankv2_dan == null)) _rankv2_dan = value ? this.rankv2_dan : (int?)null; }
+        }
+        private bool ShouldSerializerankv2_dan() { return rankv2_danSpecified; }
+        private void Resetrankv2_dan() { rankv2_danSpecified = false; }
+
+        private uint? _zone;
+        [global::ProtoBuf.ProtoMember(102, IsRequired = false, Name=@"zone", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public uint zone {
+          get { return _zone ?? default(uint); }
+          set { _zone = value; }
+        }
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.ComponentModel.Browsable(false)]
+        public bool zoneSpecified {
+          get { return _zone != null; }
+          set { if (value == (_zone == null)) _zone = value ? this.zone : (uint?)null; }
+        }
+        private bool ShouldSerializezone() { return zoneSpecified; }
+        private void Resetzone() { zoneSpecified = false; }
+
         /// <summary>
         /// This holds fields the contract does not declare, for example from a peer with newer
         /// field numbers, so they survive a read and re-write of the message.
@@ -702,6 +747,51 @@ namespace proto
 
         private bool ShouldSerializemainsvr_bus_id() { return mainsvr_bus_idSpecified; }
         private void Resetmainsvr_bus_id() { mainsvr_bus_idSpecified = false; }
+        private bool? _is_grand_master;
+        [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"is_grand_master", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public bool is_grand_master {
+          get { return _is_grand_master ?? default(bool); }
+          set { _is_grand_master = value; }
+        }
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.ComponentModel.Browsable(false)]
+        public bool is_grand_masterSpecified {
+          get { return _is_grand_master != null; }
+          set { if (value == (_is_grand_master == null)) _is_grand_master = value ? this.is_grand_master : (bool?)null; }
+        }
+        private bool ShouldSerializeis_grand_master() { return is_grand_masterSpecified; }
+        private void Resetis_grand_master() { is_grand_masterSpecified = false; }
+
+        private int? _rankv2_dan;
+        [global::ProtoBuf.ProtoMember(23, IsRequired = false, Name=@"rankv2_dan", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int rankv2_dan {
+          get { return _rankv2_dan ?? default(int); }
+          set { _rankv2_dan = value; }
+        }
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.ComponentModel.Browsable(false)]
+        public bool rankv2_danSpecified {
+          get { return _rankv2_dan != null; }
+          set { if (value == (_rankv2_dan == null)) _rankv2_dan = value ? this.rankv2_dan : (int?)null; }
+        }
+        private bool ShouldSerializerankv2_dan() { return rankv2_danSpecified; }
+        private void Resetrankv2_dan() { rankv2_danSpecified = false; }
+
+        private uint? _zone;
+        [global::ProtoBuf.ProtoMember(102, IsRequired = false, Name=@"zone", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public uint zone {
+          get { return _zone ?? default(uint); }
+          set { _zone = value; }
+        }
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.ComponentModel.Browsable(false)]
+        public bool zoneSpecified {
+          get { return _zone != null; }
+          set { if (value == (_zone == null)) _zone = value ? this.zone : (uint?)null; }
+        }
+        private bool ShouldSerializezone() { return zoneSpecified; }
+        private void Resetzone() { zoneSpecified = false; }
+
         /// <summary>
         /// This holds undeclared fields across a read and re-write. GetExtensionObject creates it
         /// only when createIfMissing is true.

@@ -3,14 +3,13 @@ namespace proto
   [global::ProtoBuf.ProtoContract(Name=@"EPayPlat")]
   public enum EPayPlat
   {
-    // The serializer compares these by name only and gives no numbers: they take declaration order.
-    [global::ProtoBuf.ProtoEnum(Name=@"QQPLAT")]
-    QQPLAT,
-    [global::ProtoBuf.ProtoEnum(Name=@"WECHAT")]
-    WECHAT,
-    [global::ProtoBuf.ProtoEnum(Name=@"APPLE")]
-    APPLE,
-    [global::ProtoBuf.ProtoEnum(Name=@"ANDROID")]
-    ANDROID
+    [global::ProtoBuf.ProtoEnum(Name=@"E_pay_plat_ios", Value=1)]
+    E_pay_plat_ios = 1,
+    [global::ProtoBuf.ProtoEnum(Name=@"E_pay_plat_android", Value=2)]
+    E_pay_plat_android = 2,
+    [global::ProtoBuf.ProtoEnum(Name=@"E_pay_plat_mini_game", Value=3)]
+    E_pay_plat_mini_game = 3,
+    [global::ProtoBuf.ProtoEnum(Name=@"E_pay_plat_pc_gm", Value=4)]
+    E_pay_plat_pc_gm = 4
   }
 }

@@ -5,9 +5,9 @@ namespace proto
   {
     public GMDeleteFlowModeConfRsp() {}
 
-    private global::proto.GMDeleteFlowModeConfRsp _ret = null;
+    private global::proto.Ret _ret = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"ret", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::proto.GMDeleteFlowModeConfRsp ret {
+    public global::proto.Ret ret {
       get { return _ret; }
       set { _ret = value; }
     }

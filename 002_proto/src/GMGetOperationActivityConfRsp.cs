@@ -5,9 +5,9 @@ namespace proto
   {
     public GMGetOperationActivityConfRsp() {}
 
-    private global::proto.GMGetOperationActivityConfRsp _ret = null;
+    private global::proto.Ret _ret = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"ret", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::proto.GMGetOperationActivityConfRsp ret {
+    public global::proto.Ret ret {
       get { return _ret; }
       set { _ret = value; }
     }

@@ -5,9 +5,9 @@ namespace proto
   {
     public GMGetStatGameBriefReportReq() {}
 
-    private global::proto.GMGetStatGameBriefReportReq _stat_req_base = null;
+    private global::proto.StatReqBase _stat_req_base = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"stat_req_base", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::proto.GMGetStatGameBriefReportReq stat_req_base {
+    public global::proto.StatReqBase stat_req_base {
       get { return _stat_req_base; }
       set { _stat_req_base = value; }
     }

@@ -367,6 +367,21 @@ namespace proto {
       get { return _ret; }
       set { _ret = value; }
     }
+    private bool? _is_first_recharge;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"is_first_recharge", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public bool is_first_recharge {
+      get { return _is_first_recharge ?? default(bool); }
+      set { _is_first_recharge = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool is_first_rechargeSpecified {
+      get { return _is_first_recharge != null; }
+      set { if (value == (_is_first_recharge == null)) _is_first_recharge = value ? this.is_first_recharge : (bool?)null; }
+    }
+    private bool ShouldSerializeis_first_recharge() { return is_first_rechargeSpecified; }
+    private void Resetis_first_recharge() { is_first_rechargeSpecified = false; }
+
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -468,6 +483,21 @@ namespace proto {
       get { return _ret; }
       set { _ret = value; }
     }
+    private bool? _is_first_recharge;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"is_first_recharge", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public bool is_first_recharge {
+      get { return _is_first_recharge ?? default(bool); }
+      set { _is_first_recharge = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool is_first_rechargeSpecified {
+      get { return _is_first_recharge != null; }
+      set { if (value == (_is_first_recharge == null)) _is_first_recharge = value ? this.is_first_recharge : (bool?)null; }
+    }
+    private bool ShouldSerializeis_first_recharge() { return is_first_rechargeSpecified; }
+    private void Resetis_first_recharge() { is_first_rechargeSpecified = false; }
+
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -598,6 +628,28 @@ namespace proto {
     }
     private bool ShouldSerializetime_ms() { return time_msSpecified; }
     private void Resettime_ms() { time_msSpecified = false; }
+
+    private bool? _reset_kcp;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"reset_kcp", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public bool reset_kcp {
+      get { return _reset_kcp ?? default(bool); }
+      set { _reset_kcp = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool reset_kcpSpecified {
+      get { return _reset_kcp != null; }
+      set { if (value == (_reset_kcp == null)) _reset_kcp = value ? this.reset_kcp : (bool?)null; }
+    }
+    private bool ShouldSerializereset_kcp() { return reset_kcpSpecified; }
+    private void Resetreset_kcp() { reset_kcpSpecified = false; }
+
+    private global::proto.GameHeartBeat.NetworkInfo _network_info = null;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"network_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::proto.GameHeartBeat.NetworkInfo network_info {
+      get { return _network_info; }
+      set { _network_info = value; }
+    }
 
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

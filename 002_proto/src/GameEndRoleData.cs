@@ -695,6 +695,96 @@ namespace proto
     }
     private bool ShouldSerializerank_heal() { return rank_healSpecified; }
     private void Resetrank_heal() { rank_healSpecified = false; }
+    private int? _legendary;
+    [global::ProtoBuf.ProtoMember(217, IsRequired = false, Name=@"legendary", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int legendary {
+      get { return _legendary ?? default(int); }
+      set { _legendary = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool legendarySpecified {
+      get { return _legendary != null; }
+      set { if (value == (_legendary == null)) _legendary = value ? this.legendary : (int?)null; }
+    }
+    private bool ShouldSerializelegendary() { return legendarySpecified; }
+    private void Resetlegendary() { legendarySpecified = false; }
+
+    private int? _triple_kill;
+    [global::ProtoBuf.ProtoMember(218, IsRequired = false, Name=@"triple_kill", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int triple_kill {
+      get { return _triple_kill ?? default(int); }
+      set { _triple_kill = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool triple_killSpecified {
+      get { return _triple_kill != null; }
+      set { if (value == (_triple_kill == null)) _triple_kill = value ? this.triple_kill : (int?)null; }
+    }
+    private bool ShouldSerializetriple_kill() { return triple_killSpecified; }
+    private void Resettriple_kill() { triple_killSpecified = false; }
+
+    private int? _quadra_kill;
+    [global::ProtoBuf.ProtoMember(219, IsRequired = false, Name=@"quadra_kill", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int quadra_kill {
+      get { return _quadra_kill ?? default(int); }
+      set { _quadra_kill = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool quadra_killSpecified {
+      get { return _quadra_kill != null; }
+      set { if (value == (_quadra_kill == null)) _quadra_kill = value ? this.quadra_kill : (int?)null; }
+    }
+    private bool ShouldSerializequadra_kill() { return quadra_killSpecified; }
+    private void Resetquadra_kill() { quadra_killSpecified = false; }
+
+    private int? _penta_kill;
+    [global::ProtoBuf.ProtoMember(220, IsRequired = false, Name=@"penta_kill", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int penta_kill {
+      get { return _penta_kill ?? default(int); }
+      set { _penta_kill = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool penta_killSpecified {
+      get { return _penta_kill != null; }
+      set { if (value == (_penta_kill == null)) _penta_kill = value ? this.penta_kill : (int?)null; }
+    }
+    private bool ShouldSerializepenta_kill() { return penta_killSpecified; }
+    private void Resetpenta_kill() { penta_killSpecified = false; }
+
+    private int? _damage_to_tower;
+    [global::ProtoBuf.ProtoMember(221, IsRequired = false, Name=@"damage_to_tower", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int damage_to_tower {
+      get { return _damage_to_tower ?? default(int); }
+      set { _damage_to_tower = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool damage_to_towerSpecified {
+      get { return _damage_to_tower != null; }
+      set { if (value == (_damage_to_tower == null)) _damage_to_tower = value ? this.damage_to_tower : (int?)null; }
+    }
+    private bool ShouldSerializedamage_to_tower() { return damage_to_towerSpecified; }
+    private void Resetdamage_to_tower() { damage_to_towerSpecified = false; }
+
+    private bool? _is_king;
+    [global::ProtoBuf.ProtoMember(305, IsRequired = false, Name=@"is_king", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public bool is_king {
+      get { return _is_king ?? default(bool); }
+      set { _is_king = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool is_kingSpecified {
+      get { return _is_king != null; }
+      set { if (value == (_is_king == null)) _is_king = value ? this.is_king : (bool?)null; }
+    }
+    private bool ShouldSerializeis_king() { return is_kingSpecified; }
+    private void Resetis_king() { is_kingSpecified = false; }
+
     /// <summary>
     /// Holds unknown tags met during deserialization. Fields added by a newer peer are kept here
     /// and written back out on reserialization rather than dropped.

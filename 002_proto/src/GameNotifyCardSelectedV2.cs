@@ -5,9 +5,9 @@ namespace proto
   {
     public GameNotifyCardSelectedV2() {}
 
-    private readonly global::System.Collections.Generic.List<global::proto.GameNotifyCardSelectedV2> _role_list = new global::System.Collections.Generic.List<global::proto.GameNotifyCardSelectedV2>();
+    private readonly global::System.Collections.Generic.List<global::proto.PbBattleGameRole> _role_list = new global::System.Collections.Generic.List<global::proto.PbBattleGameRole>();
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"role_list", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<global::proto.GameNotifyCardSelectedV2> role_list {
+    public global::System.Collections.Generic.List<global::proto.PbBattleGameRole> role_list {
       get { return _role_list; }
     }
 

@@ -127,6 +127,21 @@ namespace proto
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"GamePrepareAllPrepared")]
     public class GamePrepareAllPrepared : ProtoBuf.IExtensible
     {
+        private ulong? _now_time;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"now_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public ulong now_time {
+          get { return _now_time ?? default(ulong); }
+          set { _now_time = value; }
+        }
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.ComponentModel.Browsable(false)]
+        public bool now_timeSpecified {
+          get { return _now_time != null; }
+          set { if (value == (_now_time == null)) _now_time = value ? this.now_time : (ulong?)null; }
+        }
+        private bool ShouldSerializenow_time() { return now_timeSpecified; }
+        private void Resetnow_time() { now_timeSpecified = false; }
+
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
           { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

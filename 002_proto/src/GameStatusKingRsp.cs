@@ -5,9 +5,9 @@ namespace proto
   {
     public GameStatusKingRsp() {}
 
-    private readonly global::System.Collections.Generic.List<global::proto.GameStatusKingRsp> _results = new global::System.Collections.Generic.List<global::proto.GameStatusKingRsp>();
+    private readonly global::System.Collections.Generic.List<global::proto.SelectKingResult> _results = new global::System.Collections.Generic.List<global::proto.SelectKingResult>();
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"results", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<global::proto.GameStatusKingRsp> results {
+    public global::System.Collections.Generic.List<global::proto.SelectKingResult> results {
       get { return _results; }
     }
 

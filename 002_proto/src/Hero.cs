@@ -206,6 +206,27 @@ namespace proto
     }
     private bool ShouldSerializeis_open() { return is_openSpecified; }
     private void Resetis_open() { is_openSpecified = false; }
+    private uint? _limit_free_end_time;
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"limit_free_end_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public uint limit_free_end_time {
+      get { return _limit_free_end_time ?? default(uint); }
+      set { _limit_free_end_time = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool limit_free_end_timeSpecified {
+      get { return _limit_free_end_time != null; }
+      set { if (value == (_limit_free_end_time == null)) _limit_free_end_time = value ? this.limit_free_end_time : (uint?)null; }
+    }
+    private bool ShouldSerializelimit_free_end_time() { return limit_free_end_timeSpecified; }
+    private void Resetlimit_free_end_time() { limit_free_end_timeSpecified = false; }
+
+    private readonly global::System.Collections.Generic.List<global::proto.PbRune2Color> _rune2_color_list = new global::System.Collections.Generic.List<global::proto.PbRune2Color>();
+    [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"rune2_color_list", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<global::proto.PbRune2Color> rune2_color_list {
+      get { return _rune2_color_list; }
+    }
+
     /// <summary>
     /// The extension object holds fields this contract has no member for. Because of it, a message
     /// read and written back keeps those fields instead of losing them.
@@ -549,6 +570,111 @@ namespace proto
     }
     private bool ShouldSerializetalent_level() { return talent_levelSpecified; }
     private void Resettalent_level() { talent_levelSpecified = false; }
+    private ulong? _game_universal_id;
+    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"game_universal_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public ulong game_universal_id {
+      get { return _game_universal_id ?? default(ulong); }
+      set { _game_universal_id = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool game_universal_idSpecified {
+      get { return _game_universal_id != null; }
+      set { if (value == (_game_universal_id == null)) _game_universal_id = value ? this.game_universal_id : (ulong?)null; }
+    }
+    private bool ShouldSerializegame_universal_id() { return game_universal_idSpecified; }
+    private void Resetgame_universal_id() { game_universal_idSpecified = false; }
+
+    private int? _rankv2_added_score;
+    [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"rankv2_added_score", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int rankv2_added_score {
+      get { return _rankv2_added_score ?? default(int); }
+      set { _rankv2_added_score = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool rankv2_added_scoreSpecified {
+      get { return _rankv2_added_score != null; }
+      set { if (value == (_rankv2_added_score == null)) _rankv2_added_score = value ? this.rankv2_added_score : (int?)null; }
+    }
+    private bool ShouldSerializerankv2_added_score() { return rankv2_added_scoreSpecified; }
+    private void Resetrankv2_added_score() { rankv2_added_scoreSpecified = false; }
+
+    private int? _rank_kill_and_assist;
+    [global::ProtoBuf.ProtoMember(100, IsRequired = false, Name=@"rank_kill_and_assist", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int rank_kill_and_assist {
+      get { return _rank_kill_and_assist ?? default(int); }
+      set { _rank_kill_and_assist = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool rank_kill_and_assistSpecified {
+      get { return _rank_kill_and_assist != null; }
+      set { if (value == (_rank_kill_and_assist == null)) _rank_kill_and_assist = value ? this.rank_kill_and_assist : (int?)null; }
+    }
+    private bool ShouldSerializerank_kill_and_assist() { return rank_kill_and_assistSpecified; }
+    private void Resetrank_kill_and_assist() { rank_kill_and_assistSpecified = false; }
+
+    private int? _rank_death;
+    [global::ProtoBuf.ProtoMember(101, IsRequired = false, Name=@"rank_death", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int rank_death {
+      get { return _rank_death ?? default(int); }
+      set { _rank_death = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool rank_deathSpecified {
+      get { return _rank_death != null; }
+      set { if (value == (_rank_death == null)) _rank_death = value ? this.rank_death : (int?)null; }
+    }
+    private bool ShouldSerializerank_death() { return rank_deathSpecified; }
+    private void Resetrank_death() { rank_deathSpecified = false; }
+
+    private int? _rank_damage;
+    [global::ProtoBuf.ProtoMember(102, IsRequired = false, Name=@"rank_damage", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int rank_damage {
+      get { return _rank_damage ?? default(int); }
+      set { _rank_damage = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool rank_damageSpecified {
+      get { return _rank_damage != null; }
+      set { if (value == (_rank_damage == null)) _rank_damage = value ? this.rank_damage : (int?)null; }
+    }
+    private bool ShouldSerializerank_damage() { return rank_damageSpecified; }
+    private void Resetrank_damage() { rank_damageSpecified = false; }
+
+    private int? _rank_damaged;
+    [global::ProtoBuf.ProtoMember(103, IsRequired = false, Name=@"rank_damaged", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int rank_damaged {
+      get { return _rank_damaged ?? default(int); }
+      set { _rank_damaged = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool rank_damagedSpecified {
+      get { return _rank_damaged != null; }
+      set { if (value == (_rank_damaged == null)) _rank_damaged = value ? this.rank_damaged : (int?)null; }
+    }
+    private bool ShouldSerializerank_damaged() { return rank_damagedSpecified; }
+    private void Resetrank_damaged() { rank_damagedSpecified = false; }
+
+    private int? _rank_heal;
+    [global::ProtoBuf.ProtoMember(104, IsRequired = false, Name=@"rank_heal", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int rank_heal {
+      get { return _rank_heal ?? default(int); }
+      set { _rank_heal = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool rank_healSpecified {
+      get { return _rank_heal != null; }
+      set { if (value == (_rank_heal == null)) _rank_heal = value ? this.rank_heal : (int?)null; }
+    }
+    private bool ShouldSerializerank_heal() { return rank_healSpecified; }
+    private void Resetrank_heal() { rank_healSpecified = false; }
+
     /// <summary>
     /// The extension object keeps unknown fields read from a newer message so that they survive a
     /// write back.

@@ -110,6 +110,21 @@ namespace proto
     }
     private bool ShouldSerializecontext() { return contextSpecified; }
     private void Resetcontext() { contextSpecified = false; }
+    private int? _type;
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int type {
+      get { return _type ?? default(int); }
+      set { _type = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool typeSpecified {
+      get { return _type != null; }
+      set { if (value == (_type == null)) _type = value ? this.type : (int?)null; }
+    }
+    private bool ShouldSerializetype() { return typeSpecified; }
+    private void Resettype() { typeSpecified = false; }
+
     private IExtension extensionObject;
     /// <summary>
     /// Unknown fields read from the wire are kept here, so a decode-then-encode pass does not lose

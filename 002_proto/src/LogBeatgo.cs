@@ -208,6 +208,36 @@ namespace proto
         }
         private bool ShouldSerializesource_plat() { return source_platSpecified; }
         private void Resetsource_plat() { source_platSpecified = false; }
+        private ulong? _total_online;
+        [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"total_online", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public ulong total_online {
+          get { return _total_online ?? default(ulong); }
+          set { _total_online = value; }
+        }
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.ComponentModel.Browsable(false)]
+        public bool total_onlineSpecified {
+          get { return _total_online != null; }
+          set { if (value == (_total_online == null)) _total_online = value ? this.total_online : (ulong?)null; }
+        }
+        private bool ShouldSerializetotal_online() { return total_onlineSpecified; }
+        private void Resettotal_online() { total_onlineSpecified = false; }
+
+        private int? _role_level;
+        [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"role_level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int role_level {
+          get { return _role_level ?? default(int); }
+          set { _role_level = value; }
+        }
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.ComponentModel.Browsable(false)]
+        public bool role_levelSpecified {
+          get { return _role_level != null; }
+          set { if (value == (_role_level == null)) _role_level = value ? this.role_level : (int?)null; }
+        }
+        private bool ShouldSerializerole_level() { return role_levelSpecified; }
+        private void Resetrole_level() { role_levelSpecified = false; }
+
         /// <summary>
         /// Holds fields this class does not declare, so a record that is read and written again
         /// keeps fields from a newer schema.

@@ -125,6 +125,21 @@ namespace proto
         private bool ShouldSerializeconsume_item_count() => consume_item_countSpecified;
         private void Resetconsume_item_count() => consume_item_countSpecified = false;
 
+        private uint? _item_id;
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"item_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public uint item_id {
+          get { return _item_id ?? default(uint); }
+          set { _item_id = value; }
+        }
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.ComponentModel.Browsable(false)]
+        public bool item_idSpecified {
+          get { return _item_id != null; }
+          set { if (value == (_item_id == null)) _item_id = value ? this.item_id : (uint?)null; }
+        }
+        private bool ShouldSerializeitem_id() { return item_idSpecified; }
+        private void Resetitem_id() { item_idSpecified = false; }
+
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
             => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);

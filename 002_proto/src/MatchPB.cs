@@ -162,6 +162,21 @@ namespace proto {
       }
       private bool ShouldSerializehostname() { return hostnameSpecified; }
       private void Resethostname() { hostnameSpecified = false; }
+      private bool? _recommend;
+      [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"recommend", DataFormat = global::ProtoBuf.DataFormat.Default)]
+      public bool recommend {
+        get { return _recommend ?? default(bool); }
+        set { _recommend = value; }
+      }
+      [global::System.Xml.Serialization.XmlIgnore]
+      [global::System.ComponentModel.Browsable(false)]
+      public bool recommendSpecified {
+        get { return _recommend != null; }
+        set { if (value == (_recommend == null)) _recommend = value ? this.recommend : (bool?)null; }
+      }
+      private bool ShouldSerializerecommend() { return recommendSpecified; }
+      private void Resetrecommend() { recommendSpecified = false; }
+
       private global::ProtoBuf.IExtension extensionObject;
       global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -372,6 +387,12 @@ namespace proto {
     }
     private bool ShouldSerializeis_team_match() { return is_team_matchSpecified; }
     private void Resetis_team_match() { is_team_matchSpecified = false; }
+    private readonly global::System.Collections.Generic.List<global::proto.GameMatchRsp.CannotMatchInfo> _cannot_match_infos = new global::System.Collections.Generic.List<global::proto.GameMatchRsp.CannotMatchInfo>();
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"cannot_match_infos", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<global::proto.GameMatchRsp.CannotMatchInfo> cannot_match_infos {
+      get { return _cannot_match_infos; }
+    }
+
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

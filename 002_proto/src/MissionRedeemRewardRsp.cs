@@ -45,6 +45,12 @@ namespace proto {
     private bool ShouldSerializemission_conf_id() { return mission_conf_idSpecified; }
     private void Resetmission_conf_id() { mission_conf_idSpecified = false; }
 
+    private readonly global::System.Collections.Generic.List<global::proto.PbItem> _real_productions = new global::System.Collections.Generic.List<global::proto.PbItem>();
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"real_productions", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<global::proto.PbItem> real_productions {
+      get { return _real_productions; }
+    }
+
     /// <summary>
     /// Unknown fields from the wire are stored here so they round-trip when the message is
     /// re-serialized.

@@ -28,6 +28,51 @@ namespace proto {
     private int? _time_zone;
     private ulong? _last_period_check_time;
 
+    private string _country;
+    [global::ProtoBuf.ProtoMember(15, IsRequired = false, Name=@"country", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public string country {
+      get { return _country ?? ""; }
+      set { _country = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool countrySpecified {
+      get { return _country != null; }
+      set { if (value == (_country == null)) _country = value ? this.country : (string)null; }
+    }
+    private bool ShouldSerializecountry() { return countrySpecified; }
+    private void Resetcountry() { countrySpecified = false; }
+
+    private uint? _channel;
+    [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"channel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public uint channel {
+      get { return _channel ?? default(uint); }
+      set { _channel = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool channelSpecified {
+      get { return _channel != null; }
+      set { if (value == (_channel == null)) _channel = value ? this.channel : (uint?)null; }
+    }
+    private bool ShouldSerializechannel() { return channelSpecified; }
+    private void Resetchannel() { channelSpecified = false; }
+
+    private uint? _matching_version;
+    [global::ProtoBuf.ProtoMember(17, IsRequired = false, Name=@"matching_version", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public uint matching_version {
+      get { return _matching_version ?? default(uint); }
+      set { _matching_version = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool matching_versionSpecified {
+      get { return _matching_version != null; }
+      set { if (value == (_matching_version == null)) _matching_version = value ? this.matching_version : (uint?)null; }
+    }
+    private bool ShouldSerializematching_version() { return matching_versionSpecified; }
+    private void Resetmatching_version() { matching_versionSpecified = false; }
+
     private global::ProtoBuf.IExtension extensionObject;
     public PbRoleLoginInfo() {}
 
@@ -281,6 +326,21 @@ namespace proto {
     private uint? _get_time;
     private uint? _red_point;
     
+    private long? _expire_time;
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"expire_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public long expire_time {
+      get { return _expire_time ?? default(long); }
+      set { _expire_time = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool expire_timeSpecified {
+      get { return _expire_time != null; }
+      set { if (value == (_expire_time == null)) _expire_time = value ? this.expire_time : (long?)null; }
+    }
+    private bool ShouldSerializeexpire_time() { return expire_timeSpecified; }
+    private void Resetexpire_time() { expire_timeSpecified = false; }
+
     private global::ProtoBuf.IExtension extensionObject;
     public PbImageInfo () {}
     
@@ -350,6 +410,21 @@ namespace proto {
     /// </summary>
     private readonly List<PbImageInfo> _image_list = new List<PbImageInfo>();
     
+    private uint? _zone;
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"zone", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public uint zone {
+      get { return _zone ?? default(uint); }
+      set { _zone = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool zoneSpecified {
+      get { return _zone != null; }
+      set { if (value == (_zone == null)) _zone = value ? this.zone : (uint?)null; }
+    }
+    private bool ShouldSerializezone() { return zoneSpecified; }
+    private void Resetzone() { zoneSpecified = false; }
+
     private global::ProtoBuf.IExtension extensionObject;
     public PbRoleDescInfo () {}
     

@@ -124,6 +124,13 @@ namespace proto {
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ClientUpdateSocialInfoNotify")]
   public partial class ClientUpdateSocialInfoNotify : global::ProtoBuf.IExtensible {
+    private global::proto.PbRoleIconInfo _new_friend_inv = null;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"new_friend_inv", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::proto.PbRoleIconInfo new_friend_inv {
+      get { return _new_friend_inv; }
+      set { _new_friend_inv = value; }
+    }
+
     /// <summary>
     /// This message has no fields of its own. It acts as a bare signal, and any fields it does
     /// receive go only into the extension store.
@@ -215,6 +222,21 @@ namespace proto {
     }
     private bool ShouldSerializeteam_max_cnt() { return team_max_cntSpecified; }
     private void Resetteam_max_cnt() { team_max_cntSpecified = false; }
+
+    private ulong? _match_group_leader_uid;
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"match_group_leader_uid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public ulong match_group_leader_uid {
+      get { return _match_group_leader_uid ?? default(ulong); }
+      set { _match_group_leader_uid = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool match_group_leader_uidSpecified {
+      get { return _match_group_leader_uid != null; }
+      set { if (value == (_match_group_leader_uid == null)) _match_group_leader_uid = value ? this.match_group_leader_uid : (ulong?)null; }
+    }
+    private bool ShouldSerializematch_group_leader_uid() { return match_group_leader_uidSpecified; }
+    private void Resetmatch_group_leader_uid() { match_group_leader_uidSpecified = false; }
 
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

@@ -5,17 +5,17 @@ namespace proto
   {
     public PayOrder() {}
 
-    private int? _pay_plat;
+    private global::proto.EPayPlat? _pay_plat;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"pay_plat", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public int pay_plat {
-      get { return _pay_plat ?? default(int); }
+    public global::proto.EPayPlat pay_plat {
+      get { return _pay_plat ?? global::proto.EPayPlat.E_pay_plat_ios; }
       set { _pay_plat = value; }
     }
     [global::System.Xml.Serialization.XmlIgnore]
     [global::System.ComponentModel.Browsable(false)]
     public bool pay_platSpecified {
       get { return _pay_plat != null; }
-      set { if (value == (_pay_plat == null)) _pay_plat = value ? this.pay_plat : (int?)null; }
+      set { if (value == (_pay_plat == null)) _pay_plat = value ? this.pay_plat : (global::proto.EPayPlat?)null; }
     }
     private bool ShouldSerializepay_plat() { return pay_platSpecified; }
     private void Resetpay_plat() { pay_platSpecified = false; }

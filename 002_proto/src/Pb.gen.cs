@@ -125,7 +125,21 @@ namespace proto {
       REQ_ATTACK = 3,
             
       [global::ProtoBuf.ProtoEnum(Name=@"REQ_SYNC", Value=4)]
-      REQ_SYNC = 4
+      REQ_SYNC = 4,
+      [global::ProtoBuf.ProtoEnum(Name=@"Start", Value=0)]
+      Start = 0,
+      [global::ProtoBuf.ProtoEnum(Name=@"Ready", Value=1)]
+      Ready = 1,
+      [global::ProtoBuf.ProtoEnum(Name=@"Language", Value=2)]
+      Language = 2,
+      [global::ProtoBuf.ProtoEnum(Name=@"CardBack", Value=3)]
+      CardBack = 3,
+      [global::ProtoBuf.ProtoEnum(Name=@"CreateTeam", Value=4)]
+      CreateTeam = 4,
+      [global::ProtoBuf.ProtoEnum(Name=@"CloseRecord", Value=101)]
+      CloseRecord = 101,
+      [global::ProtoBuf.ProtoEnum(Name=@"OpenRecord", Value=102)]
+      OpenRecord = 102
     }
 
     [global::ProtoBuf.ProtoContract(Name=@"CmdGameStatusSync")]
@@ -266,6 +280,21 @@ namespace proto {
     }
     private bool ShouldSerializemsg() => msgSpecified;
     private void Resetmsg() => msgSpecified = false;
+
+    private int? _argv;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"argv", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int argv {
+      get { return _argv ?? default(int); }
+      set { _argv = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool argvSpecified {
+      get { return _argv != null; }
+      set { if (value == (_argv == null)) _argv = value ? this.argv : (int?)null; }
+    }
+    private bool ShouldSerializeargv() { return argvSpecified; }
+    private void Resetargv() { argvSpecified = false; }
 
     private ProtoBuf.IExtension extensionObject;
     ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

@@ -261,6 +261,43 @@ namespace proto
     private bool ShouldSerializesetting_target_select() { return setting_target_selectSpecified; }
     private void Resetsetting_target_select() { setting_target_selectSpecified = false; }
     
+    private global::proto.PbGameRuneV3Info _rune_v3_info = null;
+    [global::ProtoBuf.ProtoMember(26, IsRequired = false, Name=@"rune_v3_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::proto.PbGameRuneV3Info rune_v3_info {
+      get { return _rune_v3_info; }
+      set { _rune_v3_info = value; }
+    }
+
+    private int? _setting_auto_target;
+    [global::ProtoBuf.ProtoMember(32, IsRequired = false, Name=@"setting_auto_target", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int setting_auto_target {
+      get { return _setting_auto_target ?? default(int); }
+      set { _setting_auto_target = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool setting_auto_targetSpecified {
+      get { return _setting_auto_target != null; }
+      set { if (value == (_setting_auto_target == null)) _setting_auto_target = value ? this.setting_auto_target : (int?)null; }
+    }
+    private bool ShouldSerializesetting_auto_target() { return setting_auto_targetSpecified; }
+    private void Resetsetting_auto_target() { setting_auto_targetSpecified = false; }
+
+    private uint? _select_king_flag;
+    [global::ProtoBuf.ProtoMember(40, IsRequired = false, Name=@"select_king_flag", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public uint select_king_flag {
+      get { return _select_king_flag ?? default(uint); }
+      set { _select_king_flag = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool select_king_flagSpecified {
+      get { return _select_king_flag != null; }
+      set { if (value == (_select_king_flag == null)) _select_king_flag = value ? this.select_king_flag : (uint?)null; }
+    }
+    private bool ShouldSerializeselect_king_flag() { return select_king_flagSpecified; }
+    private void Resetselect_king_flag() { select_king_flagSpecified = false; }
+
     /// <summary>
     /// Holds fields with tags this class does not declare, so unknown data received from a newer
     /// peer can survive a round trip instead of being dropped.

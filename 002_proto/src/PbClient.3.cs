@@ -334,6 +334,21 @@ namespace proto {
 		private bool ShouldSerializeai_takeover_notify_long() { return ai_takeover_notify_longSpecified; }
 		private void Resetai_takeover_notify_long() { ai_takeover_notify_longSpecified = false; }
 		
+		private long? _match_group_create_time;
+		[global::ProtoBuf.ProtoMember(17, IsRequired = false, Name=@"match_group_create_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public long match_group_create_time {
+		  get { return _match_group_create_time ?? default(long); }
+		  set { _match_group_create_time = value; }
+		}
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool match_group_create_timeSpecified {
+		  get { return _match_group_create_time != null; }
+		  set { if (value == (_match_group_create_time == null)) _match_group_create_time = value ? this.match_group_create_time : (long?)null; }
+		}
+		private bool ShouldSerializematch_group_create_time() { return match_group_create_timeSpecified; }
+		private void Resetmatch_group_create_time() { match_group_create_timeSpecified = false; }
+
 		/// <summary>
 		/// Holds unknown fields read from newer senders so they can be passed on when the message
 		/// is written back; the same applies to PbGameHeroStat.
@@ -406,6 +421,51 @@ namespace proto {
 		private bool ShouldSerializewon_rounds() { return won_roundsSpecified; }
 		private void Resetwon_rounds() { won_roundsSpecified = false; }
 		
+		private int? _last_game_result;
+		[global::ProtoBuf.ProtoMember(200, IsRequired = false, Name=@"last_game_result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int last_game_result {
+		  get { return _last_game_result ?? default(int); }
+		  set { _last_game_result = value; }
+		}
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool last_game_resultSpecified {
+		  get { return _last_game_result != null; }
+		  set { if (value == (_last_game_result == null)) _last_game_result = value ? this.last_game_result : (int?)null; }
+		}
+		private bool ShouldSerializelast_game_result() { return last_game_resultSpecified; }
+		private void Resetlast_game_result() { last_game_resultSpecified = false; }
+
+		private int? _win_streak;
+		[global::ProtoBuf.ProtoMember(201, IsRequired = false, Name=@"win_streak", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int win_streak {
+		  get { return _win_streak ?? default(int); }
+		  set { _win_streak = value; }
+		}
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool win_streakSpecified {
+		  get { return _win_streak != null; }
+		  set { if (value == (_win_streak == null)) _win_streak = value ? this.win_streak : (int?)null; }
+		}
+		private bool ShouldSerializewin_streak() { return win_streakSpecified; }
+		private void Resetwin_streak() { win_streakSpecified = false; }
+
+		private int? _top_win_streak;
+		[global::ProtoBuf.ProtoMember(202, IsRequired = false, Name=@"top_win_streak", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+		public int top_win_streak {
+		  get { return _top_win_streak ?? default(int); }
+		  set { _top_win_streak = value; }
+		}
+		[global::System.Xml.Serialization.XmlIgnore]
+		[global::System.ComponentModel.Browsable(false)]
+		public bool top_win_streakSpecified {
+		  get { return _top_win_streak != null; }
+		  set { if (value == (_top_win_streak == null)) _top_win_streak = value ? this.top_win_streak : (int?)null; }
+		}
+		private bool ShouldSerializetop_win_streak() { return top_win_streakSpecified; }
+		private void Resettop_win_streak() { top_win_streakSpecified = false; }
+
 		private global::ProtoBuf.IExtension extensionObject;
 		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing) { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 	}

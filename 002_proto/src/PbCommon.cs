@@ -110,6 +110,27 @@ namespace proto {
     private bool ShouldSerializered_point() { return red_pointSpecified; }
     private void Resetred_point() { red_pointSpecified = false; }
 
+    private uint? _got_coupon_from_pay;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"got_coupon_from_pay", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public uint got_coupon_from_pay {
+      get { return _got_coupon_from_pay ?? default(uint); }
+      set { _got_coupon_from_pay = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool got_coupon_from_paySpecified {
+      get { return _got_coupon_from_pay != null; }
+      set { if (value == (_got_coupon_from_pay == null)) _got_coupon_from_pay = value ? this.got_coupon_from_pay : (uint?)null; }
+    }
+    private bool ShouldSerializegot_coupon_from_pay() { return got_coupon_from_paySpecified; }
+    private void Resetgot_coupon_from_pay() { got_coupon_from_paySpecified = false; }
+
+    private readonly global::System.Collections.Generic.List<global::proto.PbPayDetailInfo> _pay_battle_card_info = new global::System.Collections.Generic.List<global::proto.PbPayDetailInfo>();
+    [global::ProtoBuf.ProtoMember(21, IsRequired = false, Name=@"pay_battle_card_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<global::proto.PbPayDetailInfo> pay_battle_card_info {
+      get { return _pay_battle_card_info; }
+    }
+
     /// <summary>
     /// Holds fields from the stream whose numbers are not declared in this class. They are kept so
     /// they are written out again when the object is re-serialized, instead of being dropped.
@@ -230,6 +251,21 @@ namespace proto {
     }
     private bool ShouldSerializetop_win_streak() { return top_win_streakSpecified; }
     private void Resettop_win_streak() { top_win_streakSpecified = false; }
+
+    private int? _rank_max_level;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"rank_max_level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int rank_max_level {
+      get { return _rank_max_level ?? default(int); }
+      set { _rank_max_level = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool rank_max_levelSpecified {
+      get { return _rank_max_level != null; }
+      set { if (value == (_rank_max_level == null)) _rank_max_level = value ? this.rank_max_level : (int?)null; }
+    }
+    private bool ShouldSerializerank_max_level() { return rank_max_levelSpecified; }
+    private void Resetrank_max_level() { rank_max_levelSpecified = false; }
 
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -406,6 +442,233 @@ namespace proto {
     private bool ShouldSerializehistory_next_index() { return history_next_indexSpecified; }
     private void Resethistory_next_index() { history_next_indexSpecified = false; }
 
+    private bool? _is_grand_master;
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"is_grand_master", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public bool is_grand_master {
+      get { return _is_grand_master ?? default(bool); }
+      set { _is_grand_master = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool is_grand_masterSpecified {
+      get { return _is_grand_master != null; }
+      set { if (value == (_is_grand_master == null)) _is_grand_master = value ? this.is_grand_master : (bool?)null; }
+    }
+    private bool ShouldSerializeis_grand_master() { return is_grand_masterSpecified; }
+    private void Resetis_grand_master() { is_grand_masterSpecified = false; }
+
+    private int? _season_in_role;
+    [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"season_in_role", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int season_in_role {
+      get { return _season_in_role ?? default(int); }
+      set { _season_in_role = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool season_in_roleSpecified {
+      get { return _season_in_role != null; }
+      set { if (value == (_season_in_role == null)) _season_in_role = value ? this.season_in_role : (int?)null; }
+    }
+    private bool ShouldSerializeseason_in_role() { return season_in_roleSpecified; }
+    private void Resetseason_in_role() { season_in_roleSpecified = false; }
+
+    private int? _max_level;
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"max_level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int max_level {
+      get { return _max_level ?? default(int); }
+      set { _max_level = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool max_levelSpecified {
+      get { return _max_level != null; }
+      set { if (value == (_max_level == null)) _max_level = value ? this.max_level : (int?)null; }
+    }
+    private bool ShouldSerializemax_level() { return max_levelSpecified; }
+    private void Resetmax_level() { max_levelSpecified = false; }
+
+    private int? _last_game_result;
+    [global::ProtoBuf.ProtoMember(101, IsRequired = false, Name=@"last_game_result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int last_game_result {
+      get { return _last_game_result ?? default(int); }
+      set { _last_game_result = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool last_game_resultSpecified {
+      get { return _last_game_result != null; }
+      set { if (value == (_last_game_result == null)) _last_game_result = value ? this.last_game_result : (int?)null; }
+    }
+    private bool ShouldSerializelast_game_result() { return last_game_resultSpecified; }
+    private void Resetlast_game_result() { last_game_resultSpecified = false; }
+
+    private readonly global::System.Collections.Generic.List<global::proto.PbRankRewardSeasonInfo> _rank_unclaimed_season_list = new global::System.Collections.Generic.List<global::proto.PbRankRewardSeasonInfo>();
+    [global::ProtoBuf.ProtoMember(201, IsRequired = false, Name=@"rank_unclaimed_season_list", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<global::proto.PbRankRewardSeasonInfo> rank_unclaimed_season_list {
+      get { return _rank_unclaimed_season_list; }
+    }
+
+    private int? _week_reward_level;
+    [global::ProtoBuf.ProtoMember(202, IsRequired = false, Name=@"week_reward_level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int week_reward_level {
+      get { return _week_reward_level ?? default(int); }
+      set { _week_reward_level = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool week_reward_levelSpecified {
+      get { return _week_reward_level != null; }
+      set { if (value == (_week_reward_level == null)) _week_reward_level = value ? this.week_reward_level : (int?)null; }
+    }
+    private bool ShouldSerializeweek_reward_level() { return week_reward_levelSpecified; }
+    private void Resetweek_reward_level() { week_reward_levelSpecified = false; }
+
+    private bool? _has_already_received_week_rewards;
+    [global::ProtoBuf.ProtoMember(204, IsRequired = false, Name=@"has_already_received_week_rewards", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public bool has_already_received_week_rewards {
+      get { return _has_already_received_week_rewards ?? default(bool); }
+      set { _has_already_received_week_rewards = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool has_already_received_week_rewardsSpecified {
+      get { return _has_already_received_week_rewards != null; }
+      set { if (value == (_has_already_received_week_rewards == null)) _has_already_received_week_rewards = value ? this.has_already_received_week_rewards : (bool?)null; }
+    }
+    private bool ShouldSerializehas_already_received_week_rewards() { return has_already_received_week_rewardsSpecified; }
+    private void Resethas_already_received_week_rewards() { has_already_received_week_rewardsSpecified = false; }
+
+    private ulong? _last_received_week_rewards_time;
+    [global::ProtoBuf.ProtoMember(205, IsRequired = false, Name=@"last_received_week_rewards_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public ulong last_received_week_rewards_time {
+      get { return _last_received_week_rewards_time ?? default(ulong); }
+      set { _last_received_week_rewards_time = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool last_received_week_rewards_timeSpecified {
+      get { return _last_received_week_rewards_time != null; }
+      set { if (value == (_last_received_week_rewards_time == null)) _last_received_week_rewards_time = value ? this.last_received_week_rewards_time : (ulong?)null; }
+    }
+    private bool ShouldSerializelast_received_week_rewards_time() { return last_received_week_rewards_timeSpecified; }
+    private void Resetlast_received_week_rewards_time() { last_received_week_rewards_timeSpecified = false; }
+
+    private int? _week_max_level;
+    [global::ProtoBuf.ProtoMember(206, IsRequired = false, Name=@"week_max_level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int week_max_level {
+      get { return _week_max_level ?? default(int); }
+      set { _week_max_level = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool week_max_levelSpecified {
+      get { return _week_max_level != null; }
+      set { if (value == (_week_max_level == null)) _week_max_level = value ? this.week_max_level : (int?)null; }
+    }
+    private bool ShouldSerializeweek_max_level() { return week_max_levelSpecified; }
+    private void Resetweek_max_level() { week_max_levelSpecified = false; }
+
+    private int? _current_dan;
+    [global::ProtoBuf.ProtoMember(402, IsRequired = false, Name=@"current_dan", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int current_dan {
+      get { return _current_dan ?? default(int); }
+      set { _current_dan = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool current_danSpecified {
+      get { return _current_dan != null; }
+      set { if (value == (_current_dan == null)) _current_dan = value ? this.current_dan : (int?)null; }
+    }
+    private bool ShouldSerializecurrent_dan() { return current_danSpecified; }
+    private void Resetcurrent_dan() { current_danSpecified = false; }
+
+    private int? _last_dan;
+    [global::ProtoBuf.ProtoMember(403, IsRequired = false, Name=@"last_dan", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int last_dan {
+      get { return _last_dan ?? default(int); }
+      set { _last_dan = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool last_danSpecified {
+      get { return _last_dan != null; }
+      set { if (value == (_last_dan == null)) _last_dan = value ? this.last_dan : (int?)null; }
+    }
+    private bool ShouldSerializelast_dan() { return last_danSpecified; }
+    private void Resetlast_dan() { last_danSpecified = false; }
+
+    private int? _highest_dan;
+    [global::ProtoBuf.ProtoMember(404, IsRequired = false, Name=@"highest_dan", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int highest_dan {
+      get { return _highest_dan ?? default(int); }
+      set { _highest_dan = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool highest_danSpecified {
+      get { return _highest_dan != null; }
+      set { if (value == (_highest_dan == null)) _highest_dan = value ? this.highest_dan : (int?)null; }
+    }
+    private bool ShouldSerializehighest_dan() { return highest_danSpecified; }
+    private void Resethighest_dan() { highest_danSpecified = false; }
+
+    private readonly global::System.Collections.Generic.List<global::proto.PbGameRecord> _game_records_of_this_season = new global::System.Collections.Generic.List<global::proto.PbGameRecord>();
+    [global::ProtoBuf.ProtoMember(410, IsRequired = false, Name=@"game_records_of_this_season", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<global::proto.PbGameRecord> game_records_of_this_season {
+      get { return _game_records_of_this_season; }
+    }
+
+    private int? _game_records_of_this_season_next_index;
+    [global::ProtoBuf.ProtoMember(411, IsRequired = false, Name=@"game_records_of_this_season_next_index", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int game_records_of_this_season_next_index {
+      get { return _game_records_of_this_season_next_index ?? default(int); }
+      set { _game_records_of_this_season_next_index = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool game_records_of_this_season_next_indexSpecified {
+      get { return _game_records_of_this_season_next_index != null; }
+      set { if (value == (_game_records_of_this_season_next_index == null)) _game_records_of_this_season_next_index = value ? this.game_records_of_this_season_next_index : (int?)null; }
+    }
+    private bool ShouldSerializegame_records_of_this_season_next_index() { return game_records_of_this_season_next_indexSpecified; }
+    private void Resetgame_records_of_this_season_next_index() { game_records_of_this_season_next_indexSpecified = false; }
+
+    private readonly global::System.Collections.Generic.List<global::proto.PbGameRecord> _game_records_of_last_season = new global::System.Collections.Generic.List<global::proto.PbGameRecord>();
+    [global::ProtoBuf.ProtoMember(412, IsRequired = false, Name=@"game_records_of_last_season", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<global::proto.PbGameRecord> game_records_of_last_season {
+      get { return _game_records_of_last_season; }
+    }
+
+    private int? _game_records_of_last_season_next_index;
+    [global::ProtoBuf.ProtoMember(413, IsRequired = false, Name=@"game_records_of_last_season_next_index", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int game_records_of_last_season_next_index {
+      get { return _game_records_of_last_season_next_index ?? default(int); }
+      set { _game_records_of_last_season_next_index = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool game_records_of_last_season_next_indexSpecified {
+      get { return _game_records_of_last_season_next_index != null; }
+      set { if (value == (_game_records_of_last_season_next_index == null)) _game_records_of_last_season_next_index = value ? this.game_records_of_last_season_next_index : (int?)null; }
+    }
+    private bool ShouldSerializegame_records_of_last_season_next_index() { return game_records_of_last_season_next_indexSpecified; }
+    private void Resetgame_records_of_last_season_next_index() { game_records_of_last_season_next_indexSpecified = false; }
+
+    private global::proto.PbGameStat _all_stat = null;
+    [global::ProtoBuf.ProtoMember(400, IsRequired = false, Name=@"all_stat", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::proto.PbGameStat all_stat {
+      get { return _all_stat; }
+      set { _all_stat = value; }
+    }
+
+    private global::proto.PbGameStat _last_season_stat = null;
+    [global::ProtoBuf.ProtoMember(401, IsRequired = false, Name=@"last_season_stat", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::proto.PbGameStat last_season_stat {
+      get { return _last_season_stat; }
+      set { _last_season_stat = value; }
+    }
+
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -456,6 +719,36 @@ namespace proto {
     private bool ShouldSerializebought_count() { return bought_countSpecified; }
     private void Resetbought_count() { bought_countSpecified = false; }
 
+    private int? _reset_count;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"reset_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int reset_count {
+      get { return _reset_count ?? default(int); }
+      set { _reset_count = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool reset_countSpecified {
+      get { return _reset_count != null; }
+      set { if (value == (_reset_count == null)) _reset_count = value ? this.reset_count : (int?)null; }
+    }
+    private bool ShouldSerializereset_count() { return reset_countSpecified; }
+    private void Resetreset_count() { reset_countSpecified = false; }
+
+    private long? _last_reset_time;
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"last_reset_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public long last_reset_time {
+      get { return _last_reset_time ?? default(long); }
+      set { _last_reset_time = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool last_reset_timeSpecified {
+      get { return _last_reset_time != null; }
+      set { if (value == (_last_reset_time == null)) _last_reset_time = value ? this.last_reset_time : (long?)null; }
+    }
+    private bool ShouldSerializelast_reset_time() { return last_reset_timeSpecified; }
+    private void Resetlast_reset_time() { last_reset_timeSpecified = false; }
+
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -473,6 +766,49 @@ namespace proto {
     public global::System.Collections.Generic.List<PbRoleMallQuotaItem> quota_item_list {
       get { return _quota_item_list; }
     }
+
+    private global::proto.PbRoleMysteryBoxInfo _mystery_box_info = null;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"mystery_box_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::proto.PbRoleMysteryBoxInfo mystery_box_info {
+      get { return _mystery_box_info; }
+      set { _mystery_box_info = value; }
+    }
+
+    private global::proto.PbRoleFreeHeroInfo _free_hero_info = null;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"free_hero_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::proto.PbRoleFreeHeroInfo free_hero_info {
+      get { return _free_hero_info; }
+      set { _free_hero_info = value; }
+    }
+
+    private global::proto.PbRoleLuckyWheelInfo _lucky_wheel_info = null;
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"lucky_wheel_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::proto.PbRoleLuckyWheelInfo lucky_wheel_info {
+      get { return _lucky_wheel_info; }
+      set { _lucky_wheel_info = value; }
+    }
+
+    private global::proto.PbRoleRaffleItemInfo _raffle_item_info = null;
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"raffle_item_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::proto.PbRoleRaffleItemInfo raffle_item_info {
+      get { return _raffle_item_info; }
+      set { _raffle_item_info = value; }
+    }
+
+    private uint? _daily_buy_crystal_box_times;
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"daily_buy_crystal_box_times", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public uint daily_buy_crystal_box_times {
+      get { return _daily_buy_crystal_box_times ?? default(uint); }
+      set { _daily_buy_crystal_box_times = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool daily_buy_crystal_box_timesSpecified {
+      get { return _daily_buy_crystal_box_times != null; }
+      set { if (value == (_daily_buy_crystal_box_times == null)) _daily_buy_crystal_box_times = value ? this.daily_buy_crystal_box_times : (uint?)null; }
+    }
+    private bool ShouldSerializedaily_buy_crystal_box_times() { return daily_buy_crystal_box_timesSpecified; }
+    private void Resetdaily_buy_crystal_box_times() { daily_buy_crystal_box_timesSpecified = false; }
 
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
@@ -622,6 +958,34 @@ namespace proto {
     public PbRoleMallInfo mall_info {
       get { return _mall_info; }
       set { _mall_info = value; }
+    }
+
+    private global::proto.PbRoleMysteryMallInfo _mystery_mall_info = null;
+    [global::ProtoBuf.ProtoMember(18, IsRequired = false, Name=@"mystery_mall_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::proto.PbRoleMysteryMallInfo mystery_mall_info {
+      get { return _mystery_mall_info; }
+      set { _mystery_mall_info = value; }
+    }
+
+    private global::proto.PbRoleDailyMissionInfo _daily_mission_info = null;
+    [global::ProtoBuf.ProtoMember(19, IsRequired = false, Name=@"daily_mission_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::proto.PbRoleDailyMissionInfo daily_mission_info {
+      get { return _daily_mission_info; }
+      set { _daily_mission_info = value; }
+    }
+
+    private global::proto.PbConnsvrInfo _connsvr_info = null;
+    [global::ProtoBuf.ProtoMember(20, IsRequired = false, Name=@"connsvr_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::proto.PbConnsvrInfo connsvr_info {
+      get { return _connsvr_info; }
+      set { _connsvr_info = value; }
+    }
+
+    private global::proto.PbGamePlatformInfo _game_platform_info = null;
+    [global::ProtoBuf.ProtoMember(21, IsRequired = false, Name=@"game_platform_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::proto.PbGamePlatformInfo game_platform_info {
+      get { return _game_platform_info; }
+      set { _game_platform_info = value; }
     }
 
     private global::ProtoBuf.IExtension extensionObject;

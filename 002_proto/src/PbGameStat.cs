@@ -322,6 +322,111 @@ namespace proto {
         }
         private bool ShouldSerializetotal_cure() => total_cureSpecified;
         private void Resettotal_cure() => total_cureSpecified = false;
+        private int? _last_game_result;
+        [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"last_game_result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int last_game_result {
+          get { return _last_game_result ?? default(int); }
+          set { _last_game_result = value; }
+        }
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.ComponentModel.Browsable(false)]
+        public bool last_game_resultSpecified {
+          get { return _last_game_result != null; }
+          set { if (value == (_last_game_result == null)) _last_game_result = value ? this.last_game_result : (int?)null; }
+        }
+        private bool ShouldSerializelast_game_result() { return last_game_resultSpecified; }
+        private void Resetlast_game_result() { last_game_resultSpecified = false; }
+
+        private int? _top_conti_kill;
+        [global::ProtoBuf.ProtoMember(106, IsRequired = false, Name=@"top_conti_kill", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int top_conti_kill {
+          get { return _top_conti_kill ?? default(int); }
+          set { _top_conti_kill = value; }
+        }
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.ComponentModel.Browsable(false)]
+        public bool top_conti_killSpecified {
+          get { return _top_conti_kill != null; }
+          set { if (value == (_top_conti_kill == null)) _top_conti_kill = value ? this.top_conti_kill : (int?)null; }
+        }
+        private bool ShouldSerializetop_conti_kill() { return top_conti_killSpecified; }
+        private void Resettop_conti_kill() { top_conti_killSpecified = false; }
+
+        private int? _total_mvp;
+        [global::ProtoBuf.ProtoMember(107, IsRequired = false, Name=@"total_mvp", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int total_mvp {
+          get { return _total_mvp ?? default(int); }
+          set { _total_mvp = value; }
+        }
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.ComponentModel.Browsable(false)]
+        public bool total_mvpSpecified {
+          get { return _total_mvp != null; }
+          set { if (value == (_total_mvp == null)) _total_mvp = value ? this.total_mvp : (int?)null; }
+        }
+        private bool ShouldSerializetotal_mvp() { return total_mvpSpecified; }
+        private void Resettotal_mvp() { total_mvpSpecified = false; }
+
+        private int? _total_legendary;
+        [global::ProtoBuf.ProtoMember(108, IsRequired = false, Name=@"total_legendary", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int total_legendary {
+          get { return _total_legendary ?? default(int); }
+          set { _total_legendary = value; }
+        }
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.ComponentModel.Browsable(false)]
+        public bool total_legendarySpecified {
+          get { return _total_legendary != null; }
+          set { if (value == (_total_legendary == null)) _total_legendary = value ? this.total_legendary : (int?)null; }
+        }
+        private bool ShouldSerializetotal_legendary() { return total_legendarySpecified; }
+        private void Resettotal_legendary() { total_legendarySpecified = false; }
+
+        private int? _total_triple_kill;
+        [global::ProtoBuf.ProtoMember(109, IsRequired = false, Name=@"total_triple_kill", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int total_triple_kill {
+          get { return _total_triple_kill ?? default(int); }
+          set { _total_triple_kill = value; }
+        }
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.ComponentModel.Browsable(false)]
+        public bool total_triple_killSpecified {
+          get { return _total_triple_kill != null; }
+          set { if (value == (_total_triple_kill == null)) _total_triple_kill = value ? this.total_triple_kill : (int?)null; }
+        }
+        private bool ShouldSerializetotal_triple_kill() { return total_triple_killSpecified; }
+        private void Resettotal_triple_kill() { total_triple_killSpecified = false; }
+
+        private int? _total_quadra_kill;
+        [global::ProtoBuf.ProtoMember(110, IsRequired = false, Name=@"total_quadra_kill", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int total_quadra_kill {
+          get { return _total_quadra_kill ?? default(int); }
+          set { _total_quadra_kill = value; }
+        }
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.ComponentModel.Browsable(false)]
+        public bool total_quadra_killSpecified {
+          get { return _total_quadra_kill != null; }
+          set { if (value == (_total_quadra_kill == null)) _total_quadra_kill = value ? this.total_quadra_kill : (int?)null; }
+        }
+        private bool ShouldSerializetotal_quadra_kill() { return total_quadra_killSpecified; }
+        private void Resettotal_quadra_kill() { total_quadra_killSpecified = false; }
+
+        private int? _total_penta_kill;
+        [global::ProtoBuf.ProtoMember(111, IsRequired = false, Name=@"total_penta_kill", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int total_penta_kill {
+          get { return _total_penta_kill ?? default(int); }
+          set { _total_penta_kill = value; }
+        }
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.ComponentModel.Browsable(false)]
+        public bool total_penta_killSpecified {
+          get { return _total_penta_kill != null; }
+          set { if (value == (_total_penta_kill == null)) _total_penta_kill = value ? this.total_penta_kill : (int?)null; }
+        }
+        private bool ShouldSerializetotal_penta_kill() { return total_penta_killSpecified; }
+        private void Resettotal_penta_kill() { total_penta_killSpecified = false; }
+
         /// <summary>
         /// This holds fields whose tags are not declared in this class. They are kept when read and
         /// written back out when the message is re-serialized.

@@ -251,6 +251,126 @@ namespace proto {
     private bool ShouldSerializerune_chip() { return rune_chipSpecified; }
     private void Resetrune_chip() { rune_chipSpecified = false; }
 
+    private int? _friend_count;
+    [global::ProtoBuf.ProtoMember(51, IsRequired = false, Name=@"friend_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int friend_count {
+      get { return _friend_count ?? default(int); }
+      set { _friend_count = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool friend_countSpecified {
+      get { return _friend_count != null; }
+      set { if (value == (_friend_count == null)) _friend_count = value ? this.friend_count : (int?)null; }
+    }
+    private bool ShouldSerializefriend_count() { return friend_countSpecified; }
+    private void Resetfriend_count() { friend_countSpecified = false; }
+
+    private int? _rune2_rainbow_token;
+    [global::ProtoBuf.ProtoMember(101, IsRequired = false, Name=@"rune2_rainbow_token", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int rune2_rainbow_token {
+      get { return _rune2_rainbow_token ?? default(int); }
+      set { _rune2_rainbow_token = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool rune2_rainbow_tokenSpecified {
+      get { return _rune2_rainbow_token != null; }
+      set { if (value == (_rune2_rainbow_token == null)) _rune2_rainbow_token = value ? this.rune2_rainbow_token : (int?)null; }
+    }
+    private bool ShouldSerializerune2_rainbow_token() { return rune2_rainbow_tokenSpecified; }
+    private void Resetrune2_rainbow_token() { rune2_rainbow_tokenSpecified = false; }
+
+    private int? _silver_key;
+    [global::ProtoBuf.ProtoMember(102, IsRequired = false, Name=@"silver_key", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int silver_key {
+      get { return _silver_key ?? default(int); }
+      set { _silver_key = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool silver_keySpecified {
+      get { return _silver_key != null; }
+      set { if (value == (_silver_key == null)) _silver_key = value ? this.silver_key : (int?)null; }
+    }
+    private bool ShouldSerializesilver_key() { return silver_keySpecified; }
+    private void Resetsilver_key() { silver_keySpecified = false; }
+
+    private int? _gold_key;
+    [global::ProtoBuf.ProtoMember(103, IsRequired = false, Name=@"gold_key", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int gold_key {
+      get { return _gold_key ?? default(int); }
+      set { _gold_key = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool gold_keySpecified {
+      get { return _gold_key != null; }
+      set { if (value == (_gold_key == null)) _gold_key = value ? this.gold_key : (int?)null; }
+    }
+    private bool ShouldSerializegold_key() { return gold_keySpecified; }
+    private void Resetgold_key() { gold_keySpecified = false; }
+
+    private int? _essence;
+    [global::ProtoBuf.ProtoMember(104, IsRequired = false, Name=@"essence", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int essence {
+      get { return _essence ?? default(int); }
+      set { _essence = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool essenceSpecified {
+      get { return _essence != null; }
+      set { if (value == (_essence == null)) _essence = value ? this.essence : (int?)null; }
+    }
+    private bool ShouldSerializeessence() { return essenceSpecified; }
+    private void Resetessence() { essenceSpecified = false; }
+
+    private int? _energy;
+    [global::ProtoBuf.ProtoMember(105, IsRequired = false, Name=@"energy", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int energy {
+      get { return _energy ?? default(int); }
+      set { _energy = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool energySpecified {
+      get { return _energy != null; }
+      set { if (value == (_energy == null)) _energy = value ? this.energy : (int?)null; }
+    }
+    private bool ShouldSerializeenergy() { return energySpecified; }
+    private void Resetenergy() { energySpecified = false; }
+
+    private int? _universal_runes_token;
+    [global::ProtoBuf.ProtoMember(106, IsRequired = false, Name=@"universal_runes_token", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int universal_runes_token {
+      get { return _universal_runes_token ?? default(int); }
+      set { _universal_runes_token = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool universal_runes_tokenSpecified {
+      get { return _universal_runes_token != null; }
+      set { if (value == (_universal_runes_token == null)) _universal_runes_token = value ? this.universal_runes_token : (int?)null; }
+    }
+    private bool ShouldSerializeuniversal_runes_token() { return universal_runes_tokenSpecified; }
+    private void Resetuniversal_runes_token() { universal_runes_tokenSpecified = false; }
+
+    private int? _data_version;
+    [global::ProtoBuf.ProtoMember(200, IsRequired = false, Name=@"data_version", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int data_version {
+      get { return _data_version ?? default(int); }
+      set { _data_version = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool data_versionSpecified {
+      get { return _data_version != null; }
+      set { if (value == (_data_version == null)) _data_version = value ? this.data_version : (int?)null; }
+    }
+    private bool ShouldSerializedata_version() { return data_versionSpecified; }
+    private void Resetdata_version() { data_versionSpecified = false; }
+
     /// <summary>
     /// This holds fields the contract does not know, so they survive a deserialize and serialize
     /// round trip. It stays null until a field like that is read or written.
@@ -305,6 +425,40 @@ namespace proto {
     }
     private bool ShouldSerializenovice_guide_reward_redeemed() { return novice_guide_reward_redeemedSpecified; }
     private void Resetnovice_guide_reward_redeemed() { novice_guide_reward_redeemedSpecified = false; }
+
+    private readonly global::System.Collections.Generic.List<global::proto.PbRoleNoviceWeakGuideData> _novice_weak_guides = new global::System.Collections.Generic.List<global::proto.PbRoleNoviceWeakGuideData>();
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"novice_weak_guides", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<global::proto.PbRoleNoviceWeakGuideData> novice_weak_guides {
+      get { return _novice_weak_guides; }
+    }
+
+    private readonly global::System.Collections.Generic.List<int> _novice_guide_reward_redeemed_v2 = new global::System.Collections.Generic.List<int>();
+    [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"novice_guide_reward_redeemed_v2", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public global::System.Collections.Generic.List<int> novice_guide_reward_redeemed_v2 {
+      get { return _novice_guide_reward_redeemed_v2; }
+    }
+
+    private global::proto.PbRoleEffectInfo _effect_infos = null;
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"effect_infos", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::proto.PbRoleEffectInfo effect_infos {
+      get { return _effect_infos; }
+      set { _effect_infos = value; }
+    }
+
+    private bool? _is_link_twitch_account;
+    [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"is_link_twitch_account", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public bool is_link_twitch_account {
+      get { return _is_link_twitch_account ?? default(bool); }
+      set { _is_link_twitch_account = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool is_link_twitch_accountSpecified {
+      get { return _is_link_twitch_account != null; }
+      set { if (value == (_is_link_twitch_account == null)) _is_link_twitch_account = value ? this.is_link_twitch_account : (bool?)null; }
+    }
+    private bool ShouldSerializeis_link_twitch_account() { return is_link_twitch_accountSpecified; }
+    private void Resetis_link_twitch_account() { is_link_twitch_accountSpecified = false; }
 
     private global::ProtoBuf.IExtension extensionObject;
     /// <summary>

@@ -53,6 +53,47 @@ namespace proto
         private bool ShouldSerializered_point() { return red_pointSpecified; }
         private void Resetred_point() { red_pointSpecified = false; }
         
+        private global::proto.PbGrowthFundInfo _activity_growthfund = null;
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"activity_growthfund", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::proto.PbGrowthFundInfo activity_growthfund {
+          get { return _activity_growthfund; }
+          set { _activity_growthfund = value; }
+        }
+
+        private readonly global::System.Collections.Generic.List<global::proto.PbRoleMission> _activity_operation = new global::System.Collections.Generic.List<global::proto.PbRoleMission>();
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"activity_operation", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<global::proto.PbRoleMission> activity_operation {
+          get { return _activity_operation; }
+        }
+
+        private global::proto.PbRoleBattleCard _battle_card = null;
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"battle_card", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::proto.PbRoleBattleCard battle_card {
+          get { return _battle_card; }
+          set { _battle_card = value; }
+        }
+
+        private readonly global::System.Collections.Generic.List<global::proto.PbBattleCard> _battle_card_list = new global::System.Collections.Generic.List<global::proto.PbBattleCard>();
+        [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"battle_card_list", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<global::proto.PbBattleCard> battle_card_list {
+          get { return _battle_card_list; }
+        }
+
+        private uint? _activity_operation_red_point;
+        [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"activity_operation_red_point", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public uint activity_operation_red_point {
+          get { return _activity_operation_red_point ?? default(uint); }
+          set { _activity_operation_red_point = value; }
+        }
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.ComponentModel.Browsable(false)]
+        public bool activity_operation_red_pointSpecified {
+          get { return _activity_operation_red_point != null; }
+          set { if (value == (_activity_operation_red_point == null)) _activity_operation_red_point = value ? this.activity_operation_red_point : (uint?)null; }
+        }
+        private bool ShouldSerializeactivity_operation_red_point() { return activity_operation_red_pointSpecified; }
+        private void Resetactivity_operation_red_point() { activity_operation_red_pointSpecified = false; }
+
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
           => Extensible.GetExtensionObject(ref extensionObject, createIfMissing);

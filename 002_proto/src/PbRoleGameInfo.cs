@@ -215,6 +215,171 @@ namespace proto {
             get { return _normal_game_stat; }
             set { _normal_game_stat = value; }
         }
+        private long? _last_elo_reset_time;
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"last_elo_reset_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public long last_elo_reset_time {
+          get { return _last_elo_reset_time ?? default(long); }
+          set { _last_elo_reset_time = value; }
+        }
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.ComponentModel.Browsable(false)]
+        public bool last_elo_reset_timeSpecified {
+          get { return _last_elo_reset_time != null; }
+          set { if (value == (_last_elo_reset_time == null)) _last_elo_reset_time = value ? this.last_elo_reset_time : (long?)null; }
+        }
+        private bool ShouldSerializelast_elo_reset_time() { return last_elo_reset_timeSpecified; }
+        private void Resetlast_elo_reset_time() { last_elo_reset_timeSpecified = false; }
+
+        private int? _last_game_result;
+        [global::ProtoBuf.ProtoMember(21, IsRequired = false, Name=@"last_game_result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int last_game_result {
+          get { return _last_game_result ?? default(int); }
+          set { _last_game_result = value; }
+        }
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.ComponentModel.Browsable(false)]
+        public bool last_game_resultSpecified {
+          get { return _last_game_result != null; }
+          set { if (value == (_last_game_result == null)) _last_game_result = value ? this.last_game_result : (int?)null; }
+        }
+        private bool ShouldSerializelast_game_result() { return last_game_resultSpecified; }
+        private void Resetlast_game_result() { last_game_resultSpecified = false; }
+
+        private int? _gold_rewarded_today;
+        [global::ProtoBuf.ProtoMember(30, IsRequired = false, Name=@"gold_rewarded_today", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int gold_rewarded_today {
+          get { return _gold_rewarded_today ?? default(int); }
+          set { _gold_rewarded_today = value; }
+        }
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.ComponentModel.Browsable(false)]
+        public bool gold_rewarded_todaySpecified {
+          get { return _gold_rewarded_today != null; }
+          set { if (value == (_gold_rewarded_today == null)) _gold_rewarded_today = value ? this.gold_rewarded_today : (int?)null; }
+        }
+        private bool ShouldSerializegold_rewarded_today() { return gold_rewarded_todaySpecified; }
+        private void Resetgold_rewarded_today() { gold_rewarded_todaySpecified = false; }
+
+        private int? _silver_key_rewarded_today;
+        [global::ProtoBuf.ProtoMember(33, IsRequired = false, Name=@"silver_key_rewarded_today", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int silver_key_rewarded_today {
+          get { return _silver_key_rewarded_today ?? default(int); }
+          set { _silver_key_rewarded_today = value; }
+        }
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.ComponentModel.Browsable(false)]
+        public bool silver_key_rewarded_todaySpecified {
+          get { return _silver_key_rewarded_today != null; }
+          set { if (value == (_silver_key_rewarded_today == null)) _silver_key_rewarded_today = value ? this.silver_key_rewarded_today : (int?)null; }
+        }
+        private bool ShouldSerializesilver_key_rewarded_today() { return silver_key_rewarded_todaySpecified; }
+        private void Resetsilver_key_rewarded_today() { silver_key_rewarded_todaySpecified = false; }
+
+        private int? _not_confirm_join_count;
+        [global::ProtoBuf.ProtoMember(102, IsRequired = false, Name=@"not_confirm_join_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int not_confirm_join_count {
+          get { return _not_confirm_join_count ?? default(int); }
+          set { _not_confirm_join_count = value; }
+        }
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.ComponentModel.Browsable(false)]
+        public bool not_confirm_join_countSpecified {
+          get { return _not_confirm_join_count != null; }
+          set { if (value == (_not_confirm_join_count == null)) _not_confirm_join_count = value ? this.not_confirm_join_count : (int?)null; }
+        }
+        private bool ShouldSerializenot_confirm_join_count() { return not_confirm_join_countSpecified; }
+        private void Resetnot_confirm_join_count() { not_confirm_join_countSpecified = false; }
+
+        private uint? _last_not_confirm_join_time;
+        [global::ProtoBuf.ProtoMember(103, IsRequired = false, Name=@"last_not_confirm_join_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public uint last_not_confirm_join_time {
+          get { return _last_not_confirm_join_time ?? default(uint); }
+          set { _last_not_confirm_join_time = value; }
+        }
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.ComponentModel.Browsable(false)]
+        public bool last_not_confirm_join_timeSpecified {
+          get { return _last_not_confirm_join_time != null; }
+          set { if (value == (_last_not_confirm_join_time == null)) _last_not_confirm_join_time = value ? this.last_not_confirm_join_time : (uint?)null; }
+        }
+        private bool ShouldSerializelast_not_confirm_join_time() { return last_not_confirm_join_timeSpecified; }
+        private void Resetlast_not_confirm_join_time() { last_not_confirm_join_timeSpecified = false; }
+
+        private int? _slack_count;
+        [global::ProtoBuf.ProtoMember(104, IsRequired = false, Name=@"slack_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int slack_count {
+          get { return _slack_count ?? default(int); }
+          set { _slack_count = value; }
+        }
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.ComponentModel.Browsable(false)]
+        public bool slack_countSpecified {
+          get { return _slack_count != null; }
+          set { if (value == (_slack_count == null)) _slack_count = value ? this.slack_count : (int?)null; }
+        }
+        private bool ShouldSerializeslack_count() { return slack_countSpecified; }
+        private void Resetslack_count() { slack_countSpecified = false; }
+
+        private uint? _game_punish_type;
+        [global::ProtoBuf.ProtoMember(110, IsRequired = false, Name=@"game_punish_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public uint game_punish_type {
+          get { return _game_punish_type ?? default(uint); }
+          set { _game_punish_type = value; }
+        }
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.ComponentModel.Browsable(false)]
+        public bool game_punish_typeSpecified {
+          get { return _game_punish_type != null; }
+          set { if (value == (_game_punish_type == null)) _game_punish_type = value ? this.game_punish_type : (uint?)null; }
+        }
+        private bool ShouldSerializegame_punish_type() { return game_punish_typeSpecified; }
+        private void Resetgame_punish_type() { game_punish_typeSpecified = false; }
+
+        private uint? _game_punish_till_time;
+        [global::ProtoBuf.ProtoMember(111, IsRequired = false, Name=@"game_punish_till_time", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public uint game_punish_till_time {
+          get { return _game_punish_till_time ?? default(uint); }
+          set { _game_punish_till_time = value; }
+        }
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.ComponentModel.Browsable(false)]
+        public bool game_punish_till_timeSpecified {
+          get { return _game_punish_till_time != null; }
+          set { if (value == (_game_punish_till_time == null)) _game_punish_till_time = value ? this.game_punish_till_time : (uint?)null; }
+        }
+        private bool ShouldSerializegame_punish_till_time() { return game_punish_till_timeSpecified; }
+        private void Resetgame_punish_till_time() { game_punish_till_timeSpecified = false; }
+
+        private int? _ai_game_delay;
+        [global::ProtoBuf.ProtoMember(112, IsRequired = false, Name=@"ai_game_delay", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int ai_game_delay {
+          get { return _ai_game_delay ?? default(int); }
+          set { _ai_game_delay = value; }
+        }
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.ComponentModel.Browsable(false)]
+        public bool ai_game_delaySpecified {
+          get { return _ai_game_delay != null; }
+          set { if (value == (_ai_game_delay == null)) _ai_game_delay = value ? this.ai_game_delay : (int?)null; }
+        }
+        private bool ShouldSerializeai_game_delay() { return ai_game_delaySpecified; }
+        private void Resetai_game_delay() { ai_game_delaySpecified = false; }
+
+        private int? _normal_last_game_result;
+        [global::ProtoBuf.ProtoMember(2101, IsRequired = false, Name=@"normal_last_game_result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int normal_last_game_result {
+          get { return _normal_last_game_result ?? default(int); }
+          set { _normal_last_game_result = value; }
+        }
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.ComponentModel.Browsable(false)]
+        public bool normal_last_game_resultSpecified {
+          get { return _normal_last_game_result != null; }
+          set { if (value == (_normal_last_game_result == null)) _normal_last_game_result = value ? this.normal_last_game_result : (int?)null; }
+        }
+        private bool ShouldSerializenormal_last_game_result() { return normal_last_game_resultSpecified; }
+        private void Resetnormal_last_game_result() { normal_last_game_resultSpecified = false; }
+
         /// <summary>
         /// Unknown fields are kept here, so a newer peer's fields survive a read-then-write round
         /// trip through this class.

@@ -126,6 +126,96 @@ namespace proto
         private bool ShouldSerializedaily_win_streak() { return daily_win_streakSpecified; }
         private void Resetdaily_win_streak() { daily_win_streakSpecified = false; }
         
+        private int? _zenlefen_achieve_state_of_account_link;
+        [global::ProtoBuf.ProtoMember(200, IsRequired = false, Name=@"zenlefen_achieve_state_of_account_link", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int zenlefen_achieve_state_of_account_link {
+          get { return _zenlefen_achieve_state_of_account_link ?? default(int); }
+          set { _zenlefen_achieve_state_of_account_link = value; }
+        }
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.ComponentModel.Browsable(false)]
+        public bool zenlefen_achieve_state_of_account_linkSpecified {
+          get { return _zenlefen_achieve_state_of_account_link != null; }
+          set { if (value == (_zenlefen_achieve_state_of_account_link == null)) _zenlefen_achieve_state_of_account_link = value ? this.zenlefen_achieve_state_of_account_link : (int?)null; }
+        }
+        private bool ShouldSerializezenlefen_achieve_state_of_account_link() { return zenlefen_achieve_state_of_account_linkSpecified; }
+        private void Resetzenlefen_achieve_state_of_account_link() { zenlefen_achieve_state_of_account_linkSpecified = false; }
+
+        private long? _zenlefen_achieve_finish_time_of_account_link;
+        [global::ProtoBuf.ProtoMember(201, IsRequired = false, Name=@"zenlefen_achieve_finish_time_of_account_link", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public long zenlefen_achieve_finish_time_of_account_link {
+          get { return _zenlefen_achieve_finish_time_of_account_link ?? default(long); }
+          set { _zenlefen_achieve_finish_time_of_account_link = value; }
+        }
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.ComponentModel.Browsable(false)]
+        public bool zenlefen_achieve_finish_time_of_account_linkSpecified {
+          get { return _zenlefen_achieve_finish_time_of_account_link != null; }
+          set { if (value == (_zenlefen_achieve_finish_time_of_account_link == null)) _zenlefen_achieve_finish_time_of_account_link = value ? this.zenlefen_achieve_finish_time_of_account_link : (long?)null; }
+        }
+        private bool ShouldSerializezenlefen_achieve_finish_time_of_account_link() { return zenlefen_achieve_finish_time_of_account_linkSpecified; }
+        private void Resetzenlefen_achieve_finish_time_of_account_link() { zenlefen_achieve_finish_time_of_account_linkSpecified = false; }
+
+        private int? _zenlefen_achieve_state_of_accum_coupon;
+        [global::ProtoBuf.ProtoMember(202, IsRequired = false, Name=@"zenlefen_achieve_state_of_accum_coupon", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int zenlefen_achieve_state_of_accum_coupon {
+          get { return _zenlefen_achieve_state_of_accum_coupon ?? default(int); }
+          set { _zenlefen_achieve_state_of_accum_coupon = value; }
+        }
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.ComponentModel.Browsable(false)]
+        public bool zenlefen_achieve_state_of_accum_couponSpecified {
+          get { return _zenlefen_achieve_state_of_accum_coupon != null; }
+          set { if (value == (_zenlefen_achieve_state_of_accum_coupon == null)) _zenlefen_achieve_state_of_accum_coupon = value ? this.zenlefen_achieve_state_of_accum_coupon : (int?)null; }
+        }
+        private bool ShouldSerializezenlefen_achieve_state_of_accum_coupon() { return zenlefen_achieve_state_of_accum_couponSpecified; }
+        private void Resetzenlefen_achieve_state_of_accum_coupon() { zenlefen_achieve_state_of_accum_couponSpecified = false; }
+
+        private long? _zenlefen_achieve_finish_time_of_accum_coupon;
+        [global::ProtoBuf.ProtoMember(203, IsRequired = false, Name=@"zenlefen_achieve_finish_time_of_accum_coupon", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public long zenlefen_achieve_finish_time_of_accum_coupon {
+          get { return _zenlefen_achieve_finish_time_of_accum_coupon ?? default(long); }
+          set { _zenlefen_achieve_finish_time_of_accum_coupon = value; }
+        }
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.ComponentModel.Browsable(false)]
+        public bool zenlefen_achieve_finish_time_of_accum_couponSpecified {
+          get { return _zenlefen_achieve_finish_time_of_accum_coupon != null; }
+          set { if (value == (_zenlefen_achieve_finish_time_of_accum_coupon == null)) _zenlefen_achieve_finish_time_of_accum_coupon = value ? this.zenlefen_achieve_finish_time_of_accum_coupon : (long?)null; }
+        }
+        private bool ShouldSerializezenlefen_achieve_finish_time_of_accum_coupon() { return zenlefen_achieve_finish_time_of_accum_couponSpecified; }
+        private void Resetzenlefen_achieve_finish_time_of_accum_coupon() { zenlefen_achieve_finish_time_of_accum_couponSpecified = false; }
+
+        private int? _zenlefen_achieve_state_of_win_game;
+        [global::ProtoBuf.ProtoMember(204, IsRequired = false, Name=@"zenlefen_achieve_state_of_win_game", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int zenlefen_achieve_state_of_win_game {
+          get { return _zenlefen_achieve_state_of_win_game ?? default(int); }
+          set { _zenlefen_achieve_state_of_win_game = value; }
+        }
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.ComponentModel.Browsable(false)]
+        public bool zenlefen_achieve_state_of_win_gameSpecified {
+          get { return _zenlefen_achieve_state_of_win_game != null; }
+          set { if (value == (_zenlefen_achieve_state_of_win_game == null)) _zenlefen_achieve_state_of_win_game = value ? this.zenlefen_achieve_state_of_win_game : (int?)null; }
+        }
+        private bool ShouldSerializezenlefen_achieve_state_of_win_game() { return zenlefen_achieve_state_of_win_gameSpecified; }
+        private void Resetzenlefen_achieve_state_of_win_game() { zenlefen_achieve_state_of_win_gameSpecified = false; }
+
+        private long? _zenlefen_achieve_finish_time_of_win_game;
+        [global::ProtoBuf.ProtoMember(205, IsRequired = false, Name=@"zenlefen_achieve_finish_time_of_win_game", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public long zenlefen_achieve_finish_time_of_win_game {
+          get { return _zenlefen_achieve_finish_time_of_win_game ?? default(long); }
+          set { _zenlefen_achieve_finish_time_of_win_game = value; }
+        }
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.ComponentModel.Browsable(false)]
+        public bool zenlefen_achieve_finish_time_of_win_gameSpecified {
+          get { return _zenlefen_achieve_finish_time_of_win_game != null; }
+          set { if (value == (_zenlefen_achieve_finish_time_of_win_game == null)) _zenlefen_achieve_finish_time_of_win_game = value ? this.zenlefen_achieve_finish_time_of_win_game : (long?)null; }
+        }
+        private bool ShouldSerializezenlefen_achieve_finish_time_of_win_game() { return zenlefen_achieve_finish_time_of_win_gameSpecified; }
+        private void Resetzenlefen_achieve_finish_time_of_win_game() { zenlefen_achieve_finish_time_of_win_gameSpecified = false; }
+
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
           => Extensible.GetExtensionObject(ref extensionObject, createIfMissing);

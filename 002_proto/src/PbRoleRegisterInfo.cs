@@ -95,6 +95,21 @@ namespace proto
     private bool ShouldSerializeaccount_id() { return this.account_idSpecified; }
     private void Resetaccount_id() { this.account_idSpecified = false; }
 
+    private bool? _reported_zenlefen_link;
+    [global::ProtoBuf.ProtoMember(100, IsRequired = false, Name=@"reported_zenlefen_link", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public bool reported_zenlefen_link {
+      get { return _reported_zenlefen_link ?? default(bool); }
+      set { _reported_zenlefen_link = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool reported_zenlefen_linkSpecified {
+      get { return _reported_zenlefen_link != null; }
+      set { if (value == (_reported_zenlefen_link == null)) _reported_zenlefen_link = value ? this.reported_zenlefen_link : (bool?)null; }
+    }
+    private bool ShouldSerializereported_zenlefen_link() { return reported_zenlefen_linkSpecified; }
+    private void Resetreported_zenlefen_link() { reported_zenlefen_linkSpecified = false; }
+
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -88,6 +88,13 @@ namespace proto
         private bool ShouldSerializered_point() { return red_pointSpecified; }
         private void Resetred_point() { red_pointSpecified = false; }
         
+        private global::proto.PbRoleRuneV3Info _rune_v3_info = null;
+        [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"rune_v3_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::proto.PbRoleRuneV3Info rune_v3_info {
+          get { return _rune_v3_info; }
+          set { _rune_v3_info = value; }
+        }
+
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
           => Extensible.GetExtensionObject(ref extensionObject, createIfMissing);

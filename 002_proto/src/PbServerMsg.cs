@@ -310,6 +310,36 @@ namespace proto
     private bool ShouldSerializereward_panel_wati_time() { return reward_panel_wati_timeSpecified; }
     private void Resetreward_panel_wati_time() { reward_panel_wati_timeSpecified = false; }
 
+    private uint? _real_player_num;
+    [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"real_player_num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public uint real_player_num {
+      get { return _real_player_num ?? default(uint); }
+      set { _real_player_num = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool real_player_numSpecified {
+      get { return _real_player_num != null; }
+      set { if (value == (_real_player_num == null)) _real_player_num = value ? this.real_player_num : (uint?)null; }
+    }
+    private bool ShouldSerializereal_player_num() { return real_player_numSpecified; }
+    private void Resetreal_player_num() { real_player_numSpecified = false; }
+
+    private uint? _game_end_reason;
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"game_end_reason", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public uint game_end_reason {
+      get { return _game_end_reason ?? default(uint); }
+      set { _game_end_reason = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool game_end_reasonSpecified {
+      get { return _game_end_reason != null; }
+      set { if (value == (_game_end_reason == null)) _game_end_reason = value ? this.game_end_reason : (uint?)null; }
+    }
+    private bool ShouldSerializegame_end_reason() { return game_end_reasonSpecified; }
+    private void Resetgame_end_reason() { game_end_reasonSpecified = false; }
+
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -420,6 +450,28 @@ namespace proto
     {
       get { return _stat_items; }
     }
+
+    private global::proto.GameStatInfoList _game_stat_info_list = null;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"game_stat_info_list", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::proto.GameStatInfoList game_stat_info_list {
+      get { return _game_stat_info_list; }
+      set { _game_stat_info_list = value; }
+    }
+
+    private string _network_status;
+    [global::ProtoBuf.ProtoMember(100, IsRequired = false, Name=@"network_status", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public string network_status {
+      get { return _network_status ?? ""; }
+      set { _network_status = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool network_statusSpecified {
+      get { return _network_status != null; }
+      set { if (value == (_network_status == null)) _network_status = value ? this.network_status : (string)null; }
+    }
+    private bool ShouldSerializenetwork_status() { return network_statusSpecified; }
+    private void Resetnetwork_status() { network_statusSpecified = false; }
 
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

@@ -169,6 +169,21 @@ namespace proto
       // list.
       get { return _item_list; }
     }
+    private int? _rune_chip;
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"rune_chip", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int rune_chip {
+      get { return _rune_chip ?? default(int); }
+      set { _rune_chip = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool rune_chipSpecified {
+      get { return _rune_chip != null; }
+      set { if (value == (_rune_chip == null)) _rune_chip = value ? this.rune_chip : (int?)null; }
+    }
+    private bool ShouldSerializerune_chip() { return rune_chipSpecified; }
+    private void Resetrune_chip() { rune_chipSpecified = false; }
+
     private IExtension extensionObject;
     /// <summary>
     /// This keeps unrecognised fields, so the message round-trips even if the sender's schema has

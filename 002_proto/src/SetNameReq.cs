@@ -80,6 +80,21 @@ namespace proto
         private bool ShouldSerializeuse_coupon() => use_couponSpecified;
         private void Resetuse_coupon() => use_couponSpecified = false;
 
+        private int? _channel;
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"channel", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int channel {
+          get { return _channel ?? default(int); }
+          set { _channel = value; }
+        }
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.ComponentModel.Browsable(false)]
+        public bool channelSpecified {
+          get { return _channel != null; }
+          set { if (value == (_channel == null)) _channel = value ? this.channel : (int?)null; }
+        }
+        private bool ShouldSerializechannel() { return channelSpecified; }
+        private void Resetchannel() { channelSpecified = false; }
+
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
             => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);

@@ -35,6 +35,27 @@ namespace proto {
     private bool ShouldSerializenovice_guide() { return novice_guideSpecified; }
     private void Resetnovice_guide() { novice_guideSpecified = false; }
 
+    private readonly global::System.Collections.Generic.List<global::proto.PbRoleNoviceWeakGuideData> _novice_weak_guides = new global::System.Collections.Generic.List<global::proto.PbRoleNoviceWeakGuideData>();
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"novice_weak_guides", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<global::proto.PbRoleNoviceWeakGuideData> novice_weak_guides {
+      get { return _novice_weak_guides; }
+    }
+
+    private int? _sub_id;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"sub_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int sub_id {
+      get { return _sub_id ?? default(int); }
+      set { _sub_id = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool sub_idSpecified {
+      get { return _sub_id != null; }
+      set { if (value == (_sub_id == null)) _sub_id = value ? this.sub_id : (int?)null; }
+    }
+    private bool ShouldSerializesub_id() { return sub_idSpecified; }
+    private void Resetsub_id() { sub_idSpecified = false; }
+
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

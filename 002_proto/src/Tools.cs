@@ -302,6 +302,21 @@ namespace proto
         private bool ShouldSerializetype() => typeSpecified;
         private void Resettype() => typeSpecified = false;
         
+        private int? _is_open;
+        [global::ProtoBuf.ProtoMember(16, IsRequired = false, Name=@"is_open", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int is_open {
+          get { return _is_open ?? default(int); }
+          set { _is_open = value; }
+        }
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.ComponentModel.Browsable(false)]
+        public bool is_openSpecified {
+          get { return _is_open != null; }
+          set { if (value == (_is_open == null)) _is_open = value ? this.is_open : (int?)null; }
+        }
+        private bool ShouldSerializeis_open() { return is_openSpecified; }
+        private void Resetis_open() { is_openSpecified = false; }
+
         /// <summary>
         /// Holds fields with unknown tag numbers that arrive during deserialization, so a message
         /// round-trips through this client without losing them. It is created lazily only when
@@ -401,6 +416,21 @@ namespace proto
         private bool ShouldSerializestat_id() => stat_idSpecified;
         private void Resetstat_id() => stat_idSpecified = false;
         
+        private int? _interval;
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"interval", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int interval {
+          get { return _interval ?? default(int); }
+          set { _interval = value; }
+        }
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.ComponentModel.Browsable(false)]
+        public bool intervalSpecified {
+          get { return _interval != null; }
+          set { if (value == (_interval == null)) _interval = value ? this.interval : (int?)null; }
+        }
+        private bool ShouldSerializeinterval() { return intervalSpecified; }
+        private void Resetinterval() { intervalSpecified = false; }
+
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
             => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
@@ -551,6 +581,21 @@ namespace proto
         private bool ShouldSerializeend_time() => end_timeSpecified;
         private void Resetend_time() => end_timeSpecified = false;
         
+        private int? _interval;
+        [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"interval", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int interval {
+          get { return _interval ?? default(int); }
+          set { _interval = value; }
+        }
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.ComponentModel.Browsable(false)]
+        public bool intervalSpecified {
+          get { return _interval != null; }
+          set { if (value == (_interval == null)) _interval = value ? this.interval : (int?)null; }
+        }
+        private bool ShouldSerializeinterval() { return intervalSpecified; }
+        private void Resetinterval() { intervalSpecified = false; }
+
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
             => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);

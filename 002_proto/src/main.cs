@@ -402,6 +402,36 @@ namespace proto
     private bool ShouldSerializecontent() { return this.contentSpecified; }
     private void Resetcontent() { this.contentSpecified = false; }
 
+    private uint? _title_id;
+    [global::ProtoBuf.ProtoMember(22, IsRequired = false, Name=@"title_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public uint title_id {
+      get { return _title_id ?? default(uint); }
+      set { _title_id = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool title_idSpecified {
+      get { return _title_id != null; }
+      set { if (value == (_title_id == null)) _title_id = value ? this.title_id : (uint?)null; }
+    }
+    private bool ShouldSerializetitle_id() { return title_idSpecified; }
+    private void Resettitle_id() { title_idSpecified = false; }
+
+    private uint? _content_id;
+    [global::ProtoBuf.ProtoMember(23, IsRequired = false, Name=@"content_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public uint content_id {
+      get { return _content_id ?? default(uint); }
+      set { _content_id = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool content_idSpecified {
+      get { return _content_id != null; }
+      set { if (value == (_content_id == null)) _content_id = value ? this.content_id : (uint?)null; }
+    }
+    private bool ShouldSerializecontent_id() { return content_idSpecified; }
+    private void Resetcontent_id() { content_idSpecified = false; }
+
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -382,6 +382,21 @@ namespace proto
         private bool ShouldSerializeexpire_win_match() => expire_win_matchSpecified;
         private void Resetexpire_win_match() => expire_win_matchSpecified = false;
 
+        private uint? _count;
+        [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public uint count {
+          get { return _count ?? default(uint); }
+          set { _count = value; }
+        }
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.ComponentModel.Browsable(false)]
+        public bool countSpecified {
+          get { return _count != null; }
+          set { if (value == (_count == null)) _count = value ? this.count : (uint?)null; }
+        }
+        private bool ShouldSerializecount() { return countSpecified; }
+        private void Resetcount() { countSpecified = false; }
+
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
             => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
@@ -489,6 +504,21 @@ namespace proto
         private bool ShouldSerializecompleted_time() => completed_timeSpecified;
         private void Resetcompleted_time() => completed_timeSpecified = false;
 
+        private uint? _id;
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public uint id {
+          get { return _id ?? default(uint); }
+          set { _id = value; }
+        }
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.ComponentModel.Browsable(false)]
+        public bool idSpecified {
+          get { return _id != null; }
+          set { if (value == (_id == null)) _id = value ? this.id : (uint?)null; }
+        }
+        private bool ShouldSerializeid() { return idSpecified; }
+        private void Resetid() { idSpecified = false; }
+
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
             => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
@@ -510,6 +540,10 @@ namespace proto
             COMPLETED = 2,
             [global::ProtoBuf.ProtoEnum(Name = @"REWARD_REDEEMED", Value = 3)]
             REWARD_REDEEMED = 3,
+            [global::ProtoBuf.ProtoEnum(Name=@"READ", Value=1)]
+            READ = 1,
+            [global::ProtoBuf.ProtoEnum(Name=@"ACHIEVED", Value=2)]
+            ACHIEVED = 2
         }
 
     }

@@ -24,7 +24,23 @@ namespace proto {
     AT_IOS_GAME_CENTER = 3,
             
     [global::ProtoBuf.ProtoEnum(Name=@"AT_ANDROID_GOOGLE_PLAY", Value=4)]
-    AT_ANDROID_GOOGLE_PLAY = 4
+    AT_ANDROID_GOOGLE_PLAY = 4,
+    [global::ProtoBuf.ProtoEnum(Name=@"ACCOUNT_TYPE_VISITOR", Value=0)]
+    ACCOUNT_TYPE_VISITOR = 0,
+    [global::ProtoBuf.ProtoEnum(Name=@"ACCOUNT_TYPE_TELPHONE", Value=1)]
+    ACCOUNT_TYPE_TELPHONE = 1,
+    [global::ProtoBuf.ProtoEnum(Name=@"ACCOUNT_TYPE_WECHAT", Value=2)]
+    ACCOUNT_TYPE_WECHAT = 2,
+    [global::ProtoBuf.ProtoEnum(Name=@"ACCOUNT_TYPE_QQ", Value=3)]
+    ACCOUNT_TYPE_QQ = 3,
+    [global::ProtoBuf.ProtoEnum(Name=@"ACCOUNT_TYPE_WEIBO", Value=4)]
+    ACCOUNT_TYPE_WEIBO = 4,
+    [global::ProtoBuf.ProtoEnum(Name=@"ACCOUNT_TYPE_THIRDPARTY", Value=5)]
+    ACCOUNT_TYPE_THIRDPARTY = 5,
+    [global::ProtoBuf.ProtoEnum(Name=@"ACCOUNT_TYPE_VISITOR_ID", Value=6)]
+    ACCOUNT_TYPE_VISITOR_ID = 6,
+    [global::ProtoBuf.ProtoEnum(Name=@"ACCOUNT_TYPE_EMAIL", Value=7)]
+    ACCOUNT_TYPE_EMAIL = 7
   }
   
   /// <summary>
@@ -42,7 +58,13 @@ namespace proto {
     E_ACTIVITY_ID_7DAYS = 1,
             
     [global::ProtoBuf.ProtoEnum(Name=@"E_ACTIVITY_ID_DAILY", Value=2)]
-    E_ACTIVITY_ID_DAILY = 2
+    E_ACTIVITY_ID_DAILY = 2,
+    [global::ProtoBuf.ProtoEnum(Name=@"GameActiveEggID", Value=1)]
+    GameActiveEggID = 1,
+    [global::ProtoBuf.ProtoEnum(Name=@"GameActiveSignID", Value=2)]
+    GameActiveSignID = 2,
+    [global::ProtoBuf.ProtoEnum(Name=@"GameActiveTaskID", Value=3)]
+    GameActiveTaskID = 3
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"EBuffType")]
@@ -53,7 +75,17 @@ namespace proto {
     E_BUFF_TYPE_DOUBLE_GOLD = 1,
             
     [global::ProtoBuf.ProtoEnum(Name=@"E_BUFF_TYPE_DOUBLE_EXP", Value=2)]
-    E_BUFF_TYPE_DOUBLE_EXP = 2
+    E_BUFF_TYPE_DOUBLE_EXP = 2,
+    [global::ProtoBuf.ProtoEnum(Name=@"BUFFTYPE_PHY_ATTACK", Value=1)]
+    BUFFTYPE_PHY_ATTACK = 1,
+    [global::ProtoBuf.ProtoEnum(Name=@"BUFFTYPE_MAGIC_ATTACK", Value=2)]
+    BUFFTYPE_MAGIC_ATTACK = 2,
+    [global::ProtoBuf.ProtoEnum(Name=@"BUFFTYPE_PHY_DEF", Value=3)]
+    BUFFTYPE_PHY_DEF = 3,
+    [global::ProtoBuf.ProtoEnum(Name=@"BUFFTYPE_MAGIC_DEF", Value=4)]
+    BUFFTYPE_MAGIC_DEF = 4,
+    [global::ProtoBuf.ProtoEnum(Name=@"BUFFTYPE_SPEED", Value=5)]
+    BUFFTYPE_SPEED = 5
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"EChatType")]
@@ -103,7 +135,33 @@ namespace proto {
     E_CHAT_TYPE_GAME_TEAM_MSG = 32,
             
     [global::ProtoBuf.ProtoEnum(Name=@"E_CHAT_TYPE_HERO_SELECT_MSG", Value=33)]
-    E_CHAT_TYPE_HERO_SELECT_MSG = 33
+    E_CHAT_TYPE_HERO_SELECT_MSG = 33,
+    [global::ProtoBuf.ProtoEnum(Name=@"eChatType_Unknown", Value=0)]
+    eChatType_Unknown = 0,
+    [global::ProtoBuf.ProtoEnum(Name=@"eChatType_World", Value=1)]
+    eChatType_World = 1,
+    [global::ProtoBuf.ProtoEnum(Name=@"eChatType_Guild", Value=2)]
+    eChatType_Guild = 2,
+    [global::ProtoBuf.ProtoEnum(Name=@"eChatType_Private", Value=3)]
+    eChatType_Private = 3,
+    [global::ProtoBuf.ProtoEnum(Name=@"eChatType_System", Value=4)]
+    eChatType_System = 4,
+    [global::ProtoBuf.ProtoEnum(Name=@"eChatType_Shout", Value=5)]
+    eChatType_Shout = 5,
+    [global::ProtoBuf.ProtoEnum(Name=@"eChatType_Team", Value=6)]
+    eChatType_Team = 6,
+    [global::ProtoBuf.ProtoEnum(Name=@"eChatType_Broadcast_System", Value=7)]
+    eChatType_Broadcast_System = 7,
+    [global::ProtoBuf.ProtoEnum(Name=@"eChatType_Broadcast_Private", Value=8)]
+    eChatType_Broadcast_Private = 8,
+    [global::ProtoBuf.ProtoEnum(Name=@"eChatType_Notice", Value=30)]
+    eChatType_Notice = 30,
+    [global::ProtoBuf.ProtoEnum(Name=@"eChatType_PersonalNotice", Value=31)]
+    eChatType_PersonalNotice = 31,
+    [global::ProtoBuf.ProtoEnum(Name=@"eChatType_Voice", Value=32)]
+    eChatType_Voice = 32,
+    [global::ProtoBuf.ProtoEnum(Name=@"eChatType_ArenaReport", Value=33)]
+    eChatType_ArenaReport = 33
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"EFunctionOpenId")]
@@ -114,7 +172,11 @@ namespace proto {
     /// The only member is 26; values below it are not defined in this contract.
     /// </summary>
     [global::ProtoBuf.ProtoEnum(Name=@"FUNCTION_OPEN_ID_RANK", Value=26)]
-    FUNCTION_OPEN_ID_RANK = 26
+    FUNCTION_OPEN_ID_RANK = 26,
+    [global::ProtoBuf.ProtoEnum(Name=@"FUNCTIONOPENID_PLAYERSKILL", Value=25)]
+    FUNCTIONOPENID_PLAYERSKILL = 25,
+    [global::ProtoBuf.ProtoEnum(Name=@"FUNCTIONOPENID_SEVENSIGNIN", Value=26)]
+    FUNCTIONOPENID_SEVENSIGNIN = 26
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"EGameRewardReason")]
@@ -149,7 +211,31 @@ namespace proto {
     /// 9 is skipped; a received 9 has no named member here.
     /// </summary>
     [global::ProtoBuf.ProtoEnum(Name=@"E_GAME_REWARD_GAME_MODE", Value=10)]
-    E_GAME_REWARD_GAME_MODE = 10
+    E_GAME_REWARD_GAME_MODE = 10,
+    [global::ProtoBuf.ProtoEnum(Name=@"eGameRewardReason_None", Value=1)]
+    eGameRewardReason_None = 1,
+    [global::ProtoBuf.ProtoEnum(Name=@"eGameRewardReason_BuildingLevelUp", Value=2)]
+    eGameRewardReason_BuildingLevelUp = 2,
+    [global::ProtoBuf.ProtoEnum(Name=@"eGameRewardReason_CityBlockLevelUp", Value=3)]
+    eGameRewardReason_CityBlockLevelUp = 3,
+    [global::ProtoBuf.ProtoEnum(Name=@"eGameRewardReason_DrawCard", Value=4)]
+    eGameRewardReason_DrawCard = 4,
+    [global::ProtoBuf.ProtoEnum(Name=@"eGameRewardReason_GM", Value=5)]
+    eGameRewardReason_GM = 5,
+    [global::ProtoBuf.ProtoEnum(Name=@"eGameRewardReason_HandBookLevelReward", Value=6)]
+    eGameRewardReason_HandBookLevelReward = 6,
+    [global::ProtoBuf.ProtoEnum(Name=@"eGameRewardReason_HandBookStarReward", Value=7)]
+    eGameRewardReason_HandBookStarReward = 7,
+    [global::ProtoBuf.ProtoEnum(Name=@"eGameRewardReason_HandBookRewardCard", Value=8)]
+    eGameRewardReason_HandBookRewardCard = 8,
+    [global::ProtoBuf.ProtoEnum(Name=@"eGameRewardReason_LootEquipment", Value=10)]
+    eGameRewardReason_LootEquipment = 10,
+    [global::ProtoBuf.ProtoEnum(Name=@"eGameRewardReason_LootHero", Value=11)]
+    eGameRewardReason_LootHero = 11,
+    [global::ProtoBuf.ProtoEnum(Name=@"eGameRewardReason_Constellation", Value=12)]
+    eGameRewardReason_Constellation = 12,
+    [global::ProtoBuf.ProtoEnum(Name=@"eGameRewardReason_Find", Value=13)]
+    eGameRewardReason_Find = 13
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"EGameStatus")]
@@ -179,7 +265,23 @@ namespace proto {
     E_GAME_STATUS_GAMING = 5,
             
     [global::ProtoBuf.ProtoEnum(Name=@"E_GAME_STATUS_END", Value=6)]
-    E_GAME_STATUS_END = 6
+    E_GAME_STATUS_END = 6,
+    [global::ProtoBuf.ProtoEnum(Name=@"GameStatus_Init", Value=0)]
+    GameStatus_Init = 0,
+    [global::ProtoBuf.ProtoEnum(Name=@"GameStatus_PreparePlay", Value=1)]
+    GameStatus_PreparePlay = 1,
+    [global::ProtoBuf.ProtoEnum(Name=@"GameStatus_StartPlay", Value=2)]
+    GameStatus_StartPlay = 2,
+    [global::ProtoBuf.ProtoEnum(Name=@"GameStatus_EndPlay", Value=3)]
+    GameStatus_EndPlay = 3,
+    [global::ProtoBuf.ProtoEnum(Name=@"GameStatus_Reset", Value=4)]
+    GameStatus_Reset = 4,
+    [global::ProtoBuf.ProtoEnum(Name=@"GameStatus_End", Value=5)]
+    GameStatus_End = 5,
+    [global::ProtoBuf.ProtoEnum(Name=@"GameStatus_Loading", Value=6)]
+    GameStatus_Loading = 6,
+    [global::ProtoBuf.ProtoEnum(Name=@"GameStatus_Load_Completed", Value=7)]
+    GameStatus_Load_Completed = 7
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"EGameType")]
@@ -196,7 +298,19 @@ namespace proto {
     GAME_TYPE_FIGHT = 1,
             
     [global::ProtoBuf.ProtoEnum(Name=@"GAME_TYPE_CAR", Value=2)]
-    GAME_TYPE_CAR = 2
+    GAME_TYPE_CAR = 2,
+    [global::ProtoBuf.ProtoEnum(Name=@"GameType_Normal", Value=0)]
+    GameType_Normal = 0,
+    [global::ProtoBuf.ProtoEnum(Name=@"GameType_SingleBoss", Value=1)]
+    GameType_SingleBoss = 1,
+    [global::ProtoBuf.ProtoEnum(Name=@"GameType_Rank", Value=2)]
+    GameType_Rank = 2,
+    [global::ProtoBuf.ProtoEnum(Name=@"GameType_Team", Value=3)]
+    GameType_Team = 3,
+    [global::ProtoBuf.ProtoEnum(Name=@"GameType_Arena", Value=4)]
+    GameType_Arena = 4,
+    [global::ProtoBuf.ProtoEnum(Name=@"GameType_Legend", Value=5)]
+    GameType_Legend = 5
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"EHorseLampType")]
@@ -207,7 +321,11 @@ namespace proto {
     E_HORSE_LAMP_TYPE_SYSTEM = 1,
             
     [global::ProtoBuf.ProtoEnum(Name=@"E_HORSE_LAMP_TYPE_USER", Value=2)]
-    E_HORSE_LAMP_TYPE_USER = 2
+    E_HORSE_LAMP_TYPE_USER = 2,
+    [global::ProtoBuf.ProtoEnum(Name=@"HORSELAMPTYPE_AWARD", Value=1)]
+    HORSELAMPTYPE_AWARD = 1,
+    [global::ProtoBuf.ProtoEnum(Name=@"HORSELAMPTYPE_BUFF", Value=2)]
+    HORSELAMPTYPE_BUFF = 2
   }
   
   [global::ProtoBuf.ProtoContract(Name=@"EInformType")]

@@ -29,6 +29,21 @@ namespace proto
     }
     private bool ShouldSerializeitem_context_type() { return item_context_typeSpecified; }
     private void Resetitem_context_type() { item_context_typeSpecified = false; }
+    private int? _item_type;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"item_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int item_type {
+      get { return _item_type ?? default(int); }
+      set { _item_type = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool item_typeSpecified {
+      get { return _item_type != null; }
+      set { if (value == (_item_type == null)) _item_type = value ? this.item_type : (int?)null; }
+    }
+    private bool ShouldSerializeitem_type() { return item_typeSpecified; }
+    private void Resetitem_type() { item_typeSpecified = false; }
+
     private IExtension extensionObject;
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)
       => Extensible.GetExtensionObject(ref extensionObject, createIfMissing);

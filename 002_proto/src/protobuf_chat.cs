@@ -154,6 +154,21 @@ namespace proto
       get { return _msg_list; }
     }
 
+    private uint? _msg_not_read_count;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"msg_not_read_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public uint msg_not_read_count {
+      get { return _msg_not_read_count ?? default(uint); }
+      set { _msg_not_read_count = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool msg_not_read_countSpecified {
+      get { return _msg_not_read_count != null; }
+      set { if (value == (_msg_not_read_count == null)) _msg_not_read_count = value ? this.msg_not_read_count : (uint?)null; }
+    }
+    private bool ShouldSerializemsg_not_read_count() { return msg_not_read_countSpecified; }
+    private void Resetmsg_not_read_count() { msg_not_read_countSpecified = false; }
+
     private ProtoBuf.IExtension extensionObject;
     ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -476,6 +491,118 @@ namespace proto
     private bool ShouldSerializeai_takeover_notify_long() { return ai_takeover_notify_longSpecified; }
     private void Resetai_takeover_notify_long() { ai_takeover_notify_longSpecified = false; }
 
+    private uint? _is_reward_punish_star;
+    [global::ProtoBuf.ProtoMember(25, IsRequired = false, Name=@"is_reward_punish_star", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public uint is_reward_punish_star {
+      get { return _is_reward_punish_star ?? default(uint); }
+      set { _is_reward_punish_star = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool is_reward_punish_starSpecified {
+      get { return _is_reward_punish_star != null; }
+      set { if (value == (_is_reward_punish_star == null)) _is_reward_punish_star = value ? this.is_reward_punish_star : (uint?)null; }
+    }
+    private bool ShouldSerializeis_reward_punish_star() { return is_reward_punish_starSpecified; }
+    private void Resetis_reward_punish_star() { is_reward_punish_starSpecified = false; }
+
+    private uint? _matching_zone;
+    [global::ProtoBuf.ProtoMember(26, IsRequired = false, Name=@"matching_zone", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public uint matching_zone {
+      get { return _matching_zone ?? default(uint); }
+      set { _matching_zone = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool matching_zoneSpecified {
+      get { return _matching_zone != null; }
+      set { if (value == (_matching_zone == null)) _matching_zone = value ? this.matching_zone : (uint?)null; }
+    }
+    private bool ShouldSerializematching_zone() { return matching_zoneSpecified; }
+    private void Resetmatching_zone() { matching_zoneSpecified = false; }
+
+    private global::proto.Ret _ret = null;
+    [global::ProtoBuf.ProtoMember(104, IsRequired = false, Name=@"ret", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::proto.Ret ret {
+      get { return _ret; }
+      set { _ret = value; }
+    }
+
+    private int? _kcp_mtu;
+    [global::ProtoBuf.ProtoMember(105, IsRequired = false, Name=@"kcp_mtu", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int kcp_mtu {
+      get { return _kcp_mtu ?? default(int); }
+      set { _kcp_mtu = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool kcp_mtuSpecified {
+      get { return _kcp_mtu != null; }
+      set { if (value == (_kcp_mtu == null)) _kcp_mtu = value ? this.kcp_mtu : (int?)null; }
+    }
+    private bool ShouldSerializekcp_mtu() { return kcp_mtuSpecified; }
+    private void Resetkcp_mtu() { kcp_mtuSpecified = false; }
+
+    private int? _kcp_rto;
+    [global::ProtoBuf.ProtoMember(106, IsRequired = false, Name=@"kcp_rto", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int kcp_rto {
+      get { return _kcp_rto ?? default(int); }
+      set { _kcp_rto = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool kcp_rtoSpecified {
+      get { return _kcp_rto != null; }
+      set { if (value == (_kcp_rto == null)) _kcp_rto = value ? this.kcp_rto : (int?)null; }
+    }
+    private bool ShouldSerializekcp_rto() { return kcp_rtoSpecified; }
+    private void Resetkcp_rto() { kcp_rtoSpecified = false; }
+
+    private bool? _use_reliable_udp;
+    [global::ProtoBuf.ProtoMember(107, IsRequired = false, Name=@"use_reliable_udp", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public bool use_reliable_udp {
+      get { return _use_reliable_udp ?? default(bool); }
+      set { _use_reliable_udp = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool use_reliable_udpSpecified {
+      get { return _use_reliable_udp != null; }
+      set { if (value == (_use_reliable_udp == null)) _use_reliable_udp = value ? this.use_reliable_udp : (bool?)null; }
+    }
+    private bool ShouldSerializeuse_reliable_udp() { return use_reliable_udpSpecified; }
+    private void Resetuse_reliable_udp() { use_reliable_udpSpecified = false; }
+
+    private int? _udp_send_times;
+    [global::ProtoBuf.ProtoMember(108, IsRequired = false, Name=@"udp_send_times", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int udp_send_times {
+      get { return _udp_send_times ?? default(int); }
+      set { _udp_send_times = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool udp_send_timesSpecified {
+      get { return _udp_send_times != null; }
+      set { if (value == (_udp_send_times == null)) _udp_send_times = value ? this.udp_send_times : (int?)null; }
+    }
+    private bool ShouldSerializeudp_send_times() { return udp_send_timesSpecified; }
+    private void Resetudp_send_times() { udp_send_timesSpecified = false; }
+
+    private string _client_vmconfig;
+    [global::ProtoBuf.ProtoMember(109, IsRequired = false, Name=@"client_vmconfig", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public string client_vmconfig {
+      get { return _client_vmconfig ?? ""; }
+      set { _client_vmconfig = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool client_vmconfigSpecified {
+      get { return _client_vmconfig != null; }
+      set { if (value == (_client_vmconfig == null)) _client_vmconfig = value ? this.client_vmconfig : (string)null; }
+    }
+    private bool ShouldSerializeclient_vmconfig() { return client_vmconfigSpecified; }
+    private void Resetclient_vmconfig() { client_vmconfigSpecified = false; }
+
     private ProtoBuf.IExtension extensionObject;
     ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
@@ -577,6 +704,21 @@ namespace proto
     }
     private bool ShouldSerializeuid() { return uidSpecified; }
     private void Resetuid() { uidSpecified = false; }
+
+    private uint? _kick_off_type;
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"kick_off_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public uint kick_off_type {
+      get { return _kick_off_type ?? default(uint); }
+      set { _kick_off_type = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool kick_off_typeSpecified {
+      get { return _kick_off_type != null; }
+      set { if (value == (_kick_off_type == null)) _kick_off_type = value ? this.kick_off_type : (uint?)null; }
+    }
+    private bool ShouldSerializekick_off_type() { return kick_off_typeSpecified; }
+    private void Resetkick_off_type() { kick_off_typeSpecified = false; }
 
     private ProtoBuf.IExtension extensionObject;
     ProtoBuf.IExtension ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

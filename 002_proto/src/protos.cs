@@ -440,6 +440,171 @@ namespace proto {
       this.versionSpecified = false;
     }
     
+    private uint? _rank_mapping_level;
+    [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"rank_mapping_level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public uint rank_mapping_level {
+      get { return _rank_mapping_level ?? default(uint); }
+      set { _rank_mapping_level = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool rank_mapping_levelSpecified {
+      get { return _rank_mapping_level != null; }
+      set { if (value == (_rank_mapping_level == null)) _rank_mapping_level = value ? this.rank_mapping_level : (uint?)null; }
+    }
+    private bool ShouldSerializerank_mapping_level() { return rank_mapping_levelSpecified; }
+    private void Resetrank_mapping_level() { rank_mapping_levelSpecified = false; }
+
+    private uint? _dan;
+    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"dan", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public uint dan {
+      get { return _dan ?? default(uint); }
+      set { _dan = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool danSpecified {
+      get { return _dan != null; }
+      set { if (value == (_dan == null)) _dan = value ? this.dan : (uint?)null; }
+    }
+    private bool ShouldSerializedan() { return danSpecified; }
+    private void Resetdan() { danSpecified = false; }
+
+    private int? _rank_victory_percent;
+    [global::ProtoBuf.ProtoMember(21, IsRequired = false, Name=@"rank_victory_percent", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int rank_victory_percent {
+      get { return _rank_victory_percent ?? default(int); }
+      set { _rank_victory_percent = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool rank_victory_percentSpecified {
+      get { return _rank_victory_percent != null; }
+      set { if (value == (_rank_victory_percent == null)) _rank_victory_percent = value ? this.rank_victory_percent : (int?)null; }
+    }
+    private bool ShouldSerializerank_victory_percent() { return rank_victory_percentSpecified; }
+    private void Resetrank_victory_percent() { rank_victory_percentSpecified = false; }
+
+    private int? _rank_lose_streak;
+    [global::ProtoBuf.ProtoMember(22, IsRequired = false, Name=@"rank_lose_streak", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int rank_lose_streak {
+      get { return _rank_lose_streak ?? default(int); }
+      set { _rank_lose_streak = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool rank_lose_streakSpecified {
+      get { return _rank_lose_streak != null; }
+      set { if (value == (_rank_lose_streak == null)) _rank_lose_streak = value ? this.rank_lose_streak : (int?)null; }
+    }
+    private bool ShouldSerializerank_lose_streak() { return rank_lose_streakSpecified; }
+    private void Resetrank_lose_streak() { rank_lose_streakSpecified = false; }
+
+    private int? _game_round_count;
+    [global::ProtoBuf.ProtoMember(23, IsRequired = false, Name=@"game_round_count", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int game_round_count {
+      get { return _game_round_count ?? default(int); }
+      set { _game_round_count = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool game_round_countSpecified {
+      get { return _game_round_count != null; }
+      set { if (value == (_game_round_count == null)) _game_round_count = value ? this.game_round_count : (int?)null; }
+    }
+    private bool ShouldSerializegame_round_count() { return game_round_countSpecified; }
+    private void Resetgame_round_count() { game_round_countSpecified = false; }
+
+    private int? _game_victory_percent;
+    [global::ProtoBuf.ProtoMember(24, IsRequired = false, Name=@"game_victory_percent", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int game_victory_percent {
+      get { return _game_victory_percent ?? default(int); }
+      set { _game_victory_percent = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool game_victory_percentSpecified {
+      get { return _game_victory_percent != null; }
+      set { if (value == (_game_victory_percent == null)) _game_victory_percent = value ? this.game_victory_percent : (int?)null; }
+    }
+    private bool ShouldSerializegame_victory_percent() { return game_victory_percentSpecified; }
+    private void Resetgame_victory_percent() { game_victory_percentSpecified = false; }
+
+    private int? _game_lose_streak;
+    [global::ProtoBuf.ProtoMember(25, IsRequired = false, Name=@"game_lose_streak", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int game_lose_streak {
+      get { return _game_lose_streak ?? default(int); }
+      set { _game_lose_streak = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool game_lose_streakSpecified {
+      get { return _game_lose_streak != null; }
+      set { if (value == (_game_lose_streak == null)) _game_lose_streak = value ? this.game_lose_streak : (int?)null; }
+    }
+    private bool ShouldSerializegame_lose_streak() { return game_lose_streakSpecified; }
+    private void Resetgame_lose_streak() { game_lose_streakSpecified = false; }
+
+    private string _country;
+    [global::ProtoBuf.ProtoMember(26, IsRequired = false, Name=@"country", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public string country {
+      get { return _country ?? ""; }
+      set { _country = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool countrySpecified {
+      get { return _country != null; }
+      set { if (value == (_country == null)) _country = value ? this.country : (string)null; }
+    }
+    private bool ShouldSerializecountry() { return countrySpecified; }
+    private void Resetcountry() { countrySpecified = false; }
+
+    private int? _role_type;
+    [global::ProtoBuf.ProtoMember(27, IsRequired = false, Name=@"role_type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int role_type {
+      get { return _role_type ?? default(int); }
+      set { _role_type = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool role_typeSpecified {
+      get { return _role_type != null; }
+      set { if (value == (_role_type == null)) _role_type = value ? this.role_type : (int?)null; }
+    }
+    private bool ShouldSerializerole_type() { return role_typeSpecified; }
+    private void Resetrole_type() { role_typeSpecified = false; }
+
+    private int? _ai_game_delay;
+    [global::ProtoBuf.ProtoMember(28, IsRequired = false, Name=@"ai_game_delay", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int ai_game_delay {
+      get { return _ai_game_delay ?? default(int); }
+      set { _ai_game_delay = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool ai_game_delaySpecified {
+      get { return _ai_game_delay != null; }
+      set { if (value == (_ai_game_delay == null)) _ai_game_delay = value ? this.ai_game_delay : (int?)null; }
+    }
+    private bool ShouldSerializeai_game_delay() { return ai_game_delaySpecified; }
+    private void Resetai_game_delay() { ai_game_delaySpecified = false; }
+
+    private uint? _res_version;
+    [global::ProtoBuf.ProtoMember(104, IsRequired = false, Name=@"res_version", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public uint res_version {
+      get { return _res_version ?? default(uint); }
+      set { _res_version = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool res_versionSpecified {
+      get { return _res_version != null; }
+      set { if (value == (_res_version == null)) _res_version = value ? this.res_version : (uint?)null; }
+    }
+    private bool ShouldSerializeres_version() { return res_versionSpecified; }
+    private void Resetres_version() { res_versionSpecified = false; }
+
     /// <summary>
     /// Holds fields whose tag is not declared on this type. A message from a sender with more
     /// fields can then be read and written again without losing them.
@@ -609,6 +774,34 @@ namespace proto {
       this.setting_target_selectSpecified = false;
     }
     
+    private global::proto.PbRoleRuneV3Info _rune_v3_info = null;
+    [global::ProtoBuf.ProtoMember(23, IsRequired = false, Name=@"rune_v3_info", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::proto.PbRoleRuneV3Info rune_v3_info {
+      get { return _rune_v3_info; }
+      set { _rune_v3_info = value; }
+    }
+
+    private int? _setting_auto_target;
+    [global::ProtoBuf.ProtoMember(32, IsRequired = false, Name=@"setting_auto_target", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int setting_auto_target {
+      get { return _setting_auto_target ?? default(int); }
+      set { _setting_auto_target = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool setting_auto_targetSpecified {
+      get { return _setting_auto_target != null; }
+      set { if (value == (_setting_auto_target == null)) _setting_auto_target = value ? this.setting_auto_target : (int?)null; }
+    }
+    private bool ShouldSerializesetting_auto_target() { return setting_auto_targetSpecified; }
+    private void Resetsetting_auto_target() { setting_auto_targetSpecified = false; }
+
+    private readonly global::System.Collections.Generic.List<int> _current_effect_ids = new global::System.Collections.Generic.List<int>();
+    [global::ProtoBuf.ProtoMember(40, IsRequired = false, Name=@"current_effect_ids", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public global::System.Collections.Generic.List<int> current_effect_ids {
+      get { return _current_effect_ids; }
+    }
+
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
       { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

@@ -115,6 +115,81 @@ namespace proto
     private bool ShouldSerializegame_universal_id() { return game_universal_idSpecified; }
     private void Resetgame_universal_id() { game_universal_idSpecified = false; }
     
+    private int? _kcp_mtu;
+    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"kcp_mtu", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int kcp_mtu {
+      get { return _kcp_mtu ?? default(int); }
+      set { _kcp_mtu = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool kcp_mtuSpecified {
+      get { return _kcp_mtu != null; }
+      set { if (value == (_kcp_mtu == null)) _kcp_mtu = value ? this.kcp_mtu : (int?)null; }
+    }
+    private bool ShouldSerializekcp_mtu() { return kcp_mtuSpecified; }
+    private void Resetkcp_mtu() { kcp_mtuSpecified = false; }
+
+    private int? _kcp_rto;
+    [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name=@"kcp_rto", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int kcp_rto {
+      get { return _kcp_rto ?? default(int); }
+      set { _kcp_rto = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool kcp_rtoSpecified {
+      get { return _kcp_rto != null; }
+      set { if (value == (_kcp_rto == null)) _kcp_rto = value ? this.kcp_rto : (int?)null; }
+    }
+    private bool ShouldSerializekcp_rto() { return kcp_rtoSpecified; }
+    private void Resetkcp_rto() { kcp_rtoSpecified = false; }
+
+    private bool? _use_reliable_udp;
+    [global::ProtoBuf.ProtoMember(12, IsRequired = false, Name=@"use_reliable_udp", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public bool use_reliable_udp {
+      get { return _use_reliable_udp ?? default(bool); }
+      set { _use_reliable_udp = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool use_reliable_udpSpecified {
+      get { return _use_reliable_udp != null; }
+      set { if (value == (_use_reliable_udp == null)) _use_reliable_udp = value ? this.use_reliable_udp : (bool?)null; }
+    }
+    private bool ShouldSerializeuse_reliable_udp() { return use_reliable_udpSpecified; }
+    private void Resetuse_reliable_udp() { use_reliable_udpSpecified = false; }
+
+    private int? _udp_send_times;
+    [global::ProtoBuf.ProtoMember(13, IsRequired = false, Name=@"udp_send_times", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int udp_send_times {
+      get { return _udp_send_times ?? default(int); }
+      set { _udp_send_times = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool udp_send_timesSpecified {
+      get { return _udp_send_times != null; }
+      set { if (value == (_udp_send_times == null)) _udp_send_times = value ? this.udp_send_times : (int?)null; }
+    }
+    private bool ShouldSerializeudp_send_times() { return udp_send_timesSpecified; }
+    private void Resetudp_send_times() { udp_send_timesSpecified = false; }
+
+    private bool? _is_reward_punish_star;
+    [global::ProtoBuf.ProtoMember(14, IsRequired = false, Name=@"is_reward_punish_star", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public bool is_reward_punish_star {
+      get { return _is_reward_punish_star ?? default(bool); }
+      set { _is_reward_punish_star = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool is_reward_punish_starSpecified {
+      get { return _is_reward_punish_star != null; }
+      set { if (value == (_is_reward_punish_star == null)) _is_reward_punish_star = value ? this.is_reward_punish_star : (bool?)null; }
+    }
+    private bool ShouldSerializeis_reward_punish_star() { return is_reward_punish_starSpecified; }
+    private void Resetis_reward_punish_star() { is_reward_punish_starSpecified = false; }
+
     /// <summary>
     /// Holds fields with unknown numbers, so data from a newer schema is kept when the message is
     /// re-sent. It is created only when asked for with createIfMissing.

@@ -16,8 +16,8 @@ namespace client {
 				// The number written is the member's underlying value. For a member equal to 3 the
 				// field encodes as the bytes 08 03. WriteInt32 sign-extends a negative underlying
 				// value to ten varint bytes.
-				if(a == EInformType.EINFORM_GM_AWARD) { ProtoWriter.WriteInt32((int)EInformType.EINFORM_GM_AWARD, b); } else
-				if(a == EInformType.EINFORM_MAIL) { ProtoWriter.WriteInt32((int)EInformType.EINFORM_MAIL, b); } else
+				if(a == EInformType.E_INFORM_TYPE_DIRTY_WORD) { ProtoWriter.WriteInt32((int)EInformType.E_INFORM_TYPE_DIRTY_WORD, b); } else
+				if(a == EInformType.E_INFORM_TYPE_HANG_UP) { ProtoWriter.WriteInt32((int)EInformType.E_INFORM_TYPE_HANG_UP, b); } else
 					ProtoWriter.ThrowEnumException(b, a);
 			}
 			/// <summary>
@@ -32,9 +32,9 @@ namespace client {
 				// number, the first listed branch wins on read, and either member writes the same
 				// bytes. newValue starts at the enum's zero value, but an unmatched number never
 				// returns it, because the final else throws.
-				EInformType newValue = default(EInformType);if(val == (int)EInformType.EINFORM_GM_AWARD) { newValue = EInformType.EINFORM_GM_AWARD; }
+				EInformType newValue = default(EInformType);if(val == (int)EInformType.E_INFORM_TYPE_DIRTY_WORD) { newValue = EInformType.E_INFORM_TYPE_DIRTY_WORD; }
 				else
-				if(val == (int)EInformType.EINFORM_MAIL) { newValue = EInformType.EINFORM_MAIL; }
+				if(val == (int)EInformType.E_INFORM_TYPE_HANG_UP) { newValue = EInformType.E_INFORM_TYPE_HANG_UP; }
 				else
 						b.ThrowEnumException(typeof(EInformType), val);
 				// Reached only after one branch matched, since ThrowEnumException raises an
@@ -49,15 +49,15 @@ namespace client {
 			/// </summary>
 			private static void Write(EItemContextType a, ProtoBuf.ProtoWriter b) {
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-				if(a == EItemContextType.EITEM_CONTEXT_OPEN_NEW) { ProtoWriter.WriteInt32((int)EItemContextType.EITEM_CONTEXT_OPEN_NEW, b); } else
-				if(a == EItemContextType.EITEM_CONTEXT_OPEN_ONCE) { ProtoWriter.WriteInt32((int)EItemContextType.EITEM_CONTEXT_OPEN_ONCE, b); } else
+				if(a == EItemContextType.E_ITEM_CONTEXT_TYPE_CNH) { ProtoWriter.WriteInt32((int)EItemContextType.E_ITEM_CONTEXT_TYPE_CNH, b); } else
+				if(a == EItemContextType.E_ITEM_CONTEXT_TYPE_EN) { ProtoWriter.WriteInt32((int)EItemContextType.E_ITEM_CONTEXT_TYPE_EN, b); } else
 					ProtoWriter.ThrowEnumException(b, a);
 			}
 			private static EItemContextType Read(EItemContextType a, ProtoBuf.ProtoReader b) {
 				int val = b.ReadInt32();
-				EItemContextType newValue = default(EItemContextType);if(val == (int)EItemContextType.EITEM_CONTEXT_OPEN_NEW) { newValue = EItemContextType.EITEM_CONTEXT_OPEN_NEW; }
+				EItemContextType newValue = default(EItemContextType);if(val == (int)EItemContextType.E_ITEM_CONTEXT_TYPE_CNH) { newValue = EItemContextType.E_ITEM_CONTEXT_TYPE_CNH; }
 				else
-				if(val == (int)EItemContextType.EITEM_CONTEXT_OPEN_ONCE) { newValue = EItemContextType.EITEM_CONTEXT_OPEN_ONCE; }
+				if(val == (int)EItemContextType.E_ITEM_CONTEXT_TYPE_EN) { newValue = EItemContextType.E_ITEM_CONTEXT_TYPE_EN; }
 				else
 						b.ThrowEnumException(typeof(EItemContextType), val);
 				return newValue;
@@ -82,42 +82,31 @@ namespace client {
 
 		
 			/// <summary>
-			/// EItemType has the longest chain. Thirty members are tested one by one in the order
-			/// listed, so a value near the end costs up to thirty comparisons per write. Adding a
+			/// EItemType has the longest chain. Nineteen members are tested one by one in the order
+			/// listed, so a value near the end costs up to nineteen comparisons per write. Adding a
 			/// member means adding it here and in Read below.
 			/// </summary>
 			private static void Write(EItemType a, ProtoBuf.ProtoWriter b) {
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-				if(a == EItemType.OTHER_CHA) { ProtoWriter.WriteInt32((int)EItemType.OTHER_CHA, b); } else
-				if(a == EItemType.ELF) { ProtoWriter.WriteInt32((int)EItemType.ELF, b); } else
-				if(a == EItemType.EQUIP) { ProtoWriter.WriteInt32((int)EItemType.EQUIP, b); } else
-				if(a == EItemType.FURNITURE) { ProtoWriter.WriteInt32((int)EItemType.FURNITURE, b); } else
-				if(a == EItemType.HEAD_DRESS) { ProtoWriter.WriteInt32((int)EItemType.HEAD_DRESS, b); } else
-				if(a == EItemType.LIPSTICK) { ProtoWriter.WriteInt32((int)EItemType.LIPSTICK, b); } else
-				if(a == EItemType.SKIN) { ProtoWriter.WriteInt32((int)EItemType.SKIN, b); } else
-				if(a == EItemType.CONSUMABLE) { ProtoWriter.WriteInt32((int)EItemType.CONSUMABLE, b); } else
-				if(a == EItemType.DIANJIAN) { ProtoWriter.WriteInt32((int)EItemType.DIANJIAN, b); } else
-				if(a == EItemType.SPECIAL) { ProtoWriter.WriteInt32((int)EItemType.SPECIAL, b); } else
-				if(a == EItemType.LEADERCARD) { ProtoWriter.WriteInt32((int)EItemType.LEADERCARD, b); } else
-				if(a == EItemType.GAMEPROP) { ProtoWriter.WriteInt32((int)EItemType.GAMEPROP, b); } else
-				if(a == EItemType.MYSTERYBOX) { ProtoWriter.WriteInt32((int)EItemType.MYSTERYBOX, b); } else
-				if(a == EItemType.WHITE_MESS) { ProtoWriter.WriteInt32((int)EItemType.WHITE_MESS, b); } else
-				if(a == EItemType.OPEN_PACK) { ProtoWriter.WriteInt32((int)EItemType.OPEN_PACK, b); } else
-				if(a == EItemType.COMPOSITE) { ProtoWriter.WriteInt32((int)EItemType.COMPOSITE, b); } else
-				if(a == EItemType.COEXIST_CHOOSE) { ProtoWriter.WriteInt32((int)EItemType.COEXIST_CHOOSE, b); } else
-				if(a == EItemType.RETROACTION) { ProtoWriter.WriteInt32((int)EItemType.RETROACTION, b); } else
-				if(a == EItemType.EVICTION) { ProtoWriter.WriteInt32((int)EItemType.EVICTION, b); } else
-				if(a == EItemType.ARMCOSTUME) { ProtoWriter.WriteInt32((int)EItemType.ARMCOSTUME, b); } else
-				if(a == EItemType.HEADBOARD) { ProtoWriter.WriteInt32((int)EItemType.HEADBOARD, b); } else
-				if(a == EItemType.WEAPON) { ProtoWriter.WriteInt32((int)EItemType.WEAPON, b); } else
-				if(a == EItemType.HEAD) { ProtoWriter.WriteInt32((int)EItemType.HEAD, b); } else
-				if(a == EItemType.MESSENGER) { ProtoWriter.WriteInt32((int)EItemType.MESSENGER, b); } else
-				if(a == EItemType.REPLICA) { ProtoWriter.WriteInt32((int)EItemType.REPLICA, b); } else
-				if(a == EItemType.MOLD) { ProtoWriter.WriteInt32((int)EItemType.MOLD, b); } else
-				if(a == EItemType.EMOTION) { ProtoWriter.WriteInt32((int)EItemType.EMOTION, b); } else
-				if(a == EItemType.TITLE) { ProtoWriter.WriteInt32((int)EItemType.TITLE, b); } else
-				if(a == EItemType.CHAT_BUBBLE) { ProtoWriter.WriteInt32((int)EItemType.CHAT_BUBBLE, b); } else
-				if(a == EItemType.AVATAR_FRAME) { ProtoWriter.WriteInt32((int)EItemType.AVATAR_FRAME, b); } else
+				if(a == EItemType.E_ITEM_TYPE_GOLD) { ProtoWriter.WriteInt32((int)EItemType.E_ITEM_TYPE_GOLD, b); } else
+				if(a == EItemType.E_ITEM_TYPE_DIAMOND) { ProtoWriter.WriteInt32((int)EItemType.E_ITEM_TYPE_DIAMOND, b); } else
+				if(a == EItemType.E_ITEM_TYPE_COUPON) { ProtoWriter.WriteInt32((int)EItemType.E_ITEM_TYPE_COUPON, b); } else
+				if(a == EItemType.E_ITEM_TYPE_SPEAKER) { ProtoWriter.WriteInt32((int)EItemType.E_ITEM_TYPE_SPEAKER, b); } else
+				if(a == EItemType.E_ITEM_TYPE_DOUBLE_EXP) { ProtoWriter.WriteInt32((int)EItemType.E_ITEM_TYPE_DOUBLE_EXP, b); } else
+				if(a == EItemType.E_ITEM_TYPE_DOUBLE_GOLD) { ProtoWriter.WriteInt32((int)EItemType.E_ITEM_TYPE_DOUBLE_GOLD, b); } else
+				if(a == EItemType.E_ITEM_TYPE_TRAIL_HERO) { ProtoWriter.WriteInt32((int)EItemType.E_ITEM_TYPE_TRAIL_HERO, b); } else
+				if(a == EItemType.E_ITEM_TYPE_NORMAL) { ProtoWriter.WriteInt32((int)EItemType.E_ITEM_TYPE_NORMAL, b); } else
+				if(a == EItemType.E_ITEM_TYPE_BOX) { ProtoWriter.WriteInt32((int)EItemType.E_ITEM_TYPE_BOX, b); } else
+				if(a == EItemType.E_ITEM_TYPE_CARD) { ProtoWriter.WriteInt32((int)EItemType.E_ITEM_TYPE_CARD, b); } else
+				if(a == EItemType.E_ITEM_TYPE_SKIN) { ProtoWriter.WriteInt32((int)EItemType.E_ITEM_TYPE_SKIN, b); } else
+				if(a == EItemType.E_ITEM_TYPE_EXP) { ProtoWriter.WriteInt32((int)EItemType.E_ITEM_TYPE_EXP, b); } else
+				if(a == EItemType.E_ITEM_TYPE_CHIP) { ProtoWriter.WriteInt32((int)EItemType.E_ITEM_TYPE_CHIP, b); } else
+				if(a == EItemType.E_ITEM_TYPE_ACTIVITY) { ProtoWriter.WriteInt32((int)EItemType.E_ITEM_TYPE_ACTIVITY, b); } else
+				if(a == EItemType.E_ITEM_TYPE_RUNE) { ProtoWriter.WriteInt32((int)EItemType.E_ITEM_TYPE_RUNE, b); } else
+				if(a == EItemType.E_ITEM_TYPE_TRAIL_SKIN) { ProtoWriter.WriteInt32((int)EItemType.E_ITEM_TYPE_TRAIL_SKIN, b); } else
+				if(a == EItemType.E_ITEM_TYPE_CHEST) { ProtoWriter.WriteInt32((int)EItemType.E_ITEM_TYPE_CHEST, b); } else
+				if(a == EItemType.E_ITEM_TYPE_HERO) { ProtoWriter.WriteInt32((int)EItemType.E_ITEM_TYPE_HERO, b); } else
+				if(a == EItemType.E_ITEM_TYPE_IMAGE) { ProtoWriter.WriteInt32((int)EItemType.E_ITEM_TYPE_IMAGE, b); } else
 					ProtoWriter.ThrowEnumException(b, a);
 			}
 			/// <summary>
@@ -127,67 +116,45 @@ namespace client {
 			/// </summary>
 			private static EItemType Read(EItemType a, ProtoBuf.ProtoReader b) {
 				int val = b.ReadInt32();
-				// Numbers outside the thirty listed members throw rather than becoming OTHER_CHA
+				// Numbers outside the nineteen listed members throw rather than becoming E_ITEM_TYPE_GOLD
 				// or any other member. One unknown item kind from a peer fails the whole read.
-				EItemType newValue = default(EItemType);if(val == (int)EItemType.OTHER_CHA) { newValue = EItemType.OTHER_CHA; }
+				EItemType newValue = default(EItemType);if(val == (int)EItemType.E_ITEM_TYPE_GOLD) { newValue = EItemType.E_ITEM_TYPE_GOLD; }
 				else
-				if(val == (int)EItemType.ELF) { newValue = EItemType.ELF; }
+				if(val == (int)EItemType.E_ITEM_TYPE_DIAMOND) { newValue = EItemType.E_ITEM_TYPE_DIAMOND; }
 				else
-				if(val == (int)EItemType.EQUIP) { newValue = EItemType.EQUIP; }
+				if(val == (int)EItemType.E_ITEM_TYPE_COUPON) { newValue = EItemType.E_ITEM_TYPE_COUPON; }
 				else
-				if(val == (int)EItemType.FURNITURE) { newValue = EItemType.FURNITURE; }
+				if(val == (int)EItemType.E_ITEM_TYPE_SPEAKER) { newValue = EItemType.E_ITEM_TYPE_SPEAKER; }
 				else
-				if(val == (int)EItemType.HEAD_DRESS) { newValue = EItemType.HEAD_DRESS; }
+				if(val == (int)EItemType.E_ITEM_TYPE_DOUBLE_EXP) { newValue = EItemType.E_ITEM_TYPE_DOUBLE_EXP; }
 				else
-				if(val == (int)EItemType.LIPSTICK) { newValue = EItemType.LIPSTICK; }
+				if(val == (int)EItemType.E_ITEM_TYPE_DOUBLE_GOLD) { newValue = EItemType.E_ITEM_TYPE_DOUBLE_GOLD; }
 				else
-				if(val == (int)EItemType.SKIN) { newValue = EItemType.SKIN; }
+				if(val == (int)EItemType.E_ITEM_TYPE_TRAIL_HERO) { newValue = EItemType.E_ITEM_TYPE_TRAIL_HERO; }
 				else
-				if(val == (int)EItemType.CONSUMABLE) { newValue = EItemType.CONSUMABLE; }
+				if(val == (int)EItemType.E_ITEM_TYPE_NORMAL) { newValue = EItemType.E_ITEM_TYPE_NORMAL; }
 				else
-				if(val == (int)EItemType.DIANJIAN) { newValue = EItemType.DIANJIAN; }
+				if(val == (int)EItemType.E_ITEM_TYPE_BOX) { newValue = EItemType.E_ITEM_TYPE_BOX; }
 				else
-				if(val == (int)EItemType.SPECIAL) { newValue = EItemType.SPECIAL; }
+				if(val == (int)EItemType.E_ITEM_TYPE_CARD) { newValue = EItemType.E_ITEM_TYPE_CARD; }
 				else
-				if(val == (int)EItemType.LEADERCARD) { newValue = EItemType.LEADERCARD; }
+				if(val == (int)EItemType.E_ITEM_TYPE_SKIN) { newValue = EItemType.E_ITEM_TYPE_SKIN; }
 				else
-				if(val == (int)EItemType.GAMEPROP) { newValue = EItemType.GAMEPROP; }
+				if(val == (int)EItemType.E_ITEM_TYPE_EXP) { newValue = EItemType.E_ITEM_TYPE_EXP; }
 				else
-				if(val == (int)EItemType.MYSTERYBOX) { newValue = EItemType.MYSTERYBOX; }
+				if(val == (int)EItemType.E_ITEM_TYPE_CHIP) { newValue = EItemType.E_ITEM_TYPE_CHIP; }
 				else
-				if(val == (int)EItemType.WHITE_MESS) { newValue = EItemType.WHITE_MESS; }
+				if(val == (int)EItemType.E_ITEM_TYPE_ACTIVITY) { newValue = EItemType.E_ITEM_TYPE_ACTIVITY; }
 				else
-				if(val == (int)EItemType.OPEN_PACK) { newValue = EItemType.OPEN_PACK; }
+				if(val == (int)EItemType.E_ITEM_TYPE_RUNE) { newValue = EItemType.E_ITEM_TYPE_RUNE; }
 				else
-				if(val == (int)EItemType.COMPOSITE) { newValue = EItemType.COMPOSITE; }
+				if(val == (int)EItemType.E_ITEM_TYPE_TRAIL_SKIN) { newValue = EItemType.E_ITEM_TYPE_TRAIL_SKIN; }
 				else
-				if(val == (int)EItemType.COEXIST_CHOOSE) { newValue = EItemType.COEXIST_CHOOSE; }
+				if(val == (int)EItemType.E_ITEM_TYPE_CHEST) { newValue = EItemType.E_ITEM_TYPE_CHEST; }
 				else
-				if(val == (int)EItemType.RETROACTION) { newValue = EItemType.RETROACTION; }
+				if(val == (int)EItemType.E_ITEM_TYPE_HERO) { newValue = EItemType.E_ITEM_TYPE_HERO; }
 				else
-				if(val == (int)EItemType.EVICTION) { newValue = EItemType.EVICTION; }
-				else
-				if(val == (int)EItemType.ARMCOSTUME) { newValue = EItemType.ARMCOSTUME; }
-				else
-				if(val == (int)EItemType.HEADBOARD) { newValue = EItemType.HEADBOARD; }
-				else
-				if(val == (int)EItemType.WEAPON) { newValue = EItemType.WEAPON; }
-				else
-				if(val == (int)EItemType.HEAD) { newValue = EItemType.HEAD; }
-				else
-				if(val == (int)EItemType.MESSENGER) { newValue = EItemType.MESSENGER; }
-				else
-				if(val == (int)EItemType.REPLICA) { newValue = EItemType.REPLICA; }
-				else
-				if(val == (int)EItemType.MOLD) { newValue = EItemType.MOLD; }
-				else
-				if(val == (int)EItemType.EMOTION) { newValue = EItemType.EMOTION; }
-				else
-				if(val == (int)EItemType.TITLE) { newValue = EItemType.TITLE; }
-				else
-				if(val == (int)EItemType.CHAT_BUBBLE) { newValue = EItemType.CHAT_BUBBLE; }
-				else
-				if(val == (int)EItemType.AVATAR_FRAME) { newValue = EItemType.AVATAR_FRAME; }
+				if(val == (int)EItemType.E_ITEM_TYPE_IMAGE) { newValue = EItemType.E_ITEM_TYPE_IMAGE; }
 				else
 						b.ThrowEnumException(typeof(EItemType), val);
 				return newValue;
@@ -220,15 +187,15 @@ namespace client {
 			/// </summary>
 			private static void Write(ELANGUAGE a, ProtoBuf.ProtoWriter b) {
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-				if(a == ELANGUAGE.ELANGUAGE_CN) { ProtoWriter.WriteInt32((int)ELANGUAGE.ELANGUAGE_CN, b); } else
-				if(a == ELANGUAGE.ELANGUAGE_EN) { ProtoWriter.WriteInt32((int)ELANGUAGE.ELANGUAGE_EN, b); } else
+				if(a == ELANGUAGE.E_LANGUAGE_CHINESE) { ProtoWriter.WriteInt32((int)ELANGUAGE.E_LANGUAGE_CHINESE, b); } else
+				if(a == ELANGUAGE.E_LANGUAGE_ENGLISH) { ProtoWriter.WriteInt32((int)ELANGUAGE.E_LANGUAGE_ENGLISH, b); } else
 					ProtoWriter.ThrowEnumException(b, a);
 			}
 			private static ELANGUAGE Read(ELANGUAGE a, ProtoBuf.ProtoReader b) {
 				int val = b.ReadInt32();
-				ELANGUAGE newValue = default(ELANGUAGE);if(val == (int)ELANGUAGE.ELANGUAGE_CN) { newValue = ELANGUAGE.ELANGUAGE_CN; }
+				ELANGUAGE newValue = default(ELANGUAGE);if(val == (int)ELANGUAGE.E_LANGUAGE_CHINESE) { newValue = ELANGUAGE.E_LANGUAGE_CHINESE; }
 				else
-				if(val == (int)ELANGUAGE.ELANGUAGE_EN) { newValue = ELANGUAGE.ELANGUAGE_EN; }
+				if(val == (int)ELANGUAGE.E_LANGUAGE_ENGLISH) { newValue = ELANGUAGE.E_LANGUAGE_ENGLISH; }
 				else
 						b.ThrowEnumException(typeof(ELANGUAGE), val);
 				return newValue;
@@ -237,27 +204,21 @@ namespace client {
 		
 			private static void Write(EMailType a, ProtoBuf.ProtoWriter b) {
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-				if(a == EMailType.EMAIL_PERSONAL) { ProtoWriter.WriteInt32((int)EMailType.EMAIL_PERSONAL, b); } else
-				if(a == EMailType.EMAIL_FRIEND) { ProtoWriter.WriteInt32((int)EMailType.EMAIL_FRIEND, b); } else
-				if(a == EMailType.EMAIL_BATTLEFIELD) { ProtoWriter.WriteInt32((int)EMailType.EMAIL_BATTLEFIELD, b); } else
-				if(a == EMailType.EMAIL_GLOBAL) { ProtoWriter.WriteInt32((int)EMailType.EMAIL_GLOBAL, b); } else
-				if(a == EMailType.EMAIL_AFFILIATION) { ProtoWriter.WriteInt32((int)EMailType.EMAIL_AFFILIATION, b); } else
-				if(a == EMailType.EMAIL_FEEDBACK) { ProtoWriter.WriteInt32((int)EMailType.EMAIL_FEEDBACK, b); } else
+				if(a == EMailType.E_MAIL_TYPE_SYSTEM) { ProtoWriter.WriteInt32((int)EMailType.E_MAIL_TYPE_SYSTEM, b); } else
+				if(a == EMailType.E_MAIL_TYPE_USER_INVENTORY) { ProtoWriter.WriteInt32((int)EMailType.E_MAIL_TYPE_USER_INVENTORY, b); } else
+				if(a == EMailType.E_MAIL_TYPE_GIFT) { ProtoWriter.WriteInt32((int)EMailType.E_MAIL_TYPE_GIFT, b); } else
+				if(a == EMailType.E_MAIL_TYPE_RANK_SEASON) { ProtoWriter.WriteInt32((int)EMailType.E_MAIL_TYPE_RANK_SEASON, b); } else
 					ProtoWriter.ThrowEnumException(b, a);
 			}
 			private static EMailType Read(EMailType a, ProtoBuf.ProtoReader b) {
 				int val = b.ReadInt32();
-				EMailType newValue = default(EMailType);if(val == (int)EMailType.EMAIL_PERSONAL) { newValue = EMailType.EMAIL_PERSONAL; }
+				EMailType newValue = default(EMailType);if(val == (int)EMailType.E_MAIL_TYPE_SYSTEM) { newValue = EMailType.E_MAIL_TYPE_SYSTEM; }
 				else
-				if(val == (int)EMailType.EMAIL_FRIEND) { newValue = EMailType.EMAIL_FRIEND; }
+				if(val == (int)EMailType.E_MAIL_TYPE_USER_INVENTORY) { newValue = EMailType.E_MAIL_TYPE_USER_INVENTORY; }
 				else
-				if(val == (int)EMailType.EMAIL_BATTLEFIELD) { newValue = EMailType.EMAIL_BATTLEFIELD; }
+				if(val == (int)EMailType.E_MAIL_TYPE_GIFT) { newValue = EMailType.E_MAIL_TYPE_GIFT; }
 				else
-				if(val == (int)EMailType.EMAIL_GLOBAL) { newValue = EMailType.EMAIL_GLOBAL; }
-				else
-				if(val == (int)EMailType.EMAIL_AFFILIATION) { newValue = EMailType.EMAIL_AFFILIATION; }
-				else
-				if(val == (int)EMailType.EMAIL_FEEDBACK) { newValue = EMailType.EMAIL_FEEDBACK; }
+				if(val == (int)EMailType.E_MAIL_TYPE_RANK_SEASON) { newValue = EMailType.E_MAIL_TYPE_RANK_SEASON; }
 				else
 						b.ThrowEnumException(typeof(EMailType), val);
 				return newValue;
@@ -382,18 +343,15 @@ namespace client {
 			/// </summary>
 			private static void Write(EOS a, ProtoBuf.ProtoWriter b) {
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-				if(a == EOS.IOS) { ProtoWriter.WriteInt32((int)EOS.IOS, b); } else
-				if(a == EOS.ANDROID) { ProtoWriter.WriteInt32((int)EOS.ANDROID, b); } else
-				if(a == EOS.OSTHER) { ProtoWriter.WriteInt32((int)EOS.OSTHER, b); } else
+				if(a == EOS.OS_IOS) { ProtoWriter.WriteInt32((int)EOS.OS_IOS, b); } else
+				if(a == EOS.OS_ANDROID) { ProtoWriter.WriteInt32((int)EOS.OS_ANDROID, b); } else
 					ProtoWriter.ThrowEnumException(b, a);
 			}
 			private static EOS Read(EOS a, ProtoBuf.ProtoReader b) {
 				int val = b.ReadInt32();
-				EOS newValue = default(EOS);if(val == (int)EOS.IOS) { newValue = EOS.IOS; }
+				EOS newValue = default(EOS);if(val == (int)EOS.OS_IOS) { newValue = EOS.OS_IOS; }
 				else
-				if(val == (int)EOS.ANDROID) { newValue = EOS.ANDROID; }
-				else
-				if(val == (int)EOS.OSTHER) { newValue = EOS.OSTHER; }
+				if(val == (int)EOS.OS_ANDROID) { newValue = EOS.OS_ANDROID; }
 				else
 						b.ThrowEnumException(typeof(EOS), val);
 				return newValue;
@@ -427,21 +385,21 @@ namespace client {
 			/// </summary>
 			private static void Write(EPayPlat a, ProtoBuf.ProtoWriter b) {
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-				if(a == EPayPlat.QQPLAT) { ProtoWriter.WriteInt32((int)EPayPlat.QQPLAT, b); } else
-				if(a == EPayPlat.WECHAT) { ProtoWriter.WriteInt32((int)EPayPlat.WECHAT, b); } else
-				if(a == EPayPlat.APPLE) { ProtoWriter.WriteInt32((int)EPayPlat.APPLE, b); } else
-				if(a == EPayPlat.ANDROID) { ProtoWriter.WriteInt32((int)EPayPlat.ANDROID, b); } else
+				if(a == EPayPlat.E_pay_plat_ios) { ProtoWriter.WriteInt32((int)EPayPlat.E_pay_plat_ios, b); } else
+				if(a == EPayPlat.E_pay_plat_android) { ProtoWriter.WriteInt32((int)EPayPlat.E_pay_plat_android, b); } else
+				if(a == EPayPlat.E_pay_plat_mini_game) { ProtoWriter.WriteInt32((int)EPayPlat.E_pay_plat_mini_game, b); } else
+				if(a == EPayPlat.E_pay_plat_pc_gm) { ProtoWriter.WriteInt32((int)EPayPlat.E_pay_plat_pc_gm, b); } else
 					ProtoWriter.ThrowEnumException(b, a);
 			}
 			private static EPayPlat Read(EPayPlat a, ProtoBuf.ProtoReader b) {
 				int val = b.ReadInt32();
-				EPayPlat newValue = default(EPayPlat);if(val == (int)EPayPlat.QQPLAT) { newValue = EPayPlat.QQPLAT; }
+				EPayPlat newValue = default(EPayPlat);if(val == (int)EPayPlat.E_pay_plat_ios) { newValue = EPayPlat.E_pay_plat_ios; }
 				else
-				if(val == (int)EPayPlat.WECHAT) { newValue = EPayPlat.WECHAT; }
+				if(val == (int)EPayPlat.E_pay_plat_android) { newValue = EPayPlat.E_pay_plat_android; }
 				else
-				if(val == (int)EPayPlat.APPLE) { newValue = EPayPlat.APPLE; }
+				if(val == (int)EPayPlat.E_pay_plat_mini_game) { newValue = EPayPlat.E_pay_plat_mini_game; }
 				else
-				if(val == (int)EPayPlat.ANDROID) { newValue = EPayPlat.ANDROID; }
+				if(val == (int)EPayPlat.E_pay_plat_pc_gm) { newValue = EPayPlat.E_pay_plat_pc_gm; }
 				else
 						b.ThrowEnumException(typeof(EPayPlat), val);
 				return newValue;

@@ -242,12 +242,12 @@ namespace client {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, _fwt = global::ProtoBuf.WireType.Variant, dest);
           global::ProtoBuf.ProtoWriter.WriteUInt32(val, dest);
         }
-        // win_team follows the same rule as the other fields: a value of 0 is not sent. A receiver
-        // therefore cannot tell a team 0 apart from a field that was never set.
-        uint val_win_team = instance.win_team;
-        if(val_win_team != default(uint)) {
+        // is_win follows the same rule as the other fields: a value of 0 is not sent. A receiver
+        // therefore cannot tell a 0 apart from a field that was never set.
+        int val_is_win = instance.is_win;
+        if(val_is_win != default(int)) {
           global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, _fwt = global::ProtoBuf.WireType.Variant, dest);
-          global::ProtoBuf.ProtoWriter.WriteUInt32(val_win_team, dest);
+          global::ProtoBuf.ProtoWriter.WriteInt32(val_is_win, dest);
         }
       }
       global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -269,7 +269,7 @@ namespace client {
               instance = new global::proto.GameEnd();
               global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            instance.win_team = source.ReadUInt32();
+            instance.is_win = source.ReadInt32();
             continue;
 
         }

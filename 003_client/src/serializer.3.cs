@@ -307,7 +307,7 @@ namespace client
 						SubItemToken token = ProtoReader.StartSubItem(source);
 						// Passing null makes every element a new object, so one element's fields
 						// never merge into another's.
-						global::dataconfig.x_mysterybox_conf item = serializer.Read(null, source);
+						global::dataconfig.x_mysterybox_conf item = serializer.Read((global::dataconfig.x_mysterybox_conf)null, source);
 						ProtoReader.EndSubItem(token, source);
 						list2.Add(item);
 					}
@@ -557,7 +557,7 @@ namespace client
 					{
 						List<global::dataconfig.x_mysteryboxgroup_conf> list2 = list;
 						SubItemToken token = ProtoReader.StartSubItem(source);
-						global::dataconfig.x_mysteryboxgroup_conf item = serializer.Read(null, source);
+						global::dataconfig.x_mysteryboxgroup_conf item = serializer.Read((global::dataconfig.x_mysteryboxgroup_conf)null, source);
 						ProtoReader.EndSubItem(token, source);
 						list2.Add(item);
 					}
@@ -771,7 +771,7 @@ namespace client
 					{
 						List<global::dataconfig.x_mysteryboxprice_conf> list2 = list;
 						SubItemToken token = ProtoReader.StartSubItem(source);
-						global::dataconfig.x_mysteryboxprice_conf item = serializer.Read(null, source);
+						global::dataconfig.x_mysteryboxprice_conf item = serializer.Read((global::dataconfig.x_mysteryboxprice_conf)null, source);
 						ProtoReader.EndSubItem(token, source);
 						list2.Add(item);
 					}

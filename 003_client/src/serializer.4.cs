@@ -369,7 +369,7 @@ namespace client {
                 ProtoBuf.ProtoWriter.WriteInt32(num, b);
             }
             string str;
-            str = a.language_CNH;
+            str = a.context_CNH;
             // The null and empty checks are both needed. Writing an empty string would cost bytes
             // for a value the reader treats like an absent one.
             if ((null != str)) {
@@ -381,7 +381,7 @@ namespace client {
                 }
             }
             string str0;
-            str0 = a.language_EN;
+            str0 = a.context_EN;
             if ((null != str0)) {
                 if (("" != str0)) {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.String, b);
@@ -500,7 +500,7 @@ namespace client {
                     // A string is assigned only when ReadString returns non-null, so an existing
                     // value is never overwritten with null.
                     if ((null != str)) {
-                        a.language_CNH = str;
+                        a.context_CNH = str;
                     }
                     continue;
                 }
@@ -513,7 +513,7 @@ namespace client {
                     }
                     str0 = b.ReadString();
                     if ((null != str0)) {
-                        a.language_EN = str0;
+                        a.context_EN = str0;
                     }
                     continue;
                 }

@@ -65,7 +65,7 @@ namespace client
               token = ProtoReader.StartSubItem(source);
               // Null is passed so each element is read into a fresh object and not merged into an
               // earlier one.
-              global::proto.GMGetStatSupplyUsedTimesRsp.SupplyUsedTimes val138 = Read(null, source);
+              global::proto.GMGetStatSupplyUsedTimesRsp.SupplyUsedTimes val138 = Read((global::proto.GMGetStatSupplyUsedTimesRsp.SupplyUsedTimes)null, source);
               ProtoReader.EndSubItem(token, source);
               list.Add(val138);
             }
@@ -88,7 +88,7 @@ namespace client
             {
               List<global::proto.GMGetStatSupplyUsedTimesRsp.SupplyUsedTimes> list2 = value16;
               token = ProtoReader.StartSubItem(source);
-              global::proto.GMGetStatSupplyUsedTimesRsp.SupplyUsedTimes val139 = Read(null, source);
+              global::proto.GMGetStatSupplyUsedTimesRsp.SupplyUsedTimes val139 = Read((global::proto.GMGetStatSupplyUsedTimesRsp.SupplyUsedTimes)null, source);
               ProtoReader.EndSubItem(token, source);
               list2.Add(val139);
             }
@@ -333,7 +333,7 @@ namespace client
             {
               List<global::proto.gm_tips_conf> list = value28;
               token = ProtoReader.StartSubItem(source);
-              global::proto.gm_tips_conf val297 = Read(null, source);
+              global::proto.gm_tips_conf val297 = Read((global::proto.gm_tips_conf)null, source);
               ProtoReader.EndSubItem(token, source);
               list.Add(val297);
             }
@@ -752,7 +752,7 @@ namespace client
               List<global::dataconfig.x_flowmode2_conf> list = value33;
               global::ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(source);
               // Each entry is read into a new x_flowmode2_conf, never merged into an earlier one.
-              global::dataconfig.x_flowmode2_conf val350 = Read(null, source);
+              global::dataconfig.x_flowmode2_conf val350 = Read((global::dataconfig.x_flowmode2_conf)null, source);
               ProtoReader.EndSubItem(token, source);
               list.Add(val350);
             }
@@ -902,7 +902,7 @@ namespace client
             {
               List<global::dataconfig.x_flowmode_conf> list = value35;
               global::ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(source);
-              global::dataconfig.x_flowmode_conf val355 = Read(null, source);
+              global::dataconfig.x_flowmode_conf val355 = Read((global::dataconfig.x_flowmode_conf)null, source);
               ProtoReader.EndSubItem(token, source);
               list.Add(val355);
             }

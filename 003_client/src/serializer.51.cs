@@ -16,7 +16,7 @@ namespace client {
 				case 1:
 					// The object is created only when a field arrives, and NoteObject registers it
 					// with the reader before any nested data is read.
-					if (obj == null) obj = (proto.MainLinkTwitchAccountReq)ProtoBuf.ProtoReader.NoteObject(new proto.MainLinkTwitchAccountReq(), reader);
+					if (obj == null) { obj = new proto.MainLinkTwitchAccountReq(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					{
 						string val = reader.ReadString();
 						// A missing string never clears a value already present on the object.
@@ -24,13 +24,13 @@ namespace client {
 					}
 					break;
 				default:
-					if (obj == null) obj = (proto.MainLinkTwitchAccountReq)ProtoBuf.ProtoReader.NoteObject(new proto.MainLinkTwitchAccountReq(), reader);
+					if (obj == null) { obj = new proto.MainLinkTwitchAccountReq(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
 					break;
 				}
 			}
 			// Empty input still yields a new, default-valued object, never null.
-			if (obj == null) obj = (proto.MainLinkTwitchAccountReq)ProtoBuf.ProtoReader.NoteObject(new proto.MainLinkTwitchAccountReq(), reader);
+			if (obj == null) { obj = new proto.MainLinkTwitchAccountReq(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 			return obj;
 		}
 		/// <summary>
@@ -65,7 +65,7 @@ namespace client {
 			while ((num = reader.ReadFieldHeader()) > 0) {
 				switch (num) {
 				case 1:
-					if (obj == null) obj = (proto.MainLinkTwitchAccountRsp)ProtoBuf.ProtoReader.NoteObject(new proto.MainLinkTwitchAccountRsp(), reader);
+					if (obj == null) { obj = new proto.MainLinkTwitchAccountRsp(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					{
 						// The current ret is passed in so that a repeated field 1 merges into the
 						// existing message instead of replacing it, which is the usual protobuf
@@ -79,19 +79,19 @@ namespace client {
 					}
 					break;
 				case 2:
-					if (obj == null) obj = (proto.MainLinkTwitchAccountRsp)ProtoBuf.ProtoReader.NoteObject(new proto.MainLinkTwitchAccountRsp(), reader);
+					if (obj == null) { obj = new proto.MainLinkTwitchAccountRsp(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					{
 						string val = reader.ReadString();
 						if (val != null) obj.code = val;
 					}
 					break;
 				default:
-					if (obj == null) obj = (proto.MainLinkTwitchAccountRsp)ProtoBuf.ProtoReader.NoteObject(new proto.MainLinkTwitchAccountRsp(), reader);
+					if (obj == null) { obj = new proto.MainLinkTwitchAccountRsp(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
 					break;
 				}
 			}
-			if (obj == null) obj = (proto.MainLinkTwitchAccountRsp)ProtoBuf.ProtoReader.NoteObject(new proto.MainLinkTwitchAccountRsp(), reader);
+			if (obj == null) { obj = new proto.MainLinkTwitchAccountRsp(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 			return obj;
 		}
 		/// <summary>
@@ -117,21 +117,21 @@ namespace client {
 			while ((num = reader.ReadFieldHeader()) > 0) {
 				switch (num) {
 				case 1:
-					if (obj == null) obj = (proto.MainUseEffectReq)ProtoBuf.ProtoReader.NoteObject(new proto.MainUseEffectReq(), reader);
+					if (obj == null) { obj = new proto.MainUseEffectReq(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					// When a scalar field appears more than once, the last value read wins.
 					obj.effect_id = reader.ReadInt32();
 					break;
 				case 2:
-					if (obj == null) obj = (proto.MainUseEffectReq)ProtoBuf.ProtoReader.NoteObject(new proto.MainUseEffectReq(), reader);
+					if (obj == null) { obj = new proto.MainUseEffectReq(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					obj.oper_type = reader.ReadInt32();
 					break;
 				default:
-					if (obj == null) obj = (proto.MainUseEffectReq)ProtoBuf.ProtoReader.NoteObject(new proto.MainUseEffectReq(), reader);
+					if (obj == null) { obj = new proto.MainUseEffectReq(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
 					break;
 				}
 			}
-			if (obj == null) obj = (proto.MainUseEffectReq)ProtoBuf.ProtoReader.NoteObject(new proto.MainUseEffectReq(), reader);
+			if (obj == null) { obj = new proto.MainUseEffectReq(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 			return obj;
 		}
 		private static void Write(proto.MainUseEffectRsp obj, ProtoBuf.ProtoWriter writer) {
@@ -150,7 +150,7 @@ namespace client {
 			while ((num = reader.ReadFieldHeader()) > 0) {
 				switch (num) {
 				case 1:
-					if (obj == null) obj = (proto.MainUseEffectRsp)ProtoBuf.ProtoReader.NoteObject(new proto.MainUseEffectRsp(), reader);
+					if (obj == null) { obj = new proto.MainUseEffectRsp(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					{
 						var current = obj.ret;
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -160,12 +160,12 @@ namespace client {
 					}
 					break;
 				default:
-					if (obj == null) obj = (proto.MainUseEffectRsp)ProtoBuf.ProtoReader.NoteObject(new proto.MainUseEffectRsp(), reader);
+					if (obj == null) { obj = new proto.MainUseEffectRsp(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
 					break;
 				}
 			}
-			if (obj == null) obj = (proto.MainUseEffectRsp)ProtoBuf.ProtoReader.NoteObject(new proto.MainUseEffectRsp(), reader);
+			if (obj == null) { obj = new proto.MainUseEffectRsp(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 			return obj;
 		}
 		/// <summary>
@@ -217,36 +217,36 @@ namespace client {
 			while ((num = reader.ReadFieldHeader()) > 0) {
 				switch (num) {
 				case 1:
-					if (obj == null) obj = (proto.MallBuyReq)ProtoBuf.ProtoReader.NoteObject(new proto.MallBuyReq(), reader);
+					if (obj == null) { obj = new proto.MallBuyReq(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					obj.mall_conf_id = reader.ReadUInt32();
 					break;
 				case 2:
-					if (obj == null) obj = (proto.MallBuyReq)ProtoBuf.ProtoReader.NoteObject(new proto.MallBuyReq(), reader);
+					if (obj == null) { obj = new proto.MallBuyReq(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					obj.item_count = reader.ReadUInt32();
 					break;
 				case 3:
-					if (obj == null) obj = (proto.MallBuyReq)ProtoBuf.ProtoReader.NoteObject(new proto.MallBuyReq(), reader);
+					if (obj == null) { obj = new proto.MallBuyReq(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					obj.consume_index = reader.ReadUInt32();
 					break;
 				case 4:
-					if (obj == null) obj = (proto.MallBuyReq)ProtoBuf.ProtoReader.NoteObject(new proto.MallBuyReq(), reader);
+					if (obj == null) { obj = new proto.MallBuyReq(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					obj.consume_item_id = reader.ReadUInt32();
 					break;
 				case 5:
-					if (obj == null) obj = (proto.MallBuyReq)ProtoBuf.ProtoReader.NoteObject(new proto.MallBuyReq(), reader);
+					if (obj == null) { obj = new proto.MallBuyReq(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					obj.consume_item_count = reader.ReadInt32();
 					break;
 				case 6:
-					if (obj == null) obj = (proto.MallBuyReq)ProtoBuf.ProtoReader.NoteObject(new proto.MallBuyReq(), reader);
+					if (obj == null) { obj = new proto.MallBuyReq(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					obj.item_id = reader.ReadUInt32();
 					break;
 				default:
-					if (obj == null) obj = (proto.MallBuyReq)ProtoBuf.ProtoReader.NoteObject(new proto.MallBuyReq(), reader);
+					if (obj == null) { obj = new proto.MallBuyReq(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
 					break;
 				}
 			}
-			if (obj == null) obj = (proto.MallBuyReq)ProtoBuf.ProtoReader.NoteObject(new proto.MallBuyReq(), reader);
+			if (obj == null) { obj = new proto.MallBuyReq(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 			return obj;
 		}
 		/// <summary>
@@ -299,7 +299,7 @@ namespace client {
 			while ((num = reader.ReadFieldHeader()) > 0) {
 				switch (num) {
 				case 1:
-					if (obj == null) obj = (proto.MallBuyRsp)ProtoBuf.ProtoReader.NoteObject(new proto.MallBuyRsp(), reader);
+					if (obj == null) { obj = new proto.MallBuyRsp(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					{
 						var current = obj.ret;
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -309,37 +309,37 @@ namespace client {
 					}
 					break;
 				case 2:
-					if (obj == null) obj = (proto.MallBuyRsp)ProtoBuf.ProtoReader.NoteObject(new proto.MallBuyRsp(), reader);
+					if (obj == null) { obj = new proto.MallBuyRsp(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					obj.mall_conf_id = reader.ReadUInt32();
 					break;
 				case 3:
-					if (obj == null) obj = (proto.MallBuyRsp)ProtoBuf.ProtoReader.NoteObject(new proto.MallBuyRsp(), reader);
+					if (obj == null) { obj = new proto.MallBuyRsp(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					obj.item_count = reader.ReadUInt32();
 					break;
 				case 4:
-					if (obj == null) obj = (proto.MallBuyRsp)ProtoBuf.ProtoReader.NoteObject(new proto.MallBuyRsp(), reader);
+					if (obj == null) { obj = new proto.MallBuyRsp(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					obj.consume_index = reader.ReadUInt32();
 					break;
 				case 5:
-					if (obj == null) obj = (proto.MallBuyRsp)ProtoBuf.ProtoReader.NoteObject(new proto.MallBuyRsp(), reader);
+					if (obj == null) { obj = new proto.MallBuyRsp(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					obj.consume_item_id = reader.ReadUInt32();
 					break;
 				case 6:
-					if (obj == null) obj = (proto.MallBuyRsp)ProtoBuf.ProtoReader.NoteObject(new proto.MallBuyRsp(), reader);
+					if (obj == null) { obj = new proto.MallBuyRsp(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					// Read as a signed value, matching the WriteInt32 in the writer.
 					obj.consume_item_count = reader.ReadInt32();
 					break;
 				case 7:
-					if (obj == null) obj = (proto.MallBuyRsp)ProtoBuf.ProtoReader.NoteObject(new proto.MallBuyRsp(), reader);
+					if (obj == null) { obj = new proto.MallBuyRsp(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					obj.item_id = reader.ReadUInt32();
 					break;
 				default:
-					if (obj == null) obj = (proto.MallBuyRsp)ProtoBuf.ProtoReader.NoteObject(new proto.MallBuyRsp(), reader);
+					if (obj == null) { obj = new proto.MallBuyRsp(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
 					break;
 				}
 			}
-			if (obj == null) obj = (proto.MallBuyRsp)ProtoBuf.ProtoReader.NoteObject(new proto.MallBuyRsp(), reader);
+			if (obj == null) { obj = new proto.MallBuyRsp(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 			return obj;
 		}
 		/// <summary>
@@ -358,12 +358,12 @@ namespace client {
 			while ((num = reader.ReadFieldHeader()) > 0) {
 				switch (num) {
 				default:
-					if (obj == null) obj = (proto.MatchCheckMatchingReq)ProtoBuf.ProtoReader.NoteObject(new proto.MatchCheckMatchingReq(), reader);
+					if (obj == null) { obj = new proto.MatchCheckMatchingReq(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
 					break;
 				}
 			}
-			if (obj == null) obj = (proto.MatchCheckMatchingReq)ProtoBuf.ProtoReader.NoteObject(new proto.MatchCheckMatchingReq(), reader);
+			if (obj == null) { obj = new proto.MatchCheckMatchingReq(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 			return obj;
 		}
 		private static void Write(proto.MatchCheckMatchingRsp obj, ProtoBuf.ProtoWriter writer) {
@@ -389,7 +389,7 @@ namespace client {
 			while ((num = reader.ReadFieldHeader()) > 0) {
 				switch (num) {
 				case 1:
-					if (obj == null) obj = (proto.MatchCheckMatchingRsp)ProtoBuf.ProtoReader.NoteObject(new proto.MatchCheckMatchingRsp(), reader);
+					if (obj == null) { obj = new proto.MatchCheckMatchingRsp(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					{
 						var current = obj.ret;
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -399,16 +399,16 @@ namespace client {
 					}
 					break;
 				case 2:
-					if (obj == null) obj = (proto.MatchCheckMatchingRsp)ProtoBuf.ProtoReader.NoteObject(new proto.MatchCheckMatchingRsp(), reader);
+					if (obj == null) { obj = new proto.MatchCheckMatchingRsp(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					obj.is_matching = reader.ReadBoolean();
 					break;
 				default:
-					if (obj == null) obj = (proto.MatchCheckMatchingRsp)ProtoBuf.ProtoReader.NoteObject(new proto.MatchCheckMatchingRsp(), reader);
+					if (obj == null) { obj = new proto.MatchCheckMatchingRsp(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
 					break;
 				}
 			}
-			if (obj == null) obj = (proto.MatchCheckMatchingRsp)ProtoBuf.ProtoReader.NoteObject(new proto.MatchCheckMatchingRsp(), reader);
+			if (obj == null) { obj = new proto.MatchCheckMatchingRsp(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 			return obj;
 		}
 		/// <summary>
@@ -428,16 +428,16 @@ namespace client {
 			while ((num = reader.ReadFieldHeader()) > 0) {
 				switch (num) {
 				case 1:
-					if (obj == null) obj = (proto.MatchGameGetPingSvrReq)ProtoBuf.ProtoReader.NoteObject(new proto.MatchGameGetPingSvrReq(), reader);
+					if (obj == null) { obj = new proto.MatchGameGetPingSvrReq(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					obj.language = reader.ReadUInt32();
 					break;
 				default:
-					if (obj == null) obj = (proto.MatchGameGetPingSvrReq)ProtoBuf.ProtoReader.NoteObject(new proto.MatchGameGetPingSvrReq(), reader);
+					if (obj == null) { obj = new proto.MatchGameGetPingSvrReq(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
 					break;
 				}
 			}
-			if (obj == null) obj = (proto.MatchGameGetPingSvrReq)ProtoBuf.ProtoReader.NoteObject(new proto.MatchGameGetPingSvrReq(), reader);
+			if (obj == null) { obj = new proto.MatchGameGetPingSvrReq(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 			return obj;
 		}
 		private static void Write(proto.MatchGameGetPingSvrRsp obj, ProtoBuf.ProtoWriter writer) {
@@ -467,7 +467,7 @@ namespace client {
 			while ((num = reader.ReadFieldHeader()) > 0) {
 				switch (num) {
 				case 1:
-					if (obj == null) obj = (proto.MatchGameGetPingSvrRsp)ProtoBuf.ProtoReader.NoteObject(new proto.MatchGameGetPingSvrRsp(), reader);
+					if (obj == null) { obj = new proto.MatchGameGetPingSvrRsp(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					{
 						var current = obj.ret;
 						ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -477,7 +477,7 @@ namespace client {
 					}
 					break;
 				case 2:
-					if (obj == null) obj = (proto.MatchGameGetPingSvrRsp)ProtoBuf.ProtoReader.NoteObject(new proto.MatchGameGetPingSvrRsp(), reader);
+					if (obj == null) { obj = new proto.MatchGameGetPingSvrRsp(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					{
 						var list = obj.zone_list;
 						int fieldNumber = reader.FieldNumber;
@@ -501,12 +501,12 @@ namespace client {
 					}
 					break;
 				default:
-					if (obj == null) obj = (proto.MatchGameGetPingSvrRsp)ProtoBuf.ProtoReader.NoteObject(new proto.MatchGameGetPingSvrRsp(), reader);
+					if (obj == null) { obj = new proto.MatchGameGetPingSvrRsp(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 					reader.AppendExtensionData((ProtoBuf.IExtensible)obj);
 					break;
 				}
 			}
-			if (obj == null) obj = (proto.MatchGameGetPingSvrRsp)ProtoBuf.ProtoReader.NoteObject(new proto.MatchGameGetPingSvrRsp(), reader);
+			if (obj == null) { obj = new proto.MatchGameGetPingSvrRsp(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 			return obj;
 		}
 		/// <summary>

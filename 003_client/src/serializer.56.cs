@@ -89,7 +89,7 @@ namespace client {
         private static void Write(proto.PbConnsvrInfo obj, ProtoBuf.ProtoWriter dest) {
             // Only the exact declared type is accepted. A derived instance throws here, because
             // this method writes only the base fields and would silently lose the subtype's data.
-            object __typeNameCheck = obj.GetType();
+            System.Type __typeNameCheck = obj.GetType();
             if(((__typeNameCheck!=typeof(proto.PbConnsvrInfo))&&(__typeNameCheck!=typeof(object)))) {
                 TypeModel.ThrowUnexpectedSubtype(typeof(proto.PbConnsvrInfo), __typeNameCheck);
             }
@@ -174,7 +174,7 @@ namespace client {
         /// extension data.
         /// </summary>
         private static void Write(proto.PbDropGroupItem obj, ProtoBuf.ProtoWriter dest) {
-            object __typeNameCheck = obj.GetType();
+            System.Type __typeNameCheck = obj.GetType();
             if(((__typeNameCheck!=typeof(proto.PbDropGroupItem))&&(__typeNameCheck!=typeof(object)))) {
                 TypeModel.ThrowUnexpectedSubtype(typeof(proto.PbDropGroupItem), __typeNameCheck);
             }
@@ -239,7 +239,7 @@ namespace client {
         /// field 2 is get_cnt, and zeros are omitted.
         /// </summary>
         private static void Write(proto.PbDropLayerItem obj, ProtoBuf.ProtoWriter dest) {
-            object __typeNameCheck = obj.GetType();
+            System.Type __typeNameCheck = obj.GetType();
             if(((__typeNameCheck!=typeof(proto.PbDropLayerItem))&&(__typeNameCheck!=typeof(object)))) {
                 TypeModel.ThrowUnexpectedSubtype(typeof(proto.PbDropLayerItem), __typeNameCheck);
             }
@@ -303,7 +303,7 @@ namespace client {
         /// match_role and field 2 holds game_role.
         /// </summary>
         private static void Write(proto.PbFullGameRole obj, ProtoBuf.ProtoWriter dest) {
-            object __typeNameCheck = obj.GetType();
+            System.Type __typeNameCheck = obj.GetType();
             if(((__typeNameCheck!=typeof(proto.PbFullGameRole))&&(__typeNameCheck!=typeof(object)))) {
                 TypeModel.ThrowUnexpectedSubtype(typeof(proto.PbFullGameRole), __typeNameCheck);
             }
@@ -400,7 +400,7 @@ namespace client {
         /// type is tag 136, which is encoded as two bytes.
         /// </summary>
         private static void Write(proto.PbGameCurGame obj, ProtoBuf.ProtoWriter dest) {
-            object __typeNameCheck = obj.GetType();
+            System.Type __typeNameCheck = obj.GetType();
             if(((__typeNameCheck!=typeof(proto.PbGameCurGame))&&(__typeNameCheck!=typeof(object)))) {
                 TypeModel.ThrowUnexpectedSubtype(typeof(proto.PbGameCurGame), __typeNameCheck);
             }
@@ -640,7 +640,7 @@ namespace client {
         /// they are below 16384.
         /// </summary>
         private static void Write(proto.PbGameHeroStat obj, ProtoBuf.ProtoWriter dest) {
-            object __typeNameCheck = obj.GetType();
+            System.Type __typeNameCheck = obj.GetType();
             if(((__typeNameCheck!=typeof(proto.PbGameHeroStat))&&(__typeNameCheck!=typeof(object)))) {
                 TypeModel.ThrowUnexpectedSubtype(typeof(proto.PbGameHeroStat), __typeNameCheck);
             }
@@ -766,7 +766,7 @@ namespace client {
         /// varints.
         /// </summary>
         private static void Write(proto.PbGameOnTournamentInfo obj, ProtoBuf.ProtoWriter dest) {
-            object __typeNameCheck = obj.GetType();
+            System.Type __typeNameCheck = obj.GetType();
             if(((__typeNameCheck!=typeof(proto.PbGameOnTournamentInfo))&&(__typeNameCheck!=typeof(object)))) {
                 TypeModel.ThrowUnexpectedSubtype(typeof(proto.PbGameOnTournamentInfo), __typeNameCheck);
             }

@@ -447,19 +447,19 @@ namespace client
       }
       // Signed fields use plain varints, not zigzag. A negative value such as -1 takes ten bytes
       // on the wire, while small positive values take one.
+      string __report_source = obj.report_source;
+      if (__report_source != null && __report_source != "")
+      {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+        ProtoBuf.ProtoWriter.WriteString(__report_source, writer);
+      }
       int __value = (int)obj.value;
       if (__value != (int)0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         // The reader must use the matching signed 32-bit read, or negative values change when
         // decoded.
         ProtoBuf.ProtoWriter.WriteInt32(__value, writer);
-      }
-      int __svr_num = (int)obj.svr_num;
-      if (__svr_num != (int)0)
-      {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-        ProtoBuf.ProtoWriter.WriteInt32(__svr_num, writer);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -476,11 +476,11 @@ namespace client
             break;
           case 2:
             if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new proto.ServerStatFlow(), reader);
-            obj.value = (int)reader.ReadInt32();
+            obj.report_source = reader.ReadString();
             break;
           case 3:
             if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new proto.ServerStatFlow(), reader);
-            obj.svr_num = (int)reader.ReadInt32();
+            obj.value = (int)reader.ReadInt32();
             break;
           default:
             if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new proto.ServerStatFlow(), reader);

@@ -387,10 +387,10 @@ namespace client {
         }
         private static void Write(global::proto.SteamPayApplyReq obj, ProtoWriter writer) {
             if (obj.GetType() != typeof(global::proto.SteamPayApplyReq)) TypeModel.ThrowUnexpectedSubtype(typeof(global::proto.SteamPayApplyReq), obj.GetType());
-            ulong num = obj.steam_id;
-            if (num != 0) { ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer); ProtoWriter.WriteUInt64(num, writer); }
-            uint num2 = obj.app_id;
-            if (num2 != 0) { ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer); ProtoWriter.WriteUInt32(num2, writer); }
+            string order_id = obj.order_id;
+            if ((order_id != null) && (order_id != "")) { ProtoWriter.WriteFieldHeader(1, WireType.String, writer); ProtoWriter.WriteString(order_id, writer); }
+            string trans_id = obj.trans_id;
+            if ((trans_id != null) && (trans_id != "")) { ProtoWriter.WriteFieldHeader(2, WireType.String, writer); ProtoWriter.WriteString(trans_id, writer); }
             string language = obj.language;
             if ((language != null) && (language != "")) { ProtoWriter.WriteFieldHeader(3, WireType.String, writer); ProtoWriter.WriteString(language, writer); }
             string currency = obj.currency;
@@ -414,12 +414,14 @@ namespace client {
                     if (obj == null) { global::proto.SteamPayApplyReq newObject = new global::proto.SteamPayApplyReq(); ProtoReader.NoteObject(newObject, reader); obj = newObject; }
                     // A later occurrence of a scalar field simply overwrites an earlier one, so
                     // the last value on the wire wins.
-                    obj.steam_id = (ulong)reader.ReadUInt64();
+                    string str = reader.ReadString();
+                    if (str != null) { obj.order_id = str; }
                     continue;
                 }
                 if (num == 2) {
                     if (obj == null) { global::proto.SteamPayApplyReq newObject = new global::proto.SteamPayApplyReq(); ProtoReader.NoteObject(newObject, reader); obj = newObject; }
-                    obj.app_id = (uint)reader.ReadUInt32();
+                    string str = reader.ReadString();
+                    if (str != null) { obj.trans_id = str; }
                     continue;
                 }
                 if (num == 3) {

@@ -31,7 +31,7 @@ namespace client {
 					ProtoBuf.ProtoReader.NoteObject(created, reader);
 					obj = created;
 				}
-				int value = reader.ReadInt32();
+				uint value = reader.ReadUInt32();
 				obj.value = value;
 				break;
 			}

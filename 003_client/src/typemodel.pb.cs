@@ -496,7 +496,7 @@ namespace client
         {
             switch(instance)
             {
-                // READ, ACHIEVED and COMPLETED go out as 1, 2 and 3. Any other value, including an
+                // READ, ACHIEVED and REWARD_REDEEMED go out as 1, 2 and 3. Any other value, including an
                 // undefined integer cast to State, throws.
                 case proto::PbRoleMission.State.READ:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -506,7 +506,7 @@ namespace client
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                     break;
-                case proto::PbRoleMission.State.COMPLETED:
+                case proto::PbRoleMission.State.REWARD_REDEEMED:
                     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     global::ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                     break;
@@ -533,7 +533,7 @@ namespace client
                     ret = proto::PbRoleMission.State.ACHIEVED;
                     break;
                 case 3:
-                    ret = proto::PbRoleMission.State.COMPLETED;
+                    ret = proto::PbRoleMission.State.REWARD_REDEEMED;
                     break;
                 // Wire values other than 1, 2 and 3 throw, including 0, because no State member
                 // maps to 0.

@@ -5,9 +5,9 @@ namespace proto_lua
   {
     public LuaSetOperationActivityRedPointRsp() {}
 
-    private global::proto_lua.LuaSetOperationActivityRedPointRsp _ret = null;
+    private global::proto_lua.Ret _ret = null;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"ret", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::proto_lua.LuaSetOperationActivityRedPointRsp ret {
+    public global::proto_lua.Ret ret {
       get { return _ret; }
       set { _ret = value; }
     }

@@ -132,6 +132,21 @@ namespace proto_lua
     private bool ShouldSerializereward_item_cnt() { return reward_item_cntSpecified; }
     private void Resetreward_item_cnt() { reward_item_cntSpecified = false; }
 
+    private int? _effect_id;
+    [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"effect_id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    public int effect_id {
+      get { return _effect_id ?? default(int); }
+      set { _effect_id = value; }
+    }
+    [global::System.Xml.Serialization.XmlIgnore]
+    [global::System.ComponentModel.Browsable(false)]
+    public bool effect_idSpecified {
+      get { return _effect_id != null; }
+      set { if (value == (_effect_id == null)) _effect_id = value ? this.effect_id : (int?)null; }
+    }
+    private bool ShouldSerializeeffect_id() { return effect_idSpecified; }
+    private void Reseteffect_id() { effect_idSpecified = false; }
+
     /// <summary>
     /// Holds fields this contract does not know, so values from a newer schema survive a
     /// read-then-write round trip. It is created only on first demand.
@@ -224,6 +239,19 @@ namespace proto_lua
     }
     private bool ShouldSerializeret() { return retSpecified; }
     private void Resetret() { retSpecified = false; }
+
+    private global::proto_lua.ItemInfo _production = null;
+    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"production", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::proto_lua.ItemInfo production {
+      get { return _production; }
+      set { _production = value; }
+    }
+
+    private readonly global::System.Collections.Generic.List<global::proto_lua.ItemInfo> _real_production_list = new global::System.Collections.Generic.List<global::proto_lua.ItemInfo>();
+    [global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"real_production_list", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    public global::System.Collections.Generic.List<global::proto_lua.ItemInfo> real_production_list {
+      get { return _real_production_list; }
+    }
 
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

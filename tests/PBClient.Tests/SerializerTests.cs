@@ -1,0 +1,88 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using ProtoBuf;
+using Xunit;
+
+public class SerializerTests
+{
+    static readonly client.serializer Model = new client.serializer();
+
+    static byte[] Encode(object value)
+    {
+        var ms = new MemoryStream();
+        Model.Serialize(ms, value);
+        return ms.ToArray();
+    }
+
+    static object Sample(Type type, int depth)
+    {
+        if (type == typeof(string)) return "s";
+        if (type == typeof(bool)) return true;
+        if (type == typeof(byte[])) return new byte[] { 1, 2 };
+        if (type.IsEnum)
+        {
+            // The first declared member that the enum's own writer accepts.
+            foreach (var value in Enum.GetValues(type))
+            {
+                try { Encode(value); return value; }
+                catch (ProtoException) { }
+            }
+            return Enum.ToObject(type, 7);
+        }
+        if (type.IsPrimitive) return Convert.ChangeType(7, type);
+        var obj = Activator.CreateInstance(type);
+        if (depth > 2) return obj;
+        foreach (var m in type.GetMembers(BindingFlags.Public | BindingFlags.Instance))
+        {
+            if (m.GetCustomAttribute<ProtoMemberAttribute>() == null) continue;
+            var p = m as PropertyInfo;
+            var f = m as FieldInfo;
+            var mt = p != null ? p.PropertyType : f.FieldType;
+            if (mt.IsGenericType && mt.GetGenericTypeDefinition() == typeof(List<>))
+            {
+                var list = (IList)(p != null ? p.GetValue(obj) : f.GetValue(obj));
+                list.Add(Sample(mt.GetGenericArguments()[0], depth + 1));
+            }
+            else if (p != null) p.SetValue(obj, Sample(mt, depth + 1));
+            else f.SetValue(obj, Sample(mt, depth + 1));
+        }
+        return obj;
+    }
+
+    [Fact]
+    public void Every_key_round_trips_through_the_model()
+    {
+        var known = (Dictionary<Type, int>)typeof(client.serializer)
+            .GetField("knownTypes", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+        Assert.Equal(777, known.Count);
+        var failures = new List<string>();
+        foreach (var type in known.OrderBy(k => k.Value).Select(k => k.Key))
+        {
+            try
+            {
+                byte[] first;
+                try { first = Encode(Sample(type, 0)); }
+                catch (ProtoException) when (type.IsEnum && Enum.GetValues(type).Length == 0)
+                {
+                    // An enum given numbers but no names: its serializer accepts only those
+                    // numbers, so an arbitrary one is refused.
+                    continue;
+                }
+                var copy = Model.Deserialize(new MemoryStream(first), null, type);
+                var second = Encode(copy);
+                if (!first.SequenceEqual(second)) failures.Add(type + ": encodings differ");
+                else if (first.Length == 0 && type.GetMembers().Any(m => m.GetCustomAttribute<ProtoMemberAttribute>() != null))
+                    failures.Add(type + ": empty encoding");
+            }
+            catch (Exception e)
+            {
+                failures.Add(type + ": " + e.GetType().Name + " " + e.Message);
+            }
+        }
+        Assert.True(failures.Count == 0, string.Join("\n", failures));
+    }
+}
