@@ -110,20 +110,6 @@ namespace proto {
     private bool ShouldSerializered_point() { return red_pointSpecified; }
     private void Resetred_point() { red_pointSpecified = false; }
 
-    private uint? _got_coupon_from_pay;
-    [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"got_coupon_from_pay", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    public uint got_coupon_from_pay {
-      get { return _got_coupon_from_pay ?? default(uint); }
-      set { _got_coupon_from_pay = value; }
-    }
-    [global::System.Xml.Serialization.XmlIgnore]
-    [global::System.ComponentModel.Browsable(false)]
-    public bool got_coupon_from_paySpecified {
-      get { return _got_coupon_from_pay != null; }
-      set { if (value == (_got_coupon_from_pay == null)) _got_coupon_from_pay = value ? this.got_coupon_from_pay : (uint?)null; }
-    }
-    private bool ShouldSerializegot_coupon_from_pay() { return got_coupon_from_paySpecified; }
-    private void Resetgot_coupon_from_pay() { got_coupon_from_paySpecified = false; }
 
     private readonly global::System.Collections.Generic.List<global::proto.PbPayDetailInfo> _pay_battle_card_info = new global::System.Collections.Generic.List<global::proto.PbPayDetailInfo>();
     [global::ProtoBuf.ProtoMember(21, IsRequired = false, Name=@"pay_battle_card_info", DataFormat = global::ProtoBuf.DataFormat.Default)]

@@ -245,20 +245,6 @@ namespace proto {
         private bool ShouldSerializelast_game_result() { return last_game_resultSpecified; }
         private void Resetlast_game_result() { last_game_resultSpecified = false; }
 
-        private int? _gold_rewarded_today;
-        [global::ProtoBuf.ProtoMember(30, IsRequired = false, Name=@"gold_rewarded_today", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public int gold_rewarded_today {
-          get { return _gold_rewarded_today ?? default(int); }
-          set { _gold_rewarded_today = value; }
-        }
-        [global::System.Xml.Serialization.XmlIgnore]
-        [global::System.ComponentModel.Browsable(false)]
-        public bool gold_rewarded_todaySpecified {
-          get { return _gold_rewarded_today != null; }
-          set { if (value == (_gold_rewarded_today == null)) _gold_rewarded_today = value ? this.gold_rewarded_today : (int?)null; }
-        }
-        private bool ShouldSerializegold_rewarded_today() { return gold_rewarded_todaySpecified; }
-        private void Resetgold_rewarded_today() { gold_rewarded_todaySpecified = false; }
 
         private int? _silver_key_rewarded_today;
         [global::ProtoBuf.ProtoMember(33, IsRequired = false, Name=@"silver_key_rewarded_today", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]

@@ -170,7 +170,7 @@ namespace proto
       get { return _item_list; }
     }
     private int? _rune_chip;
-    [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"rune_chip", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+    [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"rune_chip", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
     public int rune_chip {
       get { return _rune_chip ?? default(int); }
       set { _rune_chip = value; }

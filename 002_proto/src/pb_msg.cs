@@ -504,20 +504,6 @@ namespace proto
         private bool ShouldSerializecompleted_time() => completed_timeSpecified;
         private void Resetcompleted_time() => completed_timeSpecified = false;
 
-        private uint? _id;
-        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"id", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-        public uint id {
-          get { return _id ?? default(uint); }
-          set { _id = value; }
-        }
-        [global::System.Xml.Serialization.XmlIgnore]
-        [global::System.ComponentModel.Browsable(false)]
-        public bool idSpecified {
-          get { return _id != null; }
-          set { if (value == (_id == null)) _id = value ? this.id : (uint?)null; }
-        }
-        private bool ShouldSerializeid() { return idSpecified; }
-        private void Resetid() { idSpecified = false; }
 
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

@@ -147,19 +147,19 @@ namespace client {
       // In the int32 encoding a negative value is sign-extended to 64 bits. An elo_before of -1
       // therefore takes ten varint bytes, while 0 takes none because it is skipped.
       if (elo_before != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(elo_before, dest);
       }
 
       int elo_after = value.elo_after;
       if (elo_after != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(elo_after, dest);
       }
 
       int season = value.season;
       if (season != 0) {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
         global::ProtoBuf.ProtoWriter.WriteInt32(season, dest);
       }
 
@@ -213,7 +213,7 @@ namespace client {
             value.uid = num2;
             break;
           }
-          case 4: {
+          case 5: {
             if (value == null) {
               var obj4 = new global::proto.RankEloFlow();
               global::ProtoBuf.ProtoReader.NoteObject(obj4, source);
@@ -224,7 +224,7 @@ namespace client {
             value.elo_before = num3;
             break;
           }
-          case 5: {
+          case 6: {
             if (value == null) {
               var obj5 = new global::proto.RankEloFlow();
               global::ProtoBuf.ProtoReader.NoteObject(obj5, source);
@@ -235,7 +235,7 @@ namespace client {
             value.elo_after = num3;
             break;
           }
-          case 6: {
+          case 7: {
             if (value == null) {
               var obj6 = new global::proto.RankEloFlow();
               global::ProtoBuf.ProtoReader.NoteObject(obj6, source);

@@ -687,7 +687,7 @@ public sealed partial class serializer : ProtoBuf.Meta.TypeModel {
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
       ProtoBuf.ProtoWriter.WriteUInt32(num, b);
     }
-    uint num1 = a.got_coupon_from_pay;
+    uint num1 = a.paid_amount;
     if (num1 != default(uint)) {
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
       ProtoBuf.ProtoWriter.WriteUInt32(num1, b);

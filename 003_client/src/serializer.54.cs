@@ -464,7 +464,7 @@ namespace client
       int currencyCnt = instance.currency_cnt;
       if (currencyCnt != 0)
       {
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(currencyCnt, dest);
       }
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
@@ -472,7 +472,7 @@ namespace client
 
     /// <summary>
     /// Reads a PaymentRecordFlow. The field numbers and types must match the Write above: uint32 in
-    /// field 1, int32 in field 2.
+    /// field 1, int32 in field 3.
     /// </summary>
     private static proto.PaymentRecordFlow Read(proto.PaymentRecordFlow instance, ProtoBuf.ProtoReader source)
     {
@@ -491,7 +491,7 @@ namespace client
             uint num1 = source.ReadUInt32();
             instance.date_time = num1;
             continue;
-          case 2:
+          case 3:
             if (instance == null)
             {
               proto.PaymentRecordFlow instance2 = new proto.PaymentRecordFlow();

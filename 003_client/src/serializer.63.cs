@@ -396,7 +396,7 @@ namespace client
 				ProtoWriter.WriteFieldHeader(21, WireType.Variant, writer);
 				ProtoWriter.WriteInt32(lastGameResult, writer);
 			}
-			int goldRewardedToday = pbRoleGameInfo.gold_rewarded_today;
+			int goldRewardedToday = pbRoleGameInfo.gold_rewarded_this_week;
 			if (goldRewardedToday != 0)
 			{
 				ProtoWriter.WriteFieldHeader(30, WireType.Variant, writer);
@@ -763,7 +763,7 @@ namespace client
 							pbRoleGameInfo = created;
 						}
 						int value = reader.ReadInt32();
-						pbRoleGameInfo.gold_rewarded_today = value;
+						pbRoleGameInfo.gold_rewarded_this_week = value;
 						continue;
 					}
 				}

@@ -29,7 +29,7 @@ namespace client
             {
                 if (obj == null) global::ProtoBuf.ProtoReader.NoteObject(obj = new global::proto.PbRolePayInfo(), reader);
                 value = reader.ReadUInt32();
-                obj.got_coupon_from_pay = value;
+                obj.paid_amount = value;
             }
             else { if (field == 3)
             {

@@ -696,7 +696,7 @@ namespace client
             int runeChip = info.rune_chip;
             if (runeChip != 0)
             {
-                ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(runeChip, writer);
             }
             List<proto.Item> itemList = info.item_list;
@@ -708,7 +708,7 @@ namespace client
                 {
                     // Each element gets its own field 10 header and length prefix; it is not a
                     // packed block. Three items produce three separate field 10 entries.
-                    ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
+                    ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
                     SubItemToken subItemToken = ProtoWriter.StartSubItem(item, writer);
                     Write(item, writer);
                     ProtoWriter.EndSubItem(subItemToken, writer);
@@ -746,9 +746,9 @@ namespace client
                                         {
                                             if (field != 8)
                                             {
-                                                if (field != 9)
+                                                if (field != 10)
                                                 {
-                                                    if (field != 10)
+                                                    if (field != 9)
                                                     {
                                                         // Any field number other than 1 to 10 is kept as
                                                         // extension data rather than discarded. The Write

@@ -390,7 +390,7 @@ namespace client
             {
                 global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(proto::PbRoleMission), ((object)instance).GetType());
             }
-            uint id = instance.id;
+            uint id = instance.conf_id;
             if(id != (uint)0)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
@@ -436,7 +436,7 @@ namespace client
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     uint i1 = source.ReadUInt32();
-                    instance.id = i1;
+                    instance.conf_id = i1;
                     break;
                 }
                 case 2:
