@@ -16,5 +16,9 @@ public class PacketTypeTests
         Assert.Equal(-1, PacketType.GetTypeObject("proto.NoSuchMessage", ref type, ref none));
         Assert.Null(type);
         Assert.Null(none);
+
+        // A name that resolves but yields no instance: a Nullable type.
+        Assert.Equal(-2, PacketType.GetTypeObject("System.Nullable`1[System.Int32]", ref type, ref none));
+        Assert.Equal(typeof(int?), type);
     }
 }

@@ -85,4 +85,27 @@ public class SerializerTests
         }
         Assert.True(failures.Count == 0, string.Join("\n", failures));
     }
+
+    [Fact]
+    public void Hand_written_bytes_decode_and_encode_back_with_the_unknown_field_kept()
+    {
+        byte[] wire =
+        {
+            0x0A, 0x06, 0x08, 0x05, 0x12, 0x02, (byte)'o', (byte)'k', // 1: ret { ret = 5, msg = "ok" }
+            0x1A, 0x04, 0x08, 0x01, 0x10, 0x02,                        // 3: block_list[0] { 1, 2 }
+            0x1A, 0x02, 0x08, 0x03,                                    // 3: block_list[1] { 3 }
+            0x52, 0x03, (byte)'1', (byte)'.', (byte)'0',               // 10: app_version = "1.0"
+            0x98, 0x06, 0x07,                                          // 99: unknown varint 7
+        };
+        var rsp = (proto.LoginRsp)Model.Deserialize(new MemoryStream(wire), null, typeof(proto.LoginRsp));
+
+        Assert.Equal(5, rsp.ret.ret);
+        Assert.Equal("ok", rsp.ret.msg);
+        Assert.Equal(2, rsp.block_list.Count);
+        Assert.Equal(1u, rsp.block_list[0].block_type);
+        Assert.Equal(2u, rsp.block_list[0].block_id);
+        Assert.Equal(3u, rsp.block_list[1].block_type);
+        Assert.Equal("1.0", rsp.app_version);
+        Assert.Equal(wire, Encode(rsp));
+    }
 }
