@@ -1,18 +1,22 @@
+using System.Collections.Generic;
+
 namespace dataconfig
 {
-  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"x_flowmode2_conf_array")]
-  public class x_flowmode2_conf_array : global::ProtoBuf.IExtensible
-  {
-    public x_flowmode2_conf_array() {}
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"x_flowmode2_conf_array")]
+    public class x_flowmode2_conf_array : global::ProtoBuf.IExtensible
+    {
+        private readonly List<x_flowmode2_conf> _items = new List<x_flowmode2_conf>();
+        private global::ProtoBuf.IExtension extensionObject;
 
-    private readonly global::System.Collections.Generic.List<global::dataconfig.x_flowmode2_conf> _items = new global::System.Collections.Generic.List<global::dataconfig.x_flowmode2_conf>();
-    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"items", DataFormat = global::ProtoBuf.DataFormat.Default)]
-    public global::System.Collections.Generic.List<global::dataconfig.x_flowmode2_conf> items {
-      get { return _items; }
+        public x_flowmode2_conf_array() {}
+
+        [global::ProtoBuf.ProtoMember(1, Name=@"items", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public List<x_flowmode2_conf> items
+        {
+            get { return _items; }
+        }
+
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
-
-    private global::ProtoBuf.IExtension extensionObject;
-    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
-      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
-  }
 }
