@@ -445,14 +445,14 @@ namespace client
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteUInt32(__date_time, writer);
       }
-      // Signed fields use plain varints, not zigzag. A negative value such as -1 takes ten bytes
-      // on the wire, while small positive values take one.
       string __report_source = obj.report_source;
       if (__report_source != null && __report_source != "")
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
         ProtoBuf.ProtoWriter.WriteString(__report_source, writer);
       }
+      // Signed fields use plain varints, not zigzag. A negative value such as -1 takes ten bytes
+      // on the wire, while small positive values take one.
       int __value = (int)obj.value;
       if (__value != (int)0)
       {
