@@ -11,13 +11,6 @@ public class SerializerTests
 {
     static readonly client.serializer Model = new client.serializer();
 
-    static byte[] Encode(object value)
-    {
-        var ms = new MemoryStream();
-        Model.Serialize(ms, value);
-        return ms.ToArray();
-    }
-
     static object Sample(Type type, int depth)
     {
         if (type == typeof(string)) return "s";
@@ -28,7 +21,7 @@ public class SerializerTests
             // The first declared member that the enum's own writer accepts.
             foreach (var value in Enum.GetValues(type))
             {
-                try { Encode(value); return value; }
+                try { Wire.Encode(value); return value; }
                 catch (ProtoException) { }
             }
             return Enum.ToObject(type, 7);
@@ -65,7 +58,7 @@ public class SerializerTests
             try
             {
                 byte[] first;
-                try { first = Encode(Sample(type, 0)); }
+                try { first = Wire.Encode(Sample(type, 0)); }
                 catch (ProtoException) when (type.IsEnum && Enum.GetValues(type).Length == 0)
                 {
                     // An enum given numbers but no names: its serializer accepts only those
@@ -73,7 +66,7 @@ public class SerializerTests
                     continue;
                 }
                 var copy = Model.Deserialize(new MemoryStream(first), null, type);
-                var second = Encode(copy);
+                var second = Wire.Encode(copy);
                 if (!first.SequenceEqual(second)) failures.Add(type + ": encodings differ");
                 else if (first.Length == 0 && type.GetMembers().Any(m => m.GetCustomAttribute<ProtoMemberAttribute>() != null))
                     failures.Add(type + ": empty encoding");
@@ -97,7 +90,7 @@ public class SerializerTests
             0x52, 0x03, (byte)'1', (byte)'.', (byte)'0',               // 10: app_version = "1.0"
             0x98, 0x06, 0x07,                                          // 99: unknown varint 7
         };
-        var rsp = (proto.LoginRsp)Model.Deserialize(new MemoryStream(wire), null, typeof(proto.LoginRsp));
+        var rsp = Wire.Decode<proto.LoginRsp>(wire);
 
         Assert.Equal(5, rsp.ret.ret);
         Assert.Equal("ok", rsp.ret.msg);
@@ -106,6 +99,6 @@ public class SerializerTests
         Assert.Equal(2u, rsp.block_list[0].block_id);
         Assert.Equal(3u, rsp.block_list[1].block_type);
         Assert.Equal("1.0", rsp.app_version);
-        Assert.Equal(wire, Encode(rsp));
+        Assert.Equal(wire, Wire.Encode(rsp));
     }
 }
