@@ -16,7 +16,7 @@ namespace proto
         private ulong? _uid;
         /// <summary>
         /// Field numbers are the wire identity and must never change or be reused. Numbers 2, 6 and
-        /// 12 to 20 are unused here. An old number given to a new field would misread data from
+        /// 13 to 20 are unused here. An old number given to a new field would misread data from
         /// peers still using the old layout.
         /// </summary>
         [Pb::ProtoMember(1, IsRequired = false, Name = @"uid", DataFormat = Pb::DataFormat.TwosComplement)]

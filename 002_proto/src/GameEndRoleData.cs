@@ -8,7 +8,7 @@ namespace proto
   /// Message contract for one player's end-of-match record. Tag numbers, not property names,
   /// identify fields on the wire, so renumbering or reusing a tag breaks reading data written by
   /// the other side. Tags group by block: 1-11 identity and loadout, 100-103 match standing,
-  /// 200-216 per-player statistics, 300-304 rankings. Tag 2 is not used here.
+  /// 200-221 per-player statistics, 300-305 rankings. Tag 2 is not used here.
   /// </summary>
   [Serializable, ProtoContract(Name = @"GameEndRoleData")]
   public class GameEndRoleData : IExtensible

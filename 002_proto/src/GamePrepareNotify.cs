@@ -121,8 +121,8 @@ namespace proto
     }
 
     /// <summary>
-    /// Empty message: its meaning comes from its type alone, so the encoded body is zero bytes
-    /// unless extension data is attached.
+    /// Its meaning comes from its type alone, so the encoded body is zero bytes unless now_time is
+    /// set or extension data is attached.
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"GamePrepareAllPrepared")]
     public class GamePrepareAllPrepared : ProtoBuf.IExtensible

@@ -20,8 +20,7 @@ namespace proto
     private readonly global::System.Collections.Generic.List<proto.PbSkin> _skin_list = new global::System.Collections.Generic.List<proto.PbSkin>();
     /// <summary>
     /// Tag numbers are the wire identity of each field. Changing or reusing one breaks the exchange
-    /// with the other side, which is keyed by number, not by name. Tags here run 1 to 8 and then 10
-    /// to 12.
+    /// with the other side, which is keyed by number, not by name. Tags here run 1 to 13.
     /// </summary>
     [global::ProtoBuf.ProtoMember(10, Name=@"skin_list", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public global::System.Collections.Generic.List<proto.PbSkin> skin_list
@@ -280,7 +279,7 @@ namespace proto
   }
 
     /// <summary>
-    /// A record of one match. Tags 11 to 19 are unused, so fields 20 to 26 keep the numbers they
+    /// A record of one match. Tags 13 to 19 are unused, so fields 20 to 26 keep the numbers they
     /// already have on the wire.
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"PbGameRecord")]

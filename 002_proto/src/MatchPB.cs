@@ -570,7 +570,7 @@ namespace proto {
   }
   
   /// <summary>
-  /// Reply to an invitation, carrying only the required result.
+  /// Reply to an invitation, carrying the required result.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"TeamMatchInviteRsp")]
   public partial class TeamMatchInviteRsp : global::ProtoBuf.IExtensible
@@ -695,8 +695,8 @@ namespace proto {
     
     private bool? _is_reject;
     /// <summary>
-    /// Fields 10 to 12 leave 3 to 9 unassigned, keeping the reply details apart from the
-    /// identifying fields 1 and 2.
+    /// Fields 10 to 12 leave 4 to 9 unassigned, keeping the reply details apart from the
+    /// identifying fields 1 to 3.
     /// </summary>
     [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"is_reject", DataFormat = global::ProtoBuf.DataFormat.Default)]
     public bool is_reject

@@ -383,8 +383,9 @@ namespace proto
   }
   
   /// <summary>
-  /// Login request. Field numbers jump from 3 to 5 and from 6 to 10; numbers 4 and 7–9 are not
-  /// declared, and data read in under them goes to the extension object.
+  /// Login request. Field numbers jump from 3 to 5, 6 to 8, 8 to 10, 11 to 20, 20 to 22 and 22 to
+  /// 100; the numbers skipped are not declared, and data read in under them goes to the extension
+  /// object.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"LoginReq")]
   public partial class LoginReq : global::ProtoBuf.IExtensible

@@ -132,8 +132,7 @@ namespace proto {
     }
 
     /// <summary>
-    /// This message has no fields of its own. It acts as a bare signal, and any fields it does
-    /// receive go only into the extension store.
+    /// Any fields it receives other than new_friend_inv go only into the extension store.
     /// </summary>
     private global::ProtoBuf.IExtension extensionObject;
     global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

@@ -64,7 +64,7 @@ namespace proto
     
     private bool? _prepared;
     /// <summary>
-    /// Tags jump from 2 to 9, 11 to 20 and 25 to 30. Only the listed numbers are used, and new
+    /// Tags jump from 2 to 9, 11 to 20, 26 to 30 and 32 to 40. Only the listed numbers are used, and new
     /// fields need tags that clash with none of them.
     /// </summary>
     [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name=@"prepared", DataFormat = global::ProtoBuf.DataFormat.Default)]

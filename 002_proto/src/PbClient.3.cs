@@ -265,7 +265,7 @@ namespace proto {
 		
 		private int? _frame_ms;
 		/// <summary>
-		/// Tags jump from 16 to 20, and values above 15 need a two-byte key on the wire.
+		/// Tags jump from 17 to 20, and values above 15 need a two-byte key on the wire.
 		/// </summary>
 		[global::ProtoBuf.ProtoMember(20, IsRequired = false, Name=@"frame_ms", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
 		public int frame_ms

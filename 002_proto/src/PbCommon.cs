@@ -91,7 +91,7 @@ namespace proto {
 
     private bool? _red_point;
     /// <summary>
-    /// Tag 100 sits apart from the data fields 1 to 3 and the list at 20. Its number must not be
+    /// Tag 100 sits apart from the data fields 1 to 3 and the lists at 20 and 21. Its number must not be
     /// shared with any other member of this class.
     /// </summary>
     [global::ProtoBuf.ProtoMemberAttribute(100, IsRequired = false, Name=@"red_point", DataFormat = global::ProtoBuf.DataFormat.Default)]
@@ -744,7 +744,7 @@ namespace proto {
   public class PbRoleMallInfo : global::ProtoBuf.IExtensible {
     public PbRoleMallInfo() {}
     /// <summary>
-    /// The only member of this message. An empty list makes the whole message encode to zero bytes,
+    /// An empty list, with the other members unset, makes the whole message encode to zero bytes,
     /// which decodes back to an instance with an empty list.
     /// </summary>
     private readonly global::System.Collections.Generic.List<PbRoleMallQuotaItem> _quota_item_list = new global::System.Collections.Generic.List<PbRoleMallQuotaItem>();

@@ -16,7 +16,7 @@ namespace proto {
         private readonly global::System.Collections.Generic.List<proto.PbGameHeroStat> _hero_stat = new global::System.Collections.Generic.List<proto.PbGameHeroStat>();
 
         /// <summary>
-        /// Tag 200 sits apart from the 1–8 round fields and the 100–105 totals, so new fields in
+        /// Tag 200 sits apart from the 1–9 round fields and the 100–111 totals, so new fields in
         /// either block do not collide with it. Changing any tag number breaks messages already
         /// encoded with the old one.
         /// </summary>

@@ -384,7 +384,7 @@ namespace proto {
   }
   
     /// <summary>
-    /// Both members are optional and default to 0 and false when absent.
+    /// Its scalar members are optional and default to 0 and false when absent.
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"PbRoleExtendedInfo")]
   public class PbRoleExtendedInfo : global::ProtoBuf.IExtensible

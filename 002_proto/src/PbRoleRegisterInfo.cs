@@ -7,7 +7,7 @@ using System.Xml.Serialization;
 namespace proto
 {
   /// <summary>
-  /// Registration details for a role. Its tags are sparse (1, 5, 10 and 11), so the gaps must stay
+  /// Registration details for a role. Its tags are sparse (1, 5, 10, 11 and 100), so the gaps must stay
   /// free or be added to with care for compatibility.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"PbRoleRegisterInfo")]

@@ -290,7 +290,7 @@ namespace proto
 
     private uint? _reward_panel_wati_time;
     /// <summary>
-    /// Field number 10 leaves 5 to 9 unused in this message; new fields must not reuse a number
+    /// Field number 10 leaves 7 to 9 unused in this message; new fields must not reuse a number
     /// already assigned in the message definition. The name is kept as spelled because Name is part
     /// of the schema output.
     /// </summary>

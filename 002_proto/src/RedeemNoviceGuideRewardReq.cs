@@ -4,8 +4,7 @@ using System.Xml.Serialization;
 
 namespace proto {
   /// <summary>
-  /// Request that claims the tutorial reward. It has no fields, so it serializes to an empty
-  /// message.
+  /// Request that claims the tutorial reward.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"RedeemNoviceGuideRewardReq")]
   public class RedeemNoviceGuideRewardReq : global::ProtoBuf.IExtensible {

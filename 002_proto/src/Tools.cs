@@ -539,7 +539,7 @@ namespace proto
     }
 
     /// <summary>
-    /// Requests payment records between two optional times. If both are left unset, the message
+    /// Requests payment records between two optional times. If all three fields are left unset, the message
     /// carries no fields at all.
     /// </summary>
     [global::System.Serializable, global::ProtoBuf.ProtoContract(Name = @"GMGetPaymentRecordByTimeReq")]

@@ -78,7 +78,7 @@ namespace proto
     private void Resetcurrent_rank_season() { current_rank_seasonSpecified = false; }
 
     /// <summary>
-    /// Field numbers jump from 4 to 10. The unused numbers must not be reused for a different
+    /// Field numbers jump from 5 to 10. The unused numbers must not be reused for a different
     /// meaning.
     /// </summary>
     private string _app_version;

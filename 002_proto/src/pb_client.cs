@@ -99,7 +99,7 @@ namespace proto {
   }
 
   /// <summary>
-  /// The request carries no fields, so it serializes to zero bytes; only the message type tells the
+  /// With language_type unset the request serializes to zero bytes; only the message type tells the
   /// receiver what is asked.
   /// </summary>
   [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ClientGetTipsUrlListReq")]

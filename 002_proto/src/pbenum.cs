@@ -169,7 +169,7 @@ namespace proto {
   {
           
     /// <summary>
-    /// The only member is 26; values below it are not defined in this contract.
+    /// The members are 25 and 26; values below 25 are not defined in this contract.
     /// </summary>
     [global::ProtoBuf.ProtoEnum(Name=@"FUNCTION_OPEN_ID_RANK", Value=26)]
     FUNCTION_OPEN_ID_RANK = 26,

@@ -5,8 +5,8 @@ using ProtoBuf;
 namespace proto
 {
   /// <summary>
-  /// Request whose only field is item_context_type. It is optional: when unset it is not written,
-  /// and the receiver sees it as absent rather than 0.
+  /// Request whose fields are item_context_type and item_type. Both are optional: when unset they are
+  /// not written, and the receiver sees them as absent rather than 0.
   /// </summary>
   [global::System.Serializable, ProtoContract(Name=@"GetUserMiniInfoByUidReq")]
   public class GetUserMiniInfoByUidReq : ProtoBuf.IExtensible

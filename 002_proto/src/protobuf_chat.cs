@@ -237,7 +237,7 @@ namespace proto
   }
 
   /// <summary>
-  /// Field numbers jump from 3 to 11, 14 to 21, 22 to 24 and 24 to 100. The wire format uses only
+  /// Field numbers jump from 3 to 11, 14 to 21, 22 to 24 and 26 to 100. The wire format uses only
   /// these numbers, so none of them may be renumbered or reused without breaking peers that still
   /// use the old layout.
   /// </summary>
@@ -416,7 +416,7 @@ namespace proto
     private void Resetgamesvr_bus_id() { gamesvr_bus_idSpecified = false; }
 
     /// <summary>
-    /// Unlike the unsigned fields above, the fields from tag 100 on are signed ints. With
+    /// Unlike the unsigned fields above, the numeric fields from tag 100 on are signed ints. With
     /// TwosComplement, a negative value is sign-extended and costs ten bytes on the wire.
     /// </summary>
     private int? _frame_ms;

@@ -337,7 +337,7 @@ namespace client {
 
 		
 			/// <summary>
-			/// EOS and EPayPlat each declare a member named ANDROID, but they are distinct enums
+			/// EOS and EPayPlat each declare a member for Android, but they are distinct enums
 			/// with separate overloads. Each is checked only against its own members, and their
 			/// numbers need not agree.
 			/// </summary>

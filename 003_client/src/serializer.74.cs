@@ -693,12 +693,6 @@ namespace client
                 ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(coupon, writer);
             }
-            int runeChip = info.rune_chip;
-            if (runeChip != 0)
-            {
-                ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-                ProtoWriter.WriteInt32(runeChip, writer);
-            }
             List<proto.Item> itemList = info.item_list;
             // A null list and an empty list both write nothing, so the reader cannot tell them
             // apart.
@@ -706,13 +700,19 @@ namespace client
             {
                 foreach (proto.Item item in itemList)
                 {
-                    // Each element gets its own field 10 header and length prefix; it is not a
-                    // packed block. Three items produce three separate field 10 entries.
+                    // Each element gets its own field 9 header and length prefix; it is not a
+                    // packed block. Three items produce three separate field 9 entries.
                     ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
                     SubItemToken subItemToken = ProtoWriter.StartSubItem(item, writer);
                     Write(item, writer);
                     ProtoWriter.EndSubItem(subItemToken, writer);
                 }
+            }
+            int runeChip = info.rune_chip;
+            if (runeChip != 0)
+            {
+                ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
+                ProtoWriter.WriteInt32(runeChip, writer);
             }
             // Unknown fields captured by the Read method are written back after the known ones.
             // Dropping this call would lose data that a newer peer sent.
@@ -785,9 +785,9 @@ namespace client
                                                             itemList = new List<proto.Item>();
                                                         }
                                                         // The do/while loop consumes a run of consecutive
-                                                        // field 10 entries in one pass. TryReadFieldHeader
+                                                        // field 9 entries in one pass. TryReadFieldHeader
                                                         // only advances when the next header has the same
-                                                        // number. A field 10 that appears later, after other
+                                                        // number. A field 9 that appears later, after other
                                                         // fields, comes back through the outer loop instead.
                                                         int fieldNumber = reader.FieldNumber;
                                                         do

@@ -108,7 +108,7 @@ namespace proto_lua
     private void Resetreward_item_id() { reward_item_idSpecified = false; }
 
     /// <summary>
-    /// Unlike the other numeric fields this count is signed, so a negative value can be carried and
+    /// Unlike day_id and reward_item_id this count is signed, so a negative value can be carried and
     /// is sent as a ten-byte varint under two's complement.
     /// </summary>
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"reward_item_cnt", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
