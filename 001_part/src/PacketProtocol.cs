@@ -69,7 +69,10 @@ public class PacketProtocol
             }
 
             if (cmdLength > (totalLength - 4))
+            {
+                m_Buffer.RemoveRange(0, totalLength + 4);
                 return null;
+            }
 
             // 호출명령을 얻어온다.
             byte[] byteCommand = new byte[cmdLength];

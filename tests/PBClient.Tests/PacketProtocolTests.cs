@@ -52,6 +52,18 @@ public class PacketProtocolTests
     }
 
     [Fact]
+    public void A_command_length_past_the_frame_drops_only_that_frame()
+    {
+        byte[] bad = Wire.Frame("", new byte[0]);
+        bad[7] = 1; // command length 1 in a frame whose total length leaves room for 0
+        var p = new PacketProtocol();
+        Feed(p, bad.Concat(Login("a")).ToArray());
+
+        Assert.Null(p.PopProtobuf());
+        Assert.Equal("a", Assert.IsType<proto.LoginReq>(p.PopProtobuf()).account_id);
+    }
+
+    [Fact]
     public void A_frame_naming_an_unknown_type_is_consumed_and_gives_null()
     {
         var p = new PacketProtocol();
