@@ -821,16 +821,22 @@ namespace client {
             return result;
         }
         /// <summary>
-        /// Writes an AccountSvrCmd. It accepts fourteen consecutive codes from 983042 to 983055,
+        /// Writes an AccountSvrCmd. It accepts sixteen consecutive codes from 983040 to 983055,
         /// each written unchanged. They are above 16383 but below 2097152, so each takes three
         /// varint bytes. 983042 goes out as 08 82 80 3C: the low seven bits are 2 with the
         /// continuation bit set, the next seven are 0 with it set, and the remaining bits are 60.
         /// </summary>
         private static void Write(proto.CMD.AccountSvrCmd a, ProtoBuf.ProtoWriter b) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
-            // The accepted range starts here. Anything below 983042 or above 983055 reaches
+            // The accepted range starts here. Anything below 983040 or above 983055 reaches
             // ThrowEnumException.
-            if(a == ((proto.CMD.AccountSvrCmd)983042)) {
+            if(a == ((proto.CMD.AccountSvrCmd)983040)) {
+                ProtoBuf.ProtoWriter.WriteInt32(983040, b);
+            }
+            else if(a == ((proto.CMD.AccountSvrCmd)983041)) {
+                ProtoBuf.ProtoWriter.WriteInt32(983041, b);
+            }
+            else if(a == ((proto.CMD.AccountSvrCmd)983042)) {
                 ProtoBuf.ProtoWriter.WriteInt32(983042, b);
             }
             else {
@@ -886,7 +892,7 @@ namespace client {
                                                                     ProtoBuf.ProtoWriter.WriteInt32(983055, b);
                                                                 }
                                                                 else {
-                                                                    // Reached for any value outside 983042 to 983055,
+                                                                    // Reached for any value outside 983040 to 983055,
                                                                     // after the header has been written.
                                                                     ProtoBuf.ProtoWriter.ThrowEnumException(b, a);
                                                                 }
@@ -905,13 +911,19 @@ namespace client {
             }
         }
         /// <summary>
-        /// Reads an AccountSvrCmd. A number from 983042 to 983055 inclusive maps to the member of
+        /// Reads an AccountSvrCmd. A number from 983040 to 983055 inclusive maps to the member of
         /// the same number, and every other number throws.
         /// </summary>
         private static proto.CMD.AccountSvrCmd Read(proto.CMD.AccountSvrCmd a, ProtoBuf.ProtoReader b) {
             proto.CMD.AccountSvrCmd result = default(proto.CMD.AccountSvrCmd);
             int num = b.ReadInt32();
-            if(num == 983042) {
+            if(num == 983040) {
+                result = ((proto.CMD.AccountSvrCmd)983040);
+            }
+            else if(num == 983041) {
+                result = ((proto.CMD.AccountSvrCmd)983041);
+            }
+            else if(num == 983042) {
                 result = ((proto.CMD.AccountSvrCmd)983042);
             }
             else {

@@ -618,15 +618,17 @@ namespace client
 			return instance;
 		}
 
-		/// <summary>
-		/// Field numbering starts at 2; field 1 is not mapped here. If a field 1 arrives on read,
-		/// it is kept as extension data and written back after fields 2 and 3.
-		/// </summary>
 		private static void Write(proto.ClientKickOffNotify instance, ProtoBuf.ProtoWriter dest)
 		{
 			if (instance.GetType() != typeof(proto.ClientKickOffNotify))
 			{
 				ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(proto.ClientKickOffNotify), instance.GetType());
+			}
+			uint num3 = instance.is_login_on_other_device;
+			if (num3 != 0)
+			{
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+				ProtoBuf.ProtoWriter.WriteUInt32(num3, dest);
 			}
 			ulong num = instance.uid;
 			if (num != 0L)
@@ -644,8 +646,8 @@ namespace client
 		}
 
 		/// <summary>
-		/// Reads field 2 as uid and field 3 as kick_off_type. Every other number, field 1 included,
-		/// is kept as extension data.
+		/// Reads field 1 as is_login_on_other_device, field 2 as uid and field 3 as kick_off_type.
+		/// Every other number is kept as extension data.
 		/// </summary>
 		private static proto.ClientKickOffNotify Read(proto.ClientKickOffNotify instance, ProtoBuf.ProtoReader source)
 		{
@@ -656,13 +658,27 @@ namespace client
 				{
 					if (num != 3)
 					{
-						if (instance == null)
+						if (num != 1)
 						{
-							proto.ClientKickOffNotify obj = new proto.ClientKickOffNotify();
-							ProtoBuf.ProtoReader.NoteObject(obj, source);
-							instance = obj;
+							if (instance == null)
+							{
+								proto.ClientKickOffNotify obj = new proto.ClientKickOffNotify();
+								ProtoBuf.ProtoReader.NoteObject(obj, source);
+								instance = obj;
+							}
+							source.AppendExtensionData(instance);
 						}
-						source.AppendExtensionData(instance);
+						else
+						{
+							if (instance == null)
+							{
+								proto.ClientKickOffNotify obj = new proto.ClientKickOffNotify();
+								ProtoBuf.ProtoReader.NoteObject(obj, source);
+								instance = obj;
+							}
+							uint num4 = source.ReadUInt32();
+							instance.is_login_on_other_device = num4;
+						}
 					}
 					else
 					{

@@ -15,8 +15,9 @@ namespace client
         /// </summary>
         protected override object Deserialize(int key, object value, ProtoReader source)
         {
-            // Keys run densely from 0 to 776 with no gaps. Within each namespace (dataconfig,
-            // proto, proto_lua) they follow the alphabetical order of the type names. A key is
+            // Keys run densely from 0 to 779 with no gaps. Up to 776, within each namespace
+            // (dataconfig, proto, proto_lua) they follow the alphabetical order of the type names;
+            // later types take the next free key. A key is
             // thus tied to a type's position in that list. Adding or removing a type in the middle
             // shifts every later key, so every place that maps these types to keys must change in
             // step with this switch.
@@ -807,7 +808,7 @@ namespace client
                 case 727: return Read((proto.SteamPayApplyReq)value, source);
                 case 728: return Read((proto.SteamPayApplyRsp)value, source);
                 case 729: return Read((proto.SteamPayReq)value, source);
-                // The proto_lua namespace takes the last keys, 747 to 776. Adding a type to
+                // The proto_lua namespace takes the keys 747 to 776. Adding a type to
                 // dataconfig or proto shifts this whole block.
                 case 730: return Read((proto.SteamPayRsp)value, source);
                 case 731: return Read((proto.TeamMatchAcceptInviteReq)value, source);
@@ -861,8 +862,11 @@ namespace client
                 case 774: return Read((proto_lua.OperationActivityNotify.Mission)value, source);
                 case 775: return Read((proto_lua.Ret)value, source);
                 case 776: return Read((proto_lua.x_operationactivity_conf)value, source);
+                case 777: return Read((proto.GMGetAchievementListReq)value, source);
+                case 778: return Read((proto.GMGetAchievementListRsp)value, source);
+                case 779: return _779(value, source);
             }
-            // Any key outside 0 to 776 falls through to here and returns null without reading from
+            // Any key outside 0 to 779 falls through to here and returns null without reading from
             // source. The caller gets nothing for an unknown key, and the stream position is left
             // unchanged.
             return null;

@@ -293,6 +293,29 @@ namespace client {
 			}
 
 		
+			private static void Write(EMysqlType a, ProtoBuf.ProtoWriter b) {
+				ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+				if(a == EMysqlType.MYSQL_TYPE_PAYMENT_RECORD) { ProtoWriter.WriteInt32((int)EMysqlType.MYSQL_TYPE_PAYMENT_RECORD, b); } else
+				if(a == EMysqlType.MYSQL_TYPE_RANK_ELO_FLOW) { ProtoWriter.WriteInt32((int)EMysqlType.MYSQL_TYPE_RANK_ELO_FLOW, b); } else
+				if(a == EMysqlType.MYSQL_TYPE_SERVER_STAT) { ProtoWriter.WriteInt32((int)EMysqlType.MYSQL_TYPE_SERVER_STAT, b); } else
+				if(a == EMysqlType.MYSQL_TYPE_RECHARGE_FLOW) { ProtoWriter.WriteInt32((int)EMysqlType.MYSQL_TYPE_RECHARGE_FLOW, b); } else
+					ProtoWriter.ThrowEnumException(b, a);
+			}
+			private static EMysqlType Read(EMysqlType a, ProtoBuf.ProtoReader b) {
+				int val = b.ReadInt32();
+				EMysqlType newValue = default(EMysqlType);if(val == (int)EMysqlType.MYSQL_TYPE_PAYMENT_RECORD) { newValue = EMysqlType.MYSQL_TYPE_PAYMENT_RECORD; }
+				else
+				if(val == (int)EMysqlType.MYSQL_TYPE_RANK_ELO_FLOW) { newValue = EMysqlType.MYSQL_TYPE_RANK_ELO_FLOW; }
+				else
+				if(val == (int)EMysqlType.MYSQL_TYPE_SERVER_STAT) { newValue = EMysqlType.MYSQL_TYPE_SERVER_STAT; }
+				else
+				if(val == (int)EMysqlType.MYSQL_TYPE_RECHARGE_FLOW) { newValue = EMysqlType.MYSQL_TYPE_RECHARGE_FLOW; }
+				else
+						b.ThrowEnumException(typeof(EMysqlType), val);
+				return newValue;
+			}
+
+		
 			private static void Write(EMysteryBoxFlowType a, ProtoBuf.ProtoWriter b) {
 				ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 				if(a == EMysteryBoxFlowType.MYSTERYBOX_FLOW_OPEN) { ProtoWriter.WriteInt32((int)EMysteryBoxFlowType.MYSTERYBOX_FLOW_OPEN, b); } else

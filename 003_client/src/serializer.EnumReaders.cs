@@ -155,6 +155,7 @@ namespace client
         /// reader.
         /// </summary>
         internal static object _752(object value, global::ProtoBuf.ProtoReader reader) { if(value != null) { return Read((global::proto_lua.CMD_LUA.EnumLuaCmd)value, reader); } return Read(default(global::proto_lua.CMD_LUA.EnumLuaCmd), reader); }
+        internal static object _779(object value, global::ProtoBuf.ProtoReader reader) { if(value != null) { return Read((global::proto.EMysqlType)value, reader); } return Read(default(global::proto.EMysqlType), reader); }
     }
 }
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

@@ -229,6 +229,135 @@ namespace client {
       return obj;
     }
 
+    static void Write(proto.GMGetAchievementListReq obj, ProtoWriter writer) {
+      if(obj.GetType() != typeof(proto.GMGetAchievementListReq)) TypeModel.ThrowUnexpectedSubtype(typeof(proto.GMGetAchievementListReq), obj.GetType());
+      {
+        uint __value = obj.item_context_type;
+        if(__value != default(uint))
+        {
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+          ProtoWriter.WriteUInt32(__value, writer);
+        }
+      }
+      ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    static proto.GMGetAchievementListReq Read(proto.GMGetAchievementListReq obj, ProtoReader reader) {
+      int num;
+      while((num = reader.ReadFieldHeader()) > 0) {
+          switch(num) {
+            case 1:
+              if(obj == null) {
+                proto.GMGetAchievementListReq newObj = new proto.GMGetAchievementListReq();
+                ProtoReader.NoteObject(newObj, reader);
+                obj = newObj;
+              }
+              {
+                uint __value = reader.ReadUInt32();
+                obj.item_context_type = __value;
+              }
+              break;
+            default:
+              if(obj == null) {
+                proto.GMGetAchievementListReq newObj = new proto.GMGetAchievementListReq();
+                ProtoReader.NoteObject(newObj, reader);
+                obj = newObj;
+              }
+              reader.AppendExtensionData(obj);
+              break;
+          }
+      }
+      if(obj == null) {
+        proto.GMGetAchievementListReq newObj = new proto.GMGetAchievementListReq();
+        ProtoReader.NoteObject(newObj, reader);
+        obj = newObj;
+      }
+      return obj;
+    }
+
+    static void Write(proto.GMGetAchievementListRsp obj, ProtoWriter writer) {
+      if(obj.GetType() != typeof(proto.GMGetAchievementListRsp)) TypeModel.ThrowUnexpectedSubtype(typeof(proto.GMGetAchievementListRsp), obj.GetType());
+      {
+        proto.Ret __value = obj.ret;
+        if(__value != null)
+        {
+          ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+          SubItemToken __value_token = ProtoWriter.StartSubItem(__value, writer);
+          Write(__value, writer);
+          ProtoWriter.EndSubItem(__value_token, writer);
+        }
+      }
+      {
+        List<proto.AchievementItem> __value = obj.achievement_list;
+        if(__value != null)
+        {
+          foreach(proto.AchievementItem __value_item in __value)
+          {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            SubItemToken __value_item_token = ProtoWriter.StartSubItem(__value_item, writer);
+            Write(__value_item, writer);
+            ProtoWriter.EndSubItem(__value_item_token, writer);
+          }
+        }
+      }
+      ProtoWriter.AppendExtensionData(obj, writer);
+    }
+    static proto.GMGetAchievementListRsp Read(proto.GMGetAchievementListRsp obj, ProtoReader reader) {
+      int num;
+      while((num = reader.ReadFieldHeader()) > 0) {
+          SubItemToken token;
+          switch(num) {
+            case 1:
+              if(obj == null) {
+                proto.GMGetAchievementListRsp newObj = new proto.GMGetAchievementListRsp();
+                ProtoReader.NoteObject(newObj, reader);
+                obj = newObj;
+              }{
+                proto.Ret __fieldvalue = obj.ret;
+                token = ProtoReader.StartSubItem(reader);
+                proto.Ret __newvalue = Read(__fieldvalue, reader);
+                ProtoReader.EndSubItem(token, reader);
+                proto.Ret __oldvalue = __newvalue;
+                if(__oldvalue != null)
+                  obj.ret = __oldvalue;
+              }
+              break;
+            case 2:
+              if(obj == null) {
+                proto.GMGetAchievementListRsp newObj = new proto.GMGetAchievementListRsp();
+                ProtoReader.NoteObject(newObj, reader);
+                obj = newObj;
+              }{
+                List<proto.AchievementItem> __list = obj.achievement_list;
+                if(__list == null)
+                  __list = new List<proto.AchievementItem>();
+                int num1 = reader.FieldNumber;
+                do {
+                  List<proto.AchievementItem> __old_list = __list;
+                  token = ProtoReader.StartSubItem(reader);
+                  proto.AchievementItem __item = Read(default(proto.AchievementItem), reader);
+                  ProtoReader.EndSubItem(token, reader);
+                  __old_list.Add(__item);
+                } while(reader.TryReadFieldHeader(num1));
+              }
+              break;
+            default:
+              if(obj == null) {
+                proto.GMGetAchievementListRsp newObj = new proto.GMGetAchievementListRsp();
+                ProtoReader.NoteObject(newObj, reader);
+                obj = newObj;
+              }
+              reader.AppendExtensionData(obj);
+              break;
+          }
+      }
+      if(obj == null) {
+        proto.GMGetAchievementListRsp newObj = new proto.GMGetAchievementListRsp();
+        ProtoReader.NoteObject(newObj, reader);
+        obj = newObj;
+      }
+      return obj;
+    }
+
     /// <summary>
     /// Writes the player id and the time range. Any of the three that is zero is left out, so a
     /// range starting at 0 is indistinguishable from one with no start set.

@@ -624,6 +624,13 @@ namespace client {
           ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
       }
+      var x_mail_conf = value.mail_conf;
+      if(x_mail_conf != null) {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.String, dest);
+        var token = ProtoBuf.ProtoWriter.StartSubItem(x_mail_conf, dest);
+        Write(x_mail_conf, dest);
+        ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+      }
       var x_text_conf = value.text_conf;
       if(x_text_conf != null) {
         // text_conf uses field 11. Since 11 is below 16, its tag is still one byte: (11 << 3) | 2

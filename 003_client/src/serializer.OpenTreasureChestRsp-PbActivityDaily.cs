@@ -461,18 +461,30 @@ namespace client
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteUInt32(dateTime, dest);
       }
+      string currencyType = instance.currency_type;
+      if (currencyType != null && currencyType != "")
+      {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
+        ProtoBuf.ProtoWriter.WriteString(currencyType, dest);
+      }
       int currencyCnt = instance.currency_cnt;
       if (currencyCnt != 0)
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
         ProtoBuf.ProtoWriter.WriteInt32(currencyCnt, dest);
       }
+      int sourcePlat = instance.source_plat;
+      if (sourcePlat != 0)
+      {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
+        ProtoBuf.ProtoWriter.WriteInt32(sourcePlat, dest);
+      }
       ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) instance, dest);
     }
 
     /// <summary>
     /// Reads a PaymentRecordFlow. The field numbers and types must match the Write above: uint32 in
-    /// field 1, int32 in field 3.
+    /// field 1, string in field 2, int32 in fields 3 and 4.
     /// </summary>
     private static proto.PaymentRecordFlow Read(proto.PaymentRecordFlow instance, ProtoBuf.ProtoReader source)
     {
@@ -491,6 +503,20 @@ namespace client
             uint num1 = source.ReadUInt32();
             instance.date_time = num1;
             continue;
+          case 2:
+            if (instance == null)
+            {
+              proto.PaymentRecordFlow instance5 = new proto.PaymentRecordFlow();
+              ProtoBuf.ProtoReader.NoteObject((object) instance5, source);
+              instance = instance5;
+            }
+            string str2 = source.ReadString();
+            if (str2 != null)
+            {
+              instance.currency_type = str2;
+              continue;
+            }
+            continue;
           case 3:
             if (instance == null)
             {
@@ -500,6 +526,16 @@ namespace client
             }
             int num3 = source.ReadInt32();
             instance.currency_cnt = num3;
+            continue;
+          case 4:
+            if (instance == null)
+            {
+              proto.PaymentRecordFlow instance6 = new proto.PaymentRecordFlow();
+              ProtoBuf.ProtoReader.NoteObject((object) instance6, source);
+              instance = instance6;
+            }
+            int num4 = source.ReadInt32();
+            instance.source_plat = num4;
             continue;
           default:
             if (instance == null)

@@ -142,6 +142,18 @@ namespace client {
           global::ProtoBuf.ProtoWriter.WriteBoolean(val, writer);
         }
       }
+      // rune_ids
+      if (obj.rune_ids != null)
+      {
+        var array = obj.rune_ids;
+        int i;
+        int count1;
+        for (i = 0, count1 = array.Count; i < count1; ++i) {
+          uint val = array[i];
+          global::ProtoBuf.ProtoWriter.WriteFieldHeader(25, global::ProtoBuf.WireType.Variant, writer);
+          global::ProtoBuf.ProtoWriter.WriteUInt32(val, writer);
+        }
+      }
       // rune_v3_info
       if(obj.rune_v3_info != null)
       {
@@ -209,8 +221,26 @@ namespace client {
                                 if(num != 31) {
                                   if(num != 32) {
                                     if(num != 40) {
-                                      if(obj == null) { var tmp = new global::proto.PbBattleGameRole(); global::ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
-                                      reader.AppendExtensionData(obj);
+                                      if(num != 25) {
+                                        if(obj == null) { var tmp = new global::proto.PbBattleGameRole(); global::ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+                                        reader.AppendExtensionData(obj);
+                                      } else {
+                                        if(obj == null) { var tmp = new global::proto.PbBattleGameRole(); global::ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+                                        {
+                                          // rune_ids, unpacked or packed
+                                          global::System.Collections.Generic.List<uint> list = obj.rune_ids;
+                                          if (reader.WireType != global::ProtoBuf.WireType.String) {
+                                            int fieldNumber = reader.FieldNumber;
+                                            do {
+                                              list.Add(reader.ReadUInt32());
+                                            } while (reader.TryReadFieldHeader(fieldNumber));
+                                          } else {
+                                            var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                                            while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader)) list.Add(reader.ReadUInt32());
+                                            global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                                          }
+                                        }
+                                      }
                                     } else {
                                       if(obj == null) { var tmp = new global::proto.PbBattleGameRole(); global::ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
                                       {

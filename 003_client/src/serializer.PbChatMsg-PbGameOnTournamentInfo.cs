@@ -420,7 +420,7 @@ namespace client {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32(tmp1, dest);
             }
-            // The field numbers have gaps: 3, 8, 9 and 12 to 16 are not written. Read sends any
+            // The field numbers have gaps: 3, 8 and 9 are not written. Read sends any
             // such numbers to extension data, so they survive a round trip.
             uint sid = ((uint)(obj.sid));
             if((sid!=((uint)(0)))) {
@@ -453,6 +453,33 @@ namespace client {
             if((gamesvrBusId!=((uint)(0)))) {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteUInt32(gamesvrBusId, dest);
+            }
+            System.Collections.Generic.List<ulong> matchTeamMemberList = obj.match_team_member_list;
+            if((matchTeamMemberList!=null)) {
+                foreach (ulong member in matchTeamMemberList) {
+                    ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, dest);
+                    ProtoBuf.ProtoWriter.WriteUInt64(member, dest);
+                }
+            }
+            uint matchTeamId = obj.match_team_id;
+            if((matchTeamId!=((uint)(0)))) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, dest);
+                ProtoBuf.ProtoWriter.WriteUInt32(matchTeamId, dest);
+            }
+            uint gameMode = obj.game_mode;
+            if((gameMode!=((uint)(0)))) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, dest);
+                ProtoBuf.ProtoWriter.WriteUInt32(gameMode, dest);
+            }
+            int teamMemberMinDan = obj.team_member_min_dan;
+            if((teamMemberMinDan!=0)) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(teamMemberMinDan, dest);
+            }
+            int teamMemberMaxDan = obj.team_member_max_dan;
+            if((teamMemberMaxDan!=0)) {
+                ProtoBuf.ProtoWriter.WriteFieldHeader(16, ProtoBuf.WireType.Variant, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(teamMemberMaxDan, dest);
             }
             // The signed 64-bit varint is not zigzag-encoded, so any negative value always takes
             // the maximum of ten bytes.
@@ -567,6 +594,64 @@ namespace client {
                         }
                         var tmp7 = source.ReadUInt32();
                         obj.gamesvr_bus_id = tmp7;
+                        continue;
+                    }
+                    case 12 : {
+                        if((obj==null)) {
+                            obj = new proto.PbGameCurGame();
+                            ProtoReader.NoteObject(obj, source);
+                        }
+                        // Unpacked, one header per member; a packed block is read too.
+                        var matchTeamMemberList = obj.match_team_member_list;
+                        if((source.WireType!=ProtoBuf.WireType.String)) {
+                            int field = source.FieldNumber;
+                            do {
+                                matchTeamMemberList.Add(source.ReadUInt64());
+                            } while(source.TryReadFieldHeader(field));
+                        }
+                        else {
+                            var token = ProtoReader.StartSubItem(source);
+                            while(ProtoReader.HasSubValue(ProtoBuf.WireType.Variant, source)) {
+                                matchTeamMemberList.Add(source.ReadUInt64());
+                            }
+                            ProtoReader.EndSubItem(token, source);
+                        }
+                        continue;
+                    }
+                    case 13 : {
+                        if((obj==null)) {
+                            obj = new proto.PbGameCurGame();
+                            ProtoReader.NoteObject(obj, source);
+                        }
+                        var matchTeamId = source.ReadUInt32();
+                        obj.match_team_id = matchTeamId;
+                        continue;
+                    }
+                    case 14 : {
+                        if((obj==null)) {
+                            obj = new proto.PbGameCurGame();
+                            ProtoReader.NoteObject(obj, source);
+                        }
+                        var gameMode = source.ReadUInt32();
+                        obj.game_mode = gameMode;
+                        continue;
+                    }
+                    case 15 : {
+                        if((obj==null)) {
+                            obj = new proto.PbGameCurGame();
+                            ProtoReader.NoteObject(obj, source);
+                        }
+                        var teamMemberMinDan = source.ReadInt32();
+                        obj.team_member_min_dan = teamMemberMinDan;
+                        continue;
+                    }
+                    case 16 : {
+                        if((obj==null)) {
+                            obj = new proto.PbGameCurGame();
+                            ProtoReader.NoteObject(obj, source);
+                        }
+                        var teamMemberMaxDan = source.ReadInt32();
+                        obj.team_member_max_dan = teamMemberMaxDan;
                         continue;
                     }
                     case 17 : {

@@ -563,6 +563,25 @@ namespace client {
 				}
 			}
 			{
+				System.Collections.Generic.List<proto.PbRoleRunePage> tmp = obj.rune_pages;
+				if (tmp != null) {
+					List<proto.PbRoleRunePage>.Enumerator en = tmp.GetEnumerator();
+					while (en.MoveNext()) {
+						proto.PbRoleRunePage tmpObject = en.Current;
+						ProtoBuf.ProtoWriter.WriteFieldHeader(21, ProtoBuf.WireType.String, dest);
+						ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(tmpObject, dest);
+						Write(tmpObject, dest); ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+					}
+				}
+			}
+			{
+				uint tmp = obj.rune_current_page_index;
+				if (tmp != (uint)0) {
+					ProtoBuf.ProtoWriter.WriteFieldHeader(22, ProtoBuf.WireType.Variant, dest);
+					ProtoBuf.ProtoWriter.WriteUInt32(tmp, dest);
+				}
+			}
+			{
 				proto.PbRoleRuneV3Info tmp = obj.rune_v3_info;
 				if (tmp != null) {
 					ProtoBuf.ProtoWriter.WriteFieldHeader(23, ProtoBuf.WireType.String, dest);
@@ -639,6 +658,23 @@ namespace client {
 						// returns null, because it creates the object at its end.
 						if (tmp != null)
 							obj.hero_info = tmp;
+						continue;
+					}
+					case 21: {
+						if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new proto.PbGameRole(), source);
+						System.Collections.Generic.List<proto.PbRoleRunePage> tmp = obj.rune_pages;
+						int fieldNumber = source.FieldNumber;
+						do {
+							ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
+							proto.PbRoleRunePage tmpItem = Read((proto.PbRoleRunePage)null, source);
+							ProtoBuf.ProtoReader.EndSubItem(token, source); tmp.Add(tmpItem);
+						} while (source.TryReadFieldHeader(fieldNumber));
+						continue;
+					}
+					case 22: {
+						if (obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new proto.PbGameRole(), source);
+						uint tmp = source.ReadUInt32();
+						obj.rune_current_page_index = tmp;
 						continue;
 					}
 					case 23: {

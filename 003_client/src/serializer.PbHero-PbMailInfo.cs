@@ -415,7 +415,7 @@ uint
 		   }
 
 		   /// <summary>
-		   /// Writes a mail. The field numbers have gaps (4 to 6, 9, 12 to 19). A field with one of
+		   /// Writes a mail. The field numbers have gaps (5, 6, 9, 12 to 19). A field with one of
 		   /// those numbers is not dropped on read: it lands in extension data and is written back
 		   /// at the end.
 		   /// </summary>
@@ -455,6 +455,16 @@ uint
 )            
  ) {
 	ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+	global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, writer);
+	
+}}
+{
+	var tmp = obj.template_id;
+	if (tmp != default(
+uint
+)            
+ ) {
+	ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 	global::ProtoBuf.ProtoWriter.WriteUInt32(tmp, writer);
 	
 }}
@@ -565,7 +575,7 @@ uint
 			   {
 				   
 	int num;
-	if (((num = reader.FieldNumber) != 1 && num != 2 && num != 3 && num != 7 && num != 8 && num != 10 && num != 11 && num != 20 && num != 21 && num != 22 && num != 23))
+	if (((num = reader.FieldNumber) != 1 && num != 2 && num != 3 && num != 4 && num != 7 && num != 8 && num != 10 && num != 11 && num != 20 && num != 21 && num != 22 && num != 23))
 	{
 		if (obj == null) { obj = new  global::proto.PbMail();
 		global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
@@ -595,6 +605,14 @@ uint
 				if (obj == null) { obj = new  global::proto.PbMail();
 				global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
 				obj.send_time = reader.ReadUInt32();
+				
+				break;
+			}
+		case 4:
+			{
+				if (obj == null) { obj = new  global::proto.PbMail();
+				global::ProtoBuf.ProtoReader.NoteObject(obj, reader); }
+				obj.template_id = reader.ReadUInt32();
 				
 				break;
 			}

@@ -143,6 +143,12 @@ namespace client {
         global::ProtoBuf.ProtoWriter.WriteUInt64(num2, dest);
       }
 
+      int zone = value.zone;
+      if (zone != 0) {
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(zone, dest);
+      }
+
       int elo_before = value.elo_before;
       // In the int32 encoding a negative value is sign-extended to 64 bits. An elo_before of -1
       // therefore takes ten varint bytes, while 0 takes none because it is skipped.
@@ -211,6 +217,17 @@ namespace client {
 
             num2 = source.ReadUInt64();
             value.uid = num2;
+            break;
+          }
+          case 4: {
+            if (value == null) {
+              var obj9 = new global::proto.RankEloFlow();
+              global::ProtoBuf.ProtoReader.NoteObject(obj9, source);
+              value = obj9;
+            }
+
+            int num3 = source.ReadInt32();
+            value.zone = num3;
             break;
           }
           case 5: {

@@ -10,7 +10,7 @@ namespace client
         /// not value.GetType(). If value is a class-type object that does not match the cast for
         /// its key, the cast throws InvalidCastException and nothing reaches dest. A null value
         /// passes a class-type cast unchanged and goes on to Write as null. Keys run without gaps
-        /// from 0 to 776. Any other key, including a negative one, matches no case and returns with
+        /// from 0 to 779. Any other key, including a negative one, matches no case and returns with
         /// nothing written and no error, so the caller cannot tell a skipped value from one that
         /// wrote nothing. Compiler warnings 1591 (missing XML doc comment) and 0612 (use of an
         /// obsolete member) are off only around this method and are restored after it.
@@ -830,9 +830,12 @@ namespace client
                 case 773: Write((proto_lua.OperationActivityNotify)value, dest); break;
                 case 774: Write((proto_lua.OperationActivityNotify.Mission)value, dest); break;
                 case 775: Write((proto_lua.Ret)value, dest); break;
-                // 776 is the highest key. A key of 777 or above falls through the switch and
+                // 779 is the highest key. A key of 780 or above falls through the switch and
                 // writes nothing.
                 case 776: Write((proto_lua.x_operationactivity_conf)value, dest); break;
+                case 777: Write((proto.GMGetAchievementListReq)value, dest); break;
+                case 778: Write((proto.GMGetAchievementListRsp)value, dest); break;
+                case 779: Write((proto.EMysqlType)value, dest); break;
             }
         }
 #pragma warning restore 1591, 0612

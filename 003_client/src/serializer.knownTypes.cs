@@ -9,11 +9,11 @@ namespace client {
         /// serialization, not just its own type.
         /// </summary>
         static serializer() {
-            // The capacity of 777 equals the number of entries below (indices 0 to 776), so the
+            // The capacity of 780 equals the number of entries below (indices 0 to 779), so the
             // dictionary never has to resize while it is filled. If you add or remove a type,
             // change this number to match. A wrong value does not break anything, but it wastes
             // memory or causes a resize.
-            knownTypes = new System.Collections.Generic.Dictionary<Type, int>(777);
+            knownTypes = new System.Collections.Generic.Dictionary<Type, int>(780);
             // Indices start at 0 and run without gaps to the last entry. Each type's number is its
             // identity in the model, so keep it fixed. If you insert a type in the middle and
             // renumber the rest, every later type gets a new number, and data written under the
@@ -828,11 +828,14 @@ namespace client {
             // This is not the same type as proto.Ret (656) or proto.RET.Ret (670). Its namespace
             // keeps it distinct as a dictionary key.
             knownTypes.Add(typeof(proto_lua.Ret), 775);
-            // This is the last entry, so the highest index is 776. The dictionary holds 777
-            // entries, which is why the capacity above is 777. The next type added should take
-            // 777, and the capacity should grow with it. The name matches
-            // dataconfig.x_operationactivity_conf at 14, but these are different types.
+            // The name matches dataconfig.x_operationactivity_conf at 14, but these are different
+            // types.
             knownTypes.Add(typeof(proto_lua.x_operationactivity_conf), 776);
+            // Types added later take the next free index. The last entry holds the highest index,
+            // 779, and the capacity above grows with each one.
+            knownTypes.Add(typeof(proto.GMGetAchievementListReq), 777);
+            knownTypes.Add(typeof(proto.GMGetAchievementListRsp), 778);
+            knownTypes.Add(typeof(proto.EMysqlType), 779);
         }
     }
 }

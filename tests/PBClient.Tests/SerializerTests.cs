@@ -11,9 +11,18 @@ public class SerializerTests
 {
     static readonly client.serializer Model = new client.serializer();
 
+    static int next;
+
+    static IEnumerable<MemberInfo> ProtoMembers(Type type)
+    {
+        return type.GetMembers(BindingFlags.Public | BindingFlags.Instance)
+            .Where(m => m.GetCustomAttribute<ProtoMemberAttribute>() != null);
+    }
+
+    // A distinct value in each member, so a field read into another member shows too.
     static object Sample(Type type, int depth)
     {
-        if (type == typeof(string)) return "s";
+        if (type == typeof(string)) return "s" + ++next;
         if (type == typeof(bool)) return true;
         if (type == typeof(byte[])) return new byte[] { 1, 2 };
         if (type.IsEnum)
@@ -26,12 +35,11 @@ public class SerializerTests
             }
             return Enum.ToObject(type, 7);
         }
-        if (type.IsPrimitive) return Convert.ChangeType(7, type);
+        if (type.IsPrimitive) return Convert.ChangeType(++next % 100 + 1, type);
         var obj = Activator.CreateInstance(type);
         if (depth > 2) return obj;
-        foreach (var m in type.GetMembers(BindingFlags.Public | BindingFlags.Instance))
+        foreach (var m in ProtoMembers(type))
         {
-            if (m.GetCustomAttribute<ProtoMemberAttribute>() == null) continue;
             var p = m as PropertyInfo;
             var f = m as FieldInfo;
             var mt = p != null ? p.PropertyType : f.FieldType;
@@ -46,34 +54,59 @@ public class SerializerTests
         return obj;
     }
 
+    // Every ProtoMember of the decoded copy against the sample, through nested messages and lists.
+    static void Compare(string path, object expected, object actual, List<string> failures)
+    {
+        if (expected == null || actual == null || expected.GetType().IsEnum || expected is string || expected.GetType().IsPrimitive)
+        {
+            if (!Equals(expected, actual)) failures.Add(path + ": " + expected + " came back as " + actual);
+        }
+        else if (expected is byte[] bytes)
+        {
+            if (!(actual is byte[] b && bytes.SequenceEqual(b))) failures.Add(path + ": bytes differ");
+        }
+        else if (expected is IList list)
+        {
+            var other = (IList)actual;
+            if (list.Count != other.Count) failures.Add(path + ": " + list.Count + " items came back as " + other.Count);
+            else for (int i = 0; i < list.Count; i++) Compare(path + "[" + i + "]", list[i], other[i], failures);
+        }
+        else foreach (var m in ProtoMembers(expected.GetType()))
+        {
+            var p = m as PropertyInfo;
+            var f = m as FieldInfo;
+            Compare(path + "." + m.Name, p != null ? p.GetValue(expected) : f.GetValue(expected),
+                p != null ? p.GetValue(actual) : f.GetValue(actual), failures);
+        }
+    }
+
     [Fact]
     public void Every_key_round_trips_through_the_model()
     {
         var known = (Dictionary<Type, int>)typeof(client.serializer)
             .GetField("knownTypes", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-        Assert.Equal(777, known.Count);
+        Assert.Equal(780, known.Count);
         var failures = new List<string>();
         foreach (var type in known.OrderBy(k => k.Value).Select(k => k.Key))
         {
-            try
+            // Every declared member of an enum; one sample of a message.
+            var samples = type.IsEnum ? Enum.GetValues(type).Cast<object>().ToList() : new List<object> { Sample(type, 0) };
+            foreach (var sample in samples)
             {
-                byte[] first;
-                try { first = Wire.Encode(Sample(type, 0)); }
-                catch (ProtoException) when (type.IsEnum && Enum.GetValues(type).Length == 0)
+                string name = type + (type.IsEnum ? "." + sample : "");
+                try
                 {
-                    // An enum given numbers but no names: its serializer accepts only those
-                    // numbers, so an arbitrary one is refused.
-                    continue;
+                    byte[] first = Wire.Encode(sample);
+                    var copy = Model.Deserialize(new MemoryStream(first), null, type);
+                    var second = Wire.Encode(copy);
+                    if (!first.SequenceEqual(second)) failures.Add(name + ": encodings differ");
+                    else if (first.Length == 0 && ProtoMembers(type).Any()) failures.Add(name + ": empty encoding");
+                    Compare(name, sample, copy, failures);
                 }
-                var copy = Model.Deserialize(new MemoryStream(first), null, type);
-                var second = Wire.Encode(copy);
-                if (!first.SequenceEqual(second)) failures.Add(type + ": encodings differ");
-                else if (first.Length == 0 && type.GetMembers().Any(m => m.GetCustomAttribute<ProtoMemberAttribute>() != null))
-                    failures.Add(type + ": empty encoding");
-            }
-            catch (Exception e)
-            {
-                failures.Add(type + ": " + e.GetType().Name + " " + e.Message);
+                catch (Exception e)
+                {
+                    failures.Add(name + ": " + e.GetType().Name + " " + e.Message);
+                }
             }
         }
         Assert.True(failures.Count == 0, string.Join("\n", failures));
